@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class HistoryItem : MonoBehaviour
+{
+    public Button Bt;
+    public Text Name;
+    
+}

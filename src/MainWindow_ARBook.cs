@@ -1,0 +1,14 @@
+using GALTAVEX;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Tab window for AR books; all behaviour comes from MainWindow_Base.
+/// </summary>
+public class MainWindow_ARBook : MainWindow_Base
+{
+    // Start is called before the first frame update
+    public void Start()
+    {
+    }
+}
