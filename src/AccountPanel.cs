@@ -1,6 +1,7 @@
 using UnityEngine.UI;
 using UnityEngine.Events;
 using UnityEngine;
+using GALTAVEX;
 
 public class AccountPanel : GALTAVEX.BasePanel
 {

@@ -12,17 +12,17 @@ public class CoroutineHelper_Example1_CoroutineHelper : MonoBehaviour
     void OnEnable()
     {
         // Started through CoroutineHelper, so OnDisable stops it explicitly.
-        mCoroutine = CoroutineHelper.StartCoroutine(A());
+        mCoroutine = Fenbemex.CoroutineHelper.StartCoroutine(A());
     }
 
     void OnDisable()
     {
-        CoroutineHelper.StopCoroutine(mCoroutine);
+        Fenbemex.CoroutineHelper.StopCoroutine(mCoroutine);
     }
 
     IEnumerator A()
     {
-        CoroutineHelper_WaitForSeconds waitForSecond = CoroutineHelper.Pool_WaitForSeconds.Spawn();
+        CoroutineHelper_WaitForSeconds waitForSecond = Fenbemex.CoroutineHelper.Pool_WaitForSeconds.Spawn();
 
         // Spawned and set once, then yielded on every pass instead of allocating a new wait.
         waitForSecond.Reset(0.1f);

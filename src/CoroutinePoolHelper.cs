@@ -16,7 +16,7 @@ public class CoroutinePoolHelper : MonoSingleton<CoroutinePoolHelper>
     {
         // Pool is rebuilt on every enable, so ids from before a disable cannot be used with the
         // new pool.
-        mCoroutinePool = CoroutineHelper.Factory.CreateCoroutinePool(20, 3);
+        mCoroutinePool = Fenbemex.CoroutineHelper.Factory.CreateCoroutinePool(20, 3);
         mCoroutinePool.Initialization(null, null);
         mCoroutineIDStack = new Stack<long>();
     }

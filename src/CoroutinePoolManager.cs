@@ -15,7 +15,7 @@ public class CoroutinePoolManager : MonoSingleton<CoroutinePoolManager>
     /// </summary>
     void OnEnable()
     {
-        mCoroutinePool = CoroutineHelper.Factory.CreateCoroutinePool(10, 3);
+        mCoroutinePool = Fenbemex.CoroutineHelper.Factory.CreateCoroutinePool(10, 3);
         mCoroutinePool.Initialization(null, null);
         mCoroutineIDStack = new Stack<long>();
     }

@@ -2,7 +2,7 @@ using GALTAVEX;
 using Ludiq;
 using UnityEngine.UI;
 using UnityEngine;
-using WebParameter;
+using static WebParameter;
 
 public class LoadingPanel : BasePanel
 {

@@ -1,6 +1,6 @@
 using GALTAVEX;
 using UnityEngine.UI;
-using WebParameter;
+using static WebParameter;
 
 /// <summary>
 /// Profile page. Login state comes from the "isLogin" PlayerPrefs flag, where 1 means logged in.
@@ -150,7 +150,7 @@ public class PersonalPanel : BasePanel
             // stays.
             WWWManager.Instance().DownloadTexture(user.ImgUrl, (DownLoadResponds respond, float p, UnityEngine.Texture2D d) =>
             {
-                if (respond == DownLoadResponds.OnSuccess)
+                if (respond == DownLoadResponds.Success)
                 {
                     user.HeadPic = d;
                     HeadPic.texture = user.HeadPic;

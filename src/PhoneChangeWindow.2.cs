@@ -23,7 +23,7 @@ public class PhoneChangeWindow : BaseUIWindow_Verification
 	/// </summary> 
     protected override void VerifySuccess()
     {
-        UserInfo user = MonoSingleton<WWWManager>.Instance().UserInfo;
+        User user = MonoSingleton<WWWManager>.Instance().UserInfo;
         // Empty strings are passed for every field except the new mobile number taken from
         // PhoneNumInput.
         StartCoroutine(MonoSingleton<WWWManager>.Instance().UpdateUseInfo("","", "", "", "","", "",

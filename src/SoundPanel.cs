@@ -314,7 +314,7 @@ public class SoundPanel : BasePanel
                     MonoSingleton<WWWManager>.Instance().DownloadTexture(infonext.Tumbnail,
                         (responds, progress, d) =>
                         {
-                            if (responds == DownLoadResponds.SUCCESS)
+                            if (responds == DownLoadResponds.Success)
                             {
                                 CurrentSurfaceNext.texture = d;
                                 CurrentSurfaceNext.GetComponent<UnityStandardAssets.Utility.AutoMoveAndRotate>()

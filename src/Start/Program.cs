@@ -1,0 +1,16 @@
+using System;
+using System.Linq;
+
+/// <summary>
+/// The program's start: registers the scenes, loads "Main" and hands the frame loop to the player,
+/// which reads its commands from standard input.
+/// </summary>
+public static class Program
+{
+    public static void Main(string[] args)
+    {
+        GameStart.Register();
+        Host.Engine.LoadScene("Main");
+        Host.Player.Run(Console.In, Console.Out, paced: !args.Contains("--unpaced"));
+    }
+}

@@ -1,0 +1,248 @@
+// Stand-in for Unity's engine (not rebuilt): Object (names, destroyed-as-null, Instantiate, Destroy, Find).
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    [Flags]
+    public enum HideFlags
+    {
+        None = 0,
+        HideInHierarchy = 1,
+        HideInInspector = 2,
+        DontSaveInEditor = 4,
+        NotEditable = 8,
+        DontSaveInBuild = 16,
+        DontUnloadUnusedAsset = 32,
+        DontSave = 52,
+        HideAndDontSave = 61
+    }
+
+    public partial class Object
+    {
+        static int s_NextInstanceID = 1;
+
+        string m_Name = "";
+        HideFlags m_HideFlags;
+        internal bool m_Destroyed;
+        readonly int m_InstanceID;
+
+        public Object()
+        {
+            m_InstanceID = s_NextInstanceID++;
+        }
+
+        public virtual string name
+        {
+            get { EnsureAlive(); return m_Name; }
+            set { EnsureAlive(); m_Name = value ?? ""; }
+        }
+
+        public HideFlags hideFlags
+        {
+            get { return m_HideFlags; }
+            set { m_HideFlags = value; }
+        }
+
+        public int GetInstanceID() { return m_InstanceID; }
+
+        internal void EnsureAlive()
+        {
+            if (m_Destroyed)
+            {
+                throw new MissingReferenceException("The object of type '" + GetType().Name + "' has been destroyed but you are still trying to access it.");
+            }
+        }
+
+        internal virtual bool IsAlive { get { return !m_Destroyed; } }
+
+        static bool CompareBaseObjects(Object lhs, Object rhs)
+        {
+            bool lhsNull = (object)lhs == null || !lhs.IsAlive;
+            bool rhsNull = (object)rhs == null || !rhs.IsAlive;
+            if (lhsNull && rhsNull) return true;
+            if (lhsNull || rhsNull) return false;
+            return ReferenceEquals(lhs, rhs);
+        }
+
+        public static bool operator ==(Object x, Object y) { return CompareBaseObjects(x, y); }
+        public static bool operator !=(Object x, Object y) { return !CompareBaseObjects(x, y); }
+        public static implicit operator bool(Object exists) { return !CompareBaseObjects(exists, null); }
+
+        public override bool Equals(object other)
+        {
+            if (other != null && !(other is Object)) return false;
+            return CompareBaseObjects(this, other as Object);
+        }
+
+        public override int GetHashCode() { return m_InstanceID; }
+
+        public override string ToString()
+        {
+            if (m_Destroyed) return "null";
+            return m_Name + " (" + GetType().FullName + ")";
+        }
+
+        // ---- Instantiate -------------------------------------------------------------------
+
+        public static Object Instantiate(Object original)
+        {
+            return Host.Engine.CloneObject(original, null, false, null, null);
+        }
+
+        public static Object Instantiate(Object original, Transform parent)
+        {
+            return Host.Engine.CloneObject(original, parent, false, null, null);
+        }
+
+        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
+        {
+            return Host.Engine.CloneObject(original, parent, instantiateInWorldSpace, null, null);
+        }
+
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        {
+            return Host.Engine.CloneObject(original, null, true, position, rotation);
+        }
+
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
+        {
+            return Host.Engine.CloneObject(original, parent, true, position, rotation);
+        }
+
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            return (T)Host.Engine.CloneObject(original, null, false, null, null);
+        }
+
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            return (T)Host.Engine.CloneObject(original, parent, false, null, null);
+        }
+
+        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
+        {
+            return (T)Host.Engine.CloneObject(original, parent, worldPositionStays, null, null);
+        }
+
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            return (T)Host.Engine.CloneObject(original, null, true, position, rotation);
+        }
+
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
+        {
+            return (T)Host.Engine.CloneObject(original, parent, true, position, rotation);
+        }
+
+        // Called on a fresh clone of a non-GameObject object (Material, Texture...): copy own state.
+        internal virtual Object CloneAsset()
+        {
+            Object copy = (Object)MemberwiseClone();
+            return copy;
+        }
+
+        // ---- Destroy -----------------------------------------------------------------------
+
+        public static void Destroy(Object obj)
+        {
+            Destroy(obj, 0f);
+        }
+
+        public static void Destroy(Object obj, float t)
+        {
+            if ((object)obj == null || obj.m_Destroyed) return;
+            Host.Engine.QueueDestroy(obj, t);
+        }
+
+        public static void DestroyImmediate(Object obj)
+        {
+            if ((object)obj == null || obj.m_Destroyed) return;
+            Host.Engine.DestroyNow(obj);
+        }
+
+        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
+        {
+            DestroyImmediate(obj);
+        }
+
+        public static void DontDestroyOnLoad(Object target)
+        {
+            if ((object)target == null || target.m_Destroyed) return;
+            GameObject go = target as GameObject;
+            if ((object)go == null)
+            {
+                Component c = target as Component;
+                if ((object)c != null) go = c.gameObject;
+            }
+            if ((object)go == null) return;
+            if ((object)go.transform.parent != null)
+            {
+                Debug.LogWarning("DontDestroyOnLoad only works for root GameObjects or components on root GameObjects.");
+                return;
+            }
+            go.m_DontDestroyOnLoad = true;
+        }
+
+        // ---- Find --------------------------------------------------------------------------
+
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            return (T)FindObjectOfType(typeof(T));
+        }
+
+        public static T FindObjectOfType<T>(bool includeInactive) where T : Object
+        {
+            return (T)FindObjectOfType(typeof(T), includeInactive);
+        }
+
+        public static Object FindObjectOfType(Type type)
+        {
+            return FindObjectOfType(type, false);
+        }
+
+        public static Object FindObjectOfType(Type type, bool includeInactive)
+        {
+            foreach (Object o in Host.Engine.FindObjects(type, includeInactive))
+            {
+                return o;
+            }
+            return null;
+        }
+
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            return FindObjectsOfType<T>(false);
+        }
+
+        public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object
+        {
+            List<T> list = new List<T>();
+            foreach (Object o in Host.Engine.FindObjects(typeof(T), includeInactive)) list.Add((T)o);
+            return list.ToArray();
+        }
+
+        public static Object[] FindObjectsOfType(Type type)
+        {
+            return new List<Object>(Host.Engine.FindObjects(type, false)).ToArray();
+        }
+    }
+
+    public partial class UnityException : Exception
+    {
+        public UnityException() { }
+        public UnityException(string message) : base(message) { }
+    }
+
+    public partial class MissingReferenceException : Exception
+    {
+        public MissingReferenceException() { }
+        public MissingReferenceException(string message) : base(message) { }
+    }
+
+    public partial class MissingComponentException : Exception
+    {
+        public MissingComponentException() { }
+        public MissingComponentException(string message) : base(message) { }
+    }
+}

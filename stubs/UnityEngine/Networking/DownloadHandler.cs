@@ -1,0 +1,180 @@
+// Stand-in for Unity's engine (not rebuilt): DownloadHandler and its Buffer, Texture and AssetBundle kinds.
+using System;
+using System.Text;
+
+namespace UnityEngine.Networking
+{
+    /// <summary>Receives the body of a UnityWebRequest when it completes.</summary>
+    public partial class DownloadHandler : IDisposable
+    {
+        internal byte[] m_Data;
+        internal string m_ContentType;
+        internal string m_Url;
+        internal bool m_Failed;
+
+        internal DownloadHandler()
+        {
+        }
+
+        public byte[] data
+        {
+            get { return GetData(); }
+        }
+
+        public string text
+        {
+            get { return GetText(); }
+        }
+
+        protected virtual byte[] GetData()
+        {
+            return null;
+        }
+
+        protected virtual string GetText()
+        {
+            byte[] bytes = GetData();
+            return bytes != null && bytes.Length > 0 ? GetTextEncoder().GetString(bytes, 0, bytes.Length) : "";
+        }
+
+        // The charset of the answer's Content-Type, else UTF-8 (as Unity).
+        Encoding GetTextEncoder()
+        {
+            string contentType = m_ContentType;
+            if (!string.IsNullOrEmpty(contentType))
+            {
+                int key = contentType.IndexOf("charset", StringComparison.OrdinalIgnoreCase);
+                if (key > -1)
+                {
+                    int eq = contentType.IndexOf('=', key);
+                    if (eq > -1)
+                    {
+                        string encoding = contentType.Substring(eq + 1).Trim().Trim(new[] { '\'', '"' }).Trim();
+                        int semicolon = encoding.IndexOf(';');
+                        if (semicolon > -1)
+                            encoding = encoding.Substring(0, semicolon);
+                        try
+                        {
+                            return Encoding.GetEncoding(encoding);
+                        }
+                        catch (ArgumentException e)
+                        {
+                            Debug.LogWarning("Unsupported encoding '" + encoding + "': " + e.Message);
+                        }
+                    }
+                }
+            }
+            return Encoding.UTF8;
+        }
+
+        // Called by UnityWebRequest when the answer has come in (failed: no answer, or an error status).
+        internal virtual void Complete(string url, byte[] body, string contentType, bool failed)
+        {
+            m_Url = url;
+            m_Data = body;
+            m_ContentType = contentType;
+            m_Failed = failed;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+    }
+
+    public partial class DownloadHandlerBuffer : DownloadHandler
+    {
+        public DownloadHandlerBuffer()
+        {
+        }
+
+        protected override byte[] GetData()
+        {
+            return m_Data ?? new byte[0];
+        }
+    }
+
+    public partial class DownloadHandlerTexture : DownloadHandler
+    {
+        readonly bool m_Readable;
+        Texture2D m_Texture;
+        bool m_Decoded;
+
+        public DownloadHandlerTexture(bool readable)
+        {
+            m_Readable = readable;
+        }
+
+        protected override byte[] GetData()
+        {
+            return m_Data ?? new byte[0];
+        }
+
+        protected override string GetText()
+        {
+            throw new NotSupportedException("String access is not supported for textures");
+        }
+
+        /// <summary>The downloaded picture as a Texture2D (null if nothing came or it is not a picture).</summary>
+        public Texture2D texture
+        {
+            get
+            {
+                if (!m_Decoded && m_Data != null && m_Data.Length > 0)
+                {
+                    m_Decoded = true;
+                    Texture2D t = new Texture2D(2, 2);
+                    if (t.LoadImage(m_Data))
+                        m_Texture = t;
+                }
+                return m_Texture;
+            }
+        }
+
+        public static Texture2D GetContent(UnityWebRequest www)
+        {
+            return UnityWebRequest.GetCheckedDownloader<DownloadHandlerTexture>(www).texture;
+        }
+    }
+
+    public partial class DownloadHandlerAssetBundle : DownloadHandler
+    {
+        AssetBundle m_AssetBundle;
+        bool m_Loaded;
+
+        public DownloadHandlerAssetBundle(string url, uint crc)
+        {
+            m_Url = url;
+        }
+
+        protected override byte[] GetData()
+        {
+            throw new NotSupportedException("Raw data access is not supported for asset bundles");
+        }
+
+        protected override string GetText()
+        {
+            throw new NotSupportedException("String access is not supported for asset bundles");
+        }
+
+        /// <summary>The bundle made of the downloaded file (placeholder bundles: any bytes); null if the download failed.</summary>
+        public AssetBundle assetBundle
+        {
+            get
+            {
+                if (!m_Loaded && m_Data != null && !m_Failed)
+                {
+                    m_Loaded = true;
+                    Uri uri;
+                    string path = Uri.TryCreate(m_Url, UriKind.Absolute, out uri) ? Uri.UnescapeDataString(uri.AbsolutePath) : m_Url;
+                    m_AssetBundle = AssetBundle.Open(System.IO.Path.GetFileName(path));
+                }
+                return m_AssetBundle;
+            }
+        }
+
+        public static AssetBundle GetContent(UnityWebRequest www)
+        {
+            return UnityWebRequest.GetCheckedDownloader<DownloadHandlerAssetBundle>(www).assetBundle;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for Unity's engine (not rebuilt): UnityEngine.UI.Graphic and MaskableGraphic (nothing is drawn).
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+    public abstract partial class Graphic : UIBehaviour
+    {
+        private Color m_Color = Color.white;
+        private bool m_RaycastTarget = true;
+
+        public virtual Color color
+        {
+            get { return m_Color; }
+            set { m_Color = value; }
+        }
+
+        public virtual bool raycastTarget
+        {
+            get { return m_RaycastTarget; }
+            set { m_RaycastTarget = value; }
+        }
+
+        public RectTransform rectTransform
+        {
+            get { return transform as RectTransform; }
+        }
+    }
+
+    public abstract partial class MaskableGraphic : Graphic
+    {
+    }
+}
