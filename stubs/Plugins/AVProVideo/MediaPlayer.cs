@@ -14,36 +14,21 @@ namespace RenderHeads.Media.AVProVideo
         RelativeToPersistentDataFolder
     }
 
-    public partial class MediaPath
-    {
-        public MediaPath(string path, MediaPathType pathType)
-        {
-            Path = path;
-            PathType = pathType;
-        }
-
-        public string Path { get; private set; }
-        public MediaPathType PathType { get; private set; }
-    }
-
     public enum ErrorCode
     {
         None = 0,
         LoadFailed = 100
     }
 
-    /// <summary>Playback control of the open media (times in seconds; the *Ms forms in milliseconds).</summary>
+    /// <summary>Playback control of the open media (times in seconds).</summary>
     public partial interface IMediaControl
     {
         void Play();
         void Pause();
-        void Stop();
         void Rewind();
         void Seek(double time);
         double GetCurrentTime();
-        float GetCurrentTimeMs();
         bool IsPlaying();
-        bool IsPaused();
         bool IsFinished();
     }
 
@@ -51,7 +36,6 @@ namespace RenderHeads.Media.AVProVideo
     public partial interface IMediaInfo
     {
         double GetDuration();
-        float GetDurationMs();
     }
 
     /// <summary>The player's events: (player, event, error code).</summary>
@@ -59,10 +43,8 @@ namespace RenderHeads.Media.AVProVideo
     {
         public enum EventType
         {
-            MetaDataReady,
             ReadyToPlay,
             Started,
-            FirstFrameReady,
             FinishedPlaying,
             Closing,
             Error
@@ -107,8 +89,6 @@ namespace RenderHeads.Media.AVProVideo
         /// <summary>Duration given to media that is not a WAV file.</summary>
         public const double PlaceholderDuration = 10.0;
 
-        public bool Loop;
-
         readonly MediaPlayerEvent events = new MediaPlayerEvent();
         readonly PlayerState state = new PlayerState();
         readonly List<MediaPlayerEvent.EventType> queuedEvents = new List<MediaPlayerEvent.EventType>();
@@ -116,18 +96,10 @@ namespace RenderHeads.Media.AVProVideo
         public MediaPlayerEvent Events { get { return events; } }
         public IMediaControl Control { get { return state; } }
         public IMediaInfo Info { get { return state; } }
-        public MediaPath MediaPath { get; private set; }
-
-        public bool OpenMedia(MediaPath path, bool autoPlay = true)
-        {
-            if (path == null) return false;
-            return OpenMedia(path.PathType, path.Path, autoPlay);
-        }
 
         public bool OpenMedia(MediaPathType pathType, string path, bool autoPlay = true)
         {
             CloseMedia();
-            MediaPath = new MediaPath(path, pathType);
             byte[] bytes;
             string error;
             if (!TryLoad(pathType, path, out bytes, out error))
@@ -138,7 +110,6 @@ namespace RenderHeads.Media.AVProVideo
             }
             state.Open(DurationOf(bytes));
             // As the native player, readiness is reported on the following frames.
-            queuedEvents.Add(MediaPlayerEvent.EventType.MetaDataReady);
             queuedEvents.Add(MediaPlayerEvent.EventType.ReadyToPlay);
             if (autoPlay) state.Play();
             return true;
@@ -152,7 +123,6 @@ namespace RenderHeads.Media.AVProVideo
             }
             queuedEvents.Clear();
             state.Close();
-            MediaPath = null;
         }
 
         void Update()
@@ -164,7 +134,7 @@ namespace RenderHeads.Media.AVProVideo
                 foreach (var e in now) events.Invoke(this, e, ErrorCode.None);
             }
             bool started;
-            bool finished = state.Advance(Time.deltaTime, Loop, out started);
+            bool finished = state.Advance(Time.deltaTime, out started);
             if (started) events.Invoke(this, MediaPlayerEvent.EventType.Started, ErrorCode.None);
             if (finished) events.Invoke(this, MediaPlayerEvent.EventType.FinishedPlaying, ErrorCode.None);
         }
@@ -297,18 +267,13 @@ namespace RenderHeads.Media.AVProVideo
             }
 
             /// <summary>Moves the position on; returns true when the end was reached this frame.</summary>
-            public bool Advance(float dt, bool loop, out bool started)
+            public bool Advance(float dt, out bool started)
             {
                 started = startPending;
                 startPending = false;
                 if (!IsOpen || !playing) return false;
                 time += dt;
                 if (time < duration) return false;
-                if (loop && duration > 0)
-                {
-                    time %= duration;
-                    return true;
-                }
                 time = duration;
                 playing = false;
                 finished = true;
@@ -332,11 +297,6 @@ namespace RenderHeads.Media.AVProVideo
                 playing = false;
             }
 
-            public void Stop()
-            {
-                playing = false;
-            }
-
             public void Rewind()
             {
                 time = 0;
@@ -351,12 +311,9 @@ namespace RenderHeads.Media.AVProVideo
             }
 
             public double GetCurrentTime() { return time; }
-            public float GetCurrentTimeMs() { return (float)(time * 1000.0); }
             public bool IsPlaying() { return IsOpen && playing; }
-            public bool IsPaused() { return IsOpen && !playing; }
             public bool IsFinished() { return finished; }
             public double GetDuration() { return duration; }
-            public float GetDurationMs() { return (float)(duration * 1000.0); }
         }
     }
 }

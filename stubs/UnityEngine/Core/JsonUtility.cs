@@ -21,7 +21,7 @@ namespace UnityEngine
                 {
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
-                        if (f.IsNotSerialized || f.IsInitOnly || f.IsLiteral) continue;
+                        if (f.IsDefined(typeof(NonSerializedAttribute), false) || f.IsInitOnly || f.IsLiteral) continue;
                         if (f.IsPublic || f.IsDefined(typeof(SerializeField), true)) members.Add(f);
                     }
                 }

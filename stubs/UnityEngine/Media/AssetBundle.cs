@@ -38,7 +38,9 @@ namespace UnityEngine
             if (m_Assets == null)
             {
                 m_Assets = new List<Object>();
-                m_Assets.Add(Host.Engine.MakeTemplate(m_AssetName, true));
+                GameObject model = Host.Engine.MakeTemplate(m_AssetName, true);
+                model.AddComponent<BoxCollider>();
+                m_Assets.Add(model);
             }
             return m_Assets.ToArray();
         }

@@ -42,7 +42,8 @@ namespace UnityEngine
     {
     }
 
-    /// <summary>Plays clips in stand-in time: isPlaying stays true for the clip's length after Play (Time.unscaledTime).</summary>
+    /// <summary>Plays clips in stand-in time: isPlaying stays true for the clip's length after Play (Time.unscaledTime),
+    /// while the source is active and enabled.</summary>
     public sealed partial class AudioSource : AudioBehaviour
     {
         AudioClip m_Clip;
@@ -115,12 +116,6 @@ namespace UnityEngine
             source.clip = clip;
             source.Play();
             Object.Destroy(go, clip.length * (Time.timeScale < 0.01f ? 0.01f : Time.timeScale));
-        }
-
-        // Deactivating or disabling the source stops it (as Unity).
-        void OnDisable()
-        {
-            Stop();
         }
     }
 }

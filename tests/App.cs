@@ -1,0 +1,68 @@
+using System.IO;
+using BooksServer;
+using Microsoft.AspNetCore.Builder;
+using UnityEngine;
+using Engine = Host.Engine;
+using Player = Host.Player;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// The app as the program joins it: the backend stand-in started in-process on a free loopback port,
+/// the address map pointed at it, a fresh data folder, the start's scenes registered and "Main" loaded;
+/// driven with the player's commands.
+/// </summary>
+public sealed class App : IDisposable
+{
+    public readonly WebApplication Server;
+    public readonly string DataFolder;
+
+    public App(bool acceptTerms = true, Action<Store> seed = null)
+    {
+        Server = ServerHost.Start(0);
+        seed?.Invoke(ServerHost.Store(Server));
+        string backend = "http://127.0.0.1:" + ServerHost.Port(Server) + "/";
+        Host.AddressMap.Set("https://books.example/", backend);
+        Host.AddressMap.Set("https://api.weixin.qq.com/", backend);
+        Engine.Reset();
+        DataFolder = Path.Combine(Path.GetTempPath(), "gametest-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(DataFolder);
+        Engine.DataFolder = DataFolder;
+        GameStart.Register();
+        Engine.LoadScene("Main");
+        Engine.RunFrames(10);
+        if (acceptTerms)
+        {
+            Do("tap UIRoot/ProcotolPanel/Root/AgreeBt", "wait 1");
+        }
+    }
+
+    public Store Store => ServerHost.Store(Server);
+
+    /// <summary>Plays the commands; returns what they printed.</summary>
+    public string Do(params string[] commands)
+    {
+        string printed = "";
+        foreach (string c in commands)
+        {
+            printed += Player.Execute(c);
+        }
+        return printed;
+    }
+
+    public string Screen() => Player.Execute("screen");
+
+    public GameObject Find(string path) => Engine.FindByPath(path);
+
+    public T Get<T>(string path) where T : Component => Find(path)?.GetComponent<T>();
+
+    public static T Panel<T>() where T : GALTAVEX.BasePanel => GALTAVEX.MonoSingleton<GALTAVEX.UIManager>.Instance().GetPanel<T>();
+
+    public void Dispose()
+    {
+        Engine.Reset();
+        Server.StopAsync().Wait();
+        ((IDisposable)Server).Dispose();
+        try { Directory.Delete(DataFolder, true); } catch (IOException) { }
+    }
+}
