@@ -53,6 +53,7 @@ public static partial class GameStart
         www.UserInfo.ImgUrl = "";
 
         var pool = Manager<CoroutinePoolHelper>();
+        var pool2 = Manager<CoroutinePoolManager>();
         var game = Manager<GameManager>();
         var types = Manager<TypeManager>();
         var arInfo = Manager<ARInfoManager>();
@@ -81,7 +82,7 @@ public static partial class GameStart
         Wire(game, "UiRoot", uiRoot.transform);
         game.HINTPANEL = hint;
 
-        foreach (var manager in new Component[] { www, pool, game, types, arInfo, audio, receive, cameras, sound, th, events })
+        foreach (var manager in new Component[] { www, pool, pool2, game, types, arInfo, audio, receive, cameras, sound, th, events })
         {
             Object.DontDestroyOnLoad(manager.gameObject);
             manager.gameObject.SetActive(true);

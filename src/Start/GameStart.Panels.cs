@@ -5,8 +5,10 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// The panels under the UI root and the windows under them. No panel is OnStart: GameManager opens
-/// the terms (ProcotolPanel) or, through the version check, the main screen (MainPanel).
+/// The panels under the UI root and the windows under them. The main screen is the one panel shown
+/// from the start (OnStart): the terms (ProcotolPanel) open over it, and its Init wires the retry
+/// button that the version check shows when the backend can't be reached. GameManager shows it
+/// again once the version check has passed.
 /// </summary>
 public static partial class GameStart
 {
@@ -31,11 +33,26 @@ public static partial class GameStart
         BuildMediaPanels(ui);
         BuildCheckPanels(ui);
 
+        // Drawing order: a panel opened from another lies above it; the terms, the update prompt
+        // and the overlays above everything.
+        foreach (var name in DrawOrder)
+        {
+            ui.Find(name).SetAsLastSibling();
+        }
         foreach (var overlay in overlays)
         {
             overlay.transform.SetAsLastSibling();
         }
     }
+
+    static readonly string[] DrawOrder =
+    {
+        "MainPanel", "SearchPanel", "MoreInfoPanel", "RecentlyReadPanel", "AIDetailPanel", "BooklDetialPanel",
+        "PersonalPanel", "CollectionPanel", "IndentPanel", "AccountPanel", "FeedbackPanel", "SettingPanel",
+        "PersonalSettingPanel", "AppInfoPanel", "LoginPanel", "BindingMobilePanel", "PasswordPanel", "PhoneChangePanel",
+        "ScanPanel", "SoundPanel", "View3DPanel", "ParentCheckPanel", "ExamPanel", "CountDownPanel", "CheckPanel",
+        "ScreenShotPanel", "StartLoadingPanel", "ProcotolPanel", "UpdatePanel", "UserProtocalPanel", "ScrectProtocalPanel"
+    };
 
     #region 提示与遮罩
 
@@ -69,6 +86,7 @@ public static partial class GameStart
     static void BuildMainPanel(Transform ui)
     {
         main = Panel<MainPanel>(ui);
+        main.OnStart = true;
         var root = R(main);
 
         // The four tabs form one group: switching one on switches the others off.
@@ -81,15 +99,13 @@ public static partial class GameStart
         };
         foreach (var tab in captions)
         {
-            tab.Key.transform.SetParent(tabs.transform);
+            tab.Key.transform.SetParent(tabs.transform, false);
             tab.Key.isOn = false;
             tab.Key.group = group;
             Label(tab.Key, tab.Value);
         }
 
         main.SearchBts.Add(Add<Button>(root, "SearchBt"));
-        main.NetNot.gameObject.SetActive(false);
-        Label(main.NetNot, "网络异常，点击重试");
 
         Wire(main, "BookLayout", bookLayout);
         Wire(main, "OneGridLayout", oneGridLayout);
@@ -104,6 +120,12 @@ public static partial class GameStart
         TabWindow(Window<MainWindow_AILession>(main, false), BookContentType.AILession, true);
         TabWindow(Window<MainWindow_Story>(main, false), BookContentType.Sound, false);
         Tidy(main);
+
+        // The retry button, shown when the version check fails: outside Root, so that it shows
+        // whether or not the main screen does; off at start.
+        main.NetNot.transform.SetParent(main.transform, false);
+        main.NetNot.gameObject.SetActive(false);
+        Label(main.NetNot, "网络异常，点击重试");
     }
 
     static void TabWindow(MainWindow_Base window, BookContentType type, bool isAIor3DView)
@@ -267,7 +289,7 @@ public static partial class GameStart
         var sex = Node(R(personalSetting), "Sex").AddComponent<ToggleGroup>();
         foreach (var tg in new[] { personalSetting.Man, personalSetting.Women })
         {
-            tg.transform.SetParent(sex.transform);
+            tg.transform.SetParent(sex.transform, false);
             tg.isOn = false;
             tg.group = sex;
         }
@@ -335,7 +357,8 @@ public static partial class GameStart
     {
         var scan = Panel<ScanPanel>(ui);
         Wire(scan, "SlamUIItem", slamUIItem);
-        scan.SlamUIBorn.gameObject.AddComponent<ToggleGroup>();
+        // One content toggle on at most, and none while scanning: the group lets all be off.
+        scan.SlamUIBorn.gameObject.AddComponent<ToggleGroup>().allowSwitchOff = true;
         // The hint fades (AlphaLerp on a CanvasGroup) and its text is on the same object.
         var controlHint = Node(R(scan), "ControlHint");
         controlHint.AddComponent<CanvasGroup>();
@@ -355,7 +378,8 @@ public static partial class GameStart
     {
         var root = R(sound);
         Wire(sound, "Item", soundItem);
-        sound.ItemBorn.gameObject.AddComponent<ToggleGroup>();
+        // One track selected at most; none until the first play.
+        sound.ItemBorn.gameObject.AddComponent<ToggleGroup>().allowSwitchOff = true;
         sound.PlayTg.gameObject.AddComponent<Image>();
         sound.CurrentSurface.gameObject.AddComponent<UnityStandardAssets.Utility.AutoMoveAndRotate>();
         sound.CurrentSurfaceNext.gameObject.AddComponent<UnityStandardAssets.Utility.AutoMoveAndRotate>();
@@ -415,8 +439,9 @@ public static partial class GameStart
         anim.gameObject.name = "Anim";
         Wire(check, "Anim", anim);
         Into(anim, check.Bt1, check.Bt2, check.ContentText, check.TitleText);
-        Label(check.Bt1, "确定");
-        Label(check.Bt2, "取消");
+        // ShowHint writes the buttons' captions into their texts.
+        Add<Text>(check.Bt1.transform, "Text");
+        Add<Text>(check.Bt2.transform, "Text");
 
         Panel<ScreenShotPanel>(ui);
     }

@@ -53,8 +53,14 @@ public static partial class GameStart
         Wire(player, "_videoSeekSlider", sound.ProgressBar);
     }
 
+    /// <summary>
+    /// A grid of book tiles (the BookItem template, which shows name and author when asked) and the
+    /// drawer that sets its count.
+    /// </summary>
     static void GridParts(Com.TheFallenGames.OSA.Demos.Grid.GridExample grid,
         Com.TheFallenGames.OSA.Demos.Common.Drawer.DrawerCommandPanel drawer)
     {
+        Wire(grid, "ItemTemplate", bookItem);
+        drawer.Grid = grid;
     }
 }
