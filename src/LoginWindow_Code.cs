@@ -105,7 +105,7 @@ public class LoginWindow_Code : BaseAnimUI
 		case WebRespond.Success:
 			// ClearData runs after ProgramStart, so the fields are emptied only once login has
 			// succeeded.
-			MonoSingleton<GameManager>.Instance().ProgramStart();
+			MonoSingleton<GameManager>.Instance().ProgramStart(true);
 			ClearData();
 			break;
 		case WebRespond.Disconnect:

@@ -164,7 +164,7 @@ public class LoginWindow_Type : BaseAnimUI
 			{
 				if (result == WebRespond.Success)
 				{
-					MonoSingleton<GameManager>.Instance().ProgramStart();
+					MonoSingleton<GameManager>.Instance().ProgramStart(true);
 					MonoSingleton<GameManager>.Instance().HINTPANEL.ShowShotHint("登陆成功");
 				}
 				else
@@ -185,7 +185,7 @@ public class LoginWindow_Type : BaseAnimUI
 				if (result == WebRespond.Success)
 				{
 					MonoSingleton<GameManager>.Instance().HINTPANEL.ShowShotHint("登陆成功");
-					MonoSingleton<GameManager>.Instance().ProgramStart();
+					MonoSingleton<GameManager>.Instance().ProgramStart(true);
 				}
 				else if (result == WebRespond.Disconnect)
 				{
@@ -223,7 +223,7 @@ public class LoginWindow_Type : BaseAnimUI
 			// instead of registering again.
 			PlayerPrefs.SetString("AppleUserId", Info.ID);
 			MonoSingleton<GameManager>.Instance().HINTPANEL.ShowShotHint("登陆成功");
-			MonoSingleton<GameManager>.Instance().ProgramStart();
+			MonoSingleton<GameManager>.Instance().ProgramStart(true);
 		}
 		else if (respond == WebRespond.Disconnect)
 		{

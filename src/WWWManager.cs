@@ -393,7 +393,6 @@ public class WWWManager : MonoSingleton<WWWManager> {
                 var result = JsonMapper.ToObject(JsonMapper.ToObject(request.downloadHandler.text)["result"].ToJson());
                 user = new User(result["id"].ToString(), result["name"].ToString(), result["mobile"].ToString(), result["image"].ToString(), result["sex"].ToString(), result["birthday"].ToString(), result["wxOpenId"].ToString(), result["wxName"].ToString(), null);
                 SetUserData(user);
-                callBack(DATA, user);
             }
             callBack(DATA, user);
         });

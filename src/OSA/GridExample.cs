@@ -6,8 +6,9 @@ namespace Com.TheFallenGames.OSA.Demos.Grid
     /// <summary>
     /// 书或 AR 内容的格子列表（项目改过的 OSA 示例）：按数量在 Content 下生成 ItemTemplate 的格子，
     /// 格子（BaseInfoItem）自己处理点击、打开详情。
-    /// 放在收藏界面里时，进入管理模式就把所有格子加入 CollectionPanel.CurrentRemoveUserBookList
-    /// （全选，同 DataSourceMgr.CheckAllItem），管理模式下格子不可点击。
+    /// 放在搜索界面里时，格子标为来自搜索（isSearch），详情返回时回到结果。
+    /// 放在收藏界面里时，管理模式下显示每个格子的删除图标；格子的收藏开关被关掉（点删除图标或开关）
+    /// 就加入 CollectionPanel.CurrentRemoveUserBookList，重新打开就移出，保存时一起删除。
     /// </summary>
     public class GridExample : MonoBehaviour
     {
@@ -28,13 +29,11 @@ namespace Com.TheFallenGames.OSA.Demos.Grid
 
         private List<BaseInfoItem> items = new List<BaseInfoItem>();
 
-        private CollectionPanel collectionPanel;
-
         private bool isManager;
 
-        private void Awake()
+        private CollectionPanel collectionPanel
         {
-            collectionPanel = GetComponentInParent<CollectionPanel>();
+            get { return GetComponentInParent<CollectionPanel>(); }
         }
 
         /// <summary>
@@ -50,6 +49,7 @@ namespace Com.TheFallenGames.OSA.Demos.Grid
                 }
             }
             items.Clear();
+            bool isSearch = GetComponentInParent<SearchPanel>() != null;
             for (int i = 0; i < count; i++)
             {
                 GameObject go = Instantiate(ItemTemplate, Content);
@@ -57,6 +57,8 @@ namespace Com.TheFallenGames.OSA.Demos.Grid
                 BaseInfoItem item = go.GetComponent<BaseInfoItem>();
                 item.mItemIndex = i;
                 item.ArContentType = ARcontentType;
+                item.isSearch = isSearch;
+                item.CollectTg.onValueChanged.AddListener(isOn => OnCollectChanged(item, isOn));
                 items.Add(item);
             }
             isManager = false;
@@ -88,21 +90,40 @@ namespace Com.TheFallenGames.OSA.Demos.Grid
             }
         }
 
-        private void Update()
+        /// <summary>
+        /// 管理模式下，收藏开关关掉的格子记为待删除，重新打开就取消
+        /// </summary>
+        private void OnCollectChanged(BaseInfoItem item, bool isOn)
         {
-            if (collectionPanel == null || collectionPanel.isManager == isManager)
+            CollectionPanel panel = collectionPanel;
+            if (panel == null || !panel.isManager)
             {
                 return;
             }
-            isManager = collectionPanel.isManager;
-            if (isManager)
+            panel.CurrentRemoveUserBookList.Remove(item);
+            if (!isOn)
             {
-                collectionPanel.CurrentRemoveUserBookList.Clear();
-                collectionPanel.CurrentRemoveUserBookList.AddRange(items);
+                panel.CurrentRemoveUserBookList.Add(item);
             }
+        }
+
+        /// <summary>
+        /// 跟随收藏界面的管理模式显示或隐藏格子的删除图标
+        /// </summary>
+        private void Update()
+        {
+            CollectionPanel panel = collectionPanel;
+            if (panel == null || panel.isManager == isManager)
+            {
+                return;
+            }
+            isManager = panel.isManager;
             foreach (BaseInfoItem item in items)
             {
-                item.Bt.interactable = !isManager;
+                if (item && item.ArContentType == ARContentType.Book)
+                {
+                    item.DeleteBt.gameObject.SetActive(isManager);
+                }
             }
         }
     }

@@ -27,13 +27,14 @@ public static partial class GameStart
         BuildMainCamera();
     }
 
-    static void BuildMainCamera()
+    static Camera BuildMainCamera()
     {
         var camera = Add<Camera>(null, "Main Camera");
         camera.gameObject.tag = "MainCamera";
         // ScreenShotPanel looks for it under the main camera by name.
         var shot = Add<Camera>(camera.transform, "ShotCamera");
         shot.enabled = false;
+        return camera;
     }
 
     /// <summary>
@@ -62,6 +63,8 @@ public static partial class GameStart
         var cameras = Manager<CameraManager>();
         var sound = Manager<GALTAVEX.SoundManager>();
         var th = Manager<THManager>();
+        // The see-through material the 3D view swaps in.
+        th.ReplaceMat = new Material(Shader.Find("Transparent/Diffuse"));
         var events = Manager<EventSystem>();
 
         uiRoot = new GameObject("UIRoot");

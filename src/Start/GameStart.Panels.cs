@@ -32,6 +32,7 @@ public static partial class GameStart
         BuildAccountPanels(ui);
         BuildMediaPanels(ui);
         BuildCheckPanels(ui);
+        BuildRestWidgets(ui);
 
         // Drawing order: a panel opened from another lies above it; the terms, the update prompt
         // and the overlays above everything.
@@ -250,6 +251,8 @@ public static partial class GameStart
 
         var recently = Panel<RecentlyReadPanel>(ui);
         recently.LOADINGPANEL = loading;
+        // The empty hints are pictures with a caption.
+        Add<Text>(recently.EmptyHint.transform, "Text").text = "暂无阅读记录";
         Grid(recently);
         Tidy(recently);
 
@@ -267,12 +270,15 @@ public static partial class GameStart
         Into(search.Recommend, search.ScrollRect1, search.BooTransformItemBorn);
         search.SearchResWindow.SetActive(false);
         search.EmptyHint.SetActive(false);
+        Add<Text>(search.EmptyHint.transform, "Text").text = "暂无搜索结果";
         Tidy(search);
 
         var collection = Panel<CollectionPanel>(ui);
         collection.LOADINGPANEL = loading;
         // The manage button's own label is its mode ("管理" / "取消").
         collection.ManagerBt.gameObject.AddComponent<Text>().text = "管理";
+        Label(collection.SaveBt, "保存");
+        Add<Text>(collection.EmptyHint.transform, "Text").text = "暂无收藏";
         Grid(collection);
         Tidy(collection);
     }
@@ -287,6 +293,8 @@ public static partial class GameStart
 
         var personalSetting = Panel<PersonalSettingPanel>(ui);
         var sex = Node(R(personalSetting), "Sex").AddComponent<ToggleGroup>();
+        // Both may be off: saving then asks for a sex ("请选择一个性别").
+        sex.allowSwitchOff = true;
         foreach (var tg in new[] { personalSetting.Man, personalSetting.Women })
         {
             tg.transform.SetParent(sex.transform, false);
@@ -381,8 +389,14 @@ public static partial class GameStart
         // One track selected at most; none until the first play.
         sound.ItemBorn.gameObject.AddComponent<ToggleGroup>().allowSwitchOff = true;
         sound.PlayTg.gameObject.AddComponent<Image>();
-        sound.CurrentSurface.gameObject.AddComponent<UnityStandardAssets.Utility.AutoMoveAndRotate>();
-        sound.CurrentSurfaceNext.gameObject.AddComponent<UnityStandardAssets.Utility.AutoMoveAndRotate>();
+        // The playing cover turns like a record (the panel switches its spin on and off); the two
+        // covers swap places on a swipe, so both have the rate, and both are still at first.
+        foreach (var cover in new[] { sound.CurrentSurface, sound.CurrentSurfaceNext })
+        {
+            var spin = cover.gameObject.AddComponent<UnityStandardAssets.Utility.AutoMoveAndRotate>();
+            spin.rotateDegreesPerSecond = new Vector3(0, 0, -30);
+            spin.enabled = false;
+        }
         AudioPlayerParts(Part<AudioPlayer>(sound, "audioPlayer"), sound);
 
         // The swipe between the two covers: each card holds its cover two levels down

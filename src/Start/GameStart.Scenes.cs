@@ -58,7 +58,7 @@ public static partial class GameStart
 
     static void BuildLandscapeSampleScene()
     {
-        BuildMainCamera();
+        BuildView3D(BuildMainCamera());
     }
 
     static void BuildMenu()

@@ -11,6 +11,9 @@ public static class Program
     {
         GameStart.Register();
         Host.Engine.LoadScene("Main");
+        // As on the device, the first frame (Start, the terms or the version check) runs before
+        // the first touch, so that a first `screen` shows what the user sees.
+        Host.Engine.Frame();
         Host.Player.Run(Console.In, Console.Out, paced: !args.Contains("--unpaced"));
     }
 }

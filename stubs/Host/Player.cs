@@ -400,10 +400,12 @@ namespace Host
             }
         }
 
-        // Depth first in hierarchy order; objects under a CanvasGroup at alpha 0 are not seen.
+        // Depth first in hierarchy order; objects under a CanvasGroup at alpha 0, or under a
+        // transform scaled to 0 in x or y (windows hide by scale), are not seen.
         private static void ScreenLines(GameObject go, string path, float alpha, StringBuilder printed)
         {
-            if (!go.activeInHierarchy)
+            Vector3 scale = go.transform.localScale;
+            if (!go.activeInHierarchy || scale.x == 0f || scale.y == 0f)
             {
                 return;
             }
