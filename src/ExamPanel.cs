@@ -142,6 +142,7 @@ public class ExamPanel : BasePanel
             Question dd = JsonMapper.ToObject<Question>(temData.ToJson());
             GenerateItem(dd, i + 1);
         }
+        totalCount = questionItems.Count;
     }
 
     void GenerateItem(Question info, int index)

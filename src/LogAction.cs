@@ -135,6 +135,7 @@ public class ARContentInfo
                     }
                 }
                 break;
+            case DownLoadResponds.Disconnect:
             case DownLoadResponds.Fail:
                 Debug.LogError("Assetbundle加载出错");
                 DownLoadValue = 1;

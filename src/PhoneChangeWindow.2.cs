@@ -26,8 +26,8 @@ public class PhoneChangeWindow : BaseUIWindow_Verification
         User user = MonoSingleton<WWWManager>.Instance().UserInfo;
         // Empty strings are passed for every field except the new mobile number taken from
         // PhoneNumInput.
-        StartCoroutine(MonoSingleton<WWWManager>.Instance().UpdateUseInfo("","", "", "", "","", "",
-            PhoneNumInput.text, ModifyCallBack));
+        StartCoroutine(MonoSingleton<WWWManager>.Instance().UpdateUseInfo("","", "", "", "",PhoneNumInput.text, "",
+            "", ModifyCallBack));
     }
 
     private void ModifyCallBack(WebRespond respond)

@@ -12,6 +12,7 @@ public class PhoneCheckWindow : BaseUIWindow_Verification
 	public override void Init()
 	{
 		base.Init();
+		SittingPanel = uiManager.GetPanel<AccountPanel>();
 		ConfirmBt.onClick.AddListener(SendVerificationCheck);
 	}
 

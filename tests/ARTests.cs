@@ -3,47 +3,277 @@ using System.IO;
 using System.Linq;
 using GALTAVEX;
 using UnityEngine;
-using Xunit.Abstractions;
 
+/// <summary>
+/// AR scanning (issue 8): the scan screen of an AR book or an AI lesson's content, picture
+/// recognition with its models, surface mode, the content list, share and leaving.
+/// </summary>
 public class ARTests
 {
-    readonly ITestOutputHelper output;
-    public ARTests(ITestOutputHelper output) { this.output = output; }
-    const string Book1 = "UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)/Bt";
-    void Dump(App app, string title)
+    const string Scan = "UIRoot/ScanPanel/Root/";
+    const string List = Scan + "ScanPanel_Slam/";
+    const string Tiles = "UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)";
+
+    public ARTests()
     {
-        output.WriteLine("=== " + title + " (" + Host.Engine.ActiveScene + ")\n" + string.Join("\n", app.Screen().Split('\n').Where(l => !l.Contains("MainPanel/Root") && !l.Contains("BooklDetialPanel"))));
-        output.WriteLine(string.Join(" | ", Host.Engine.RootObjects().Skip(15).Select(r => r.name + (r.activeSelf ? "" : "(off)"))));
+        // The model caches are static, as in the app's process: each test starts as a new process.
+        WebParameter.AssetBundleDict.Clear();
+        WebParameter.AssetBundleIDDict.Clear();
+        WebParameter.AssetBundleFilePathDict.Clear();
+    }
+
+    static string Picture(string contentId)
+    {
+        return Path.Combine(easyar.CloudRecognizerFrameFilter.TargetFolder, "e1a7c0de-0000-4000-8000-00000000" + contentId + ".png");
+    }
+
+    static void MateUrl(BooksServer.Store store, string contentId, string url)
+    {
+        var content = store.ArContents.First(a => a.Id == contentId);
+        content.Mate = content.Mate.Replace("https://books.example/files/ar/" + contentId + "_android.ab", url);
+    }
+
+    /// <summary>The n-th AR book tile of the first shelf (1: 《恐龙大冒险》), then Read.</summary>
+    static void OpenBook(App app, int n)
+    {
+        app.Do("tap " + Tiles + "#" + n + "/Bt", "wait 1", "tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 1");
+    }
+
+    /// <summary>AI lesson 《植物的秘密》, its n-th AR content, then Read.</summary>
+    static void OpenLessonContent(App app, int n)
+    {
+        app.Do("tap UIRoot/MainPanel/Root/Tabs/LessionTg", "wait 1",
+            "tap UIRoot/MainPanel/Root/MainWindow_AILession/ItemBorn/FourGridLayout(Clone)/ItemBorn/FourGridItem(Clone)/Bt", "wait 1",
+            "tap UIRoot/AIDetailPanel/Root/Grid/Content/BookItem(Clone)#" + n + "/Bt", "wait 1",
+            "tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 1");
+    }
+
+    static GameObject Model(string contentId)
+    {
+        return Host.Engine.RootObjects().FirstOrDefault(r => r.name == contentId + "_android(Clone)");
+    }
+
+    static string[] ToggleNames(App app)
+    {
+        return app.Screen().Split('\n').Where(l => l.Contains("SlamUIItem(Clone)/NameText: ")).Select(l => l.Substring(l.IndexOf(": ") + 2)).ToArray();
+    }
+
+    static void SetPlane(App app)
+    {
+        app.Do("tap " + Scan + "SlamBt", "wait 1", "tap SlamControl/GuideGrid", "wait 1");
     }
 
     [Fact]
-    public void Explore()
+    public void ScanScreenOpensWithOneTogglePerContentInImageMode()
     {
-        using var app = new App(seed: store => { var c = store.ArContents.First(a => a.Id == "7002"); c.Mate = c.Mate.Replace("7002_android", "missing_android"); });
-        app.Do("tap " + Book1, "wait 1", "tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 2");
-        string t = easyar.CloudRecognizerFrameFilter.TargetFolder + "/e1a7c0de-0000-4000-8000-00000000";
-        output.WriteLine(app.Do("camera " + t + "7002.png"));
-        for (int i = 0; i < 8; i++) { Dump(app, "7002 missing " + i); app.Do("wait 0.2"); }
-        output.WriteLine(app.Do("wait 1"));
-        Dump(app, "7002 missing +1");
-        output.WriteLine(app.Do("tap UIRoot/ScanPanel/Root/SlamBt", "wait 0.2"));
-        Dump(app, "slam 0.2");
-        output.WriteLine(app.Do("wait 1"));
-        Dump(app, "slam 1.2");
-        output.WriteLine(app.Do("tap SlamControl/GuideGrid", "wait 0.5"));
-        Dump(app, "plane set");
-        output.WriteLine(app.Do("tap UIRoot/ScanPanel/Root/SlamUIBorn/SlamUIItem(Clone)/Toggle", "wait 2"));
-        Dump(app, "placed");
-        var m = Host.Engine.RootObjects().FirstOrDefault(r => r.name.EndsWith("(Clone)"));
-        if (m != null) output.WriteLine(m.name + " " + m.transform.position + " " + m.transform.eulerAngles + " " + m.transform.localScale);
-        output.WriteLine(app.Do("tap UIRoot/ScanPanel/Root/ScanPanel_Slam/HideBt", "wait 1"));
-        Dump(app, "hidden");
-        output.WriteLine(app.Do("tap UIRoot/ScanPanel/Root/ScanPanel_Slam/ShowBt", "wait 1"));
-        Dump(app, "shown");
-        output.WriteLine(app.Do("tap UIRoot/ScanPanel/Root/ShareBt", "wait 1"));
-        output.WriteLine(app.Do("tap UIRoot/ScanPanel/Root/CardBt", "wait 1"));
-        Dump(app, "card");
-        output.WriteLine(app.Do("tap UIRoot/ScanPanel/Root/ReturnBt", "wait 1"));
-        Dump(app, "returned");
+        using var app = new App();
+        app.Do("tap " + Tiles + "#3/Bt", "wait 1", "tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 1");
+        Assert.Contains("请先登录账户!", app.Screen());
+        Assert.False(App.Panel<ScanPanel>().isShow);
+
+        app.Do("tap UIRoot/HintPanel/Root/CancelBt", "tap UIRoot/BooklDetialPanel/Root/ReturnBt", "wait 1");
+        OpenBook(app, 1);
+        Assert.Equal("ImageCloud", Host.Engine.ActiveScene);
+        Assert.Equal(new[] { "霸王龙", "剑龙" }, ToggleNames(app));
+        Assert.Contains(Scan + "ControlHint: 请将相机对准识别图", app.Screen());
+        Assert.False(MonoSingleton<CameraManager>.Instance().UICamera.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void RecognisedPageShowsItsModelAndLosingItBringsTheHintBack()
+    {
+        using var app = new App(seed: store => MateUrl(store, "7002", "https://books.example/files/ar/gone_android.ab"));
+        OpenBook(app, 1);
+
+        app.Do("camera " + Picture("7001"), "wait 2");
+        Assert.True(Model("7001").activeInHierarchy);
+        Assert.DoesNotContain("ControlHint", app.Screen());
+        string bundle = Path.Combine(app.DataFolder, "persistent", "7001_android.ab");
+        Assert.Contains("\"ID\":\"7001\"", File.ReadAllText(Path.Combine(app.DataFolder, "persistent", "LocalModelInfo.txt")));
+
+        app.Do("camera " + Picture("7003"), "wait 2");
+        Assert.False(Model("7001").activeInHierarchy);
+        Assert.Contains(Scan + "ControlHint: 请将相机对准识别图", app.Screen());
+
+        app.Do("camera " + Picture("7002"), "wait 1.4");
+        Assert.Contains("资源不存在或已下架", app.Screen());
+        Assert.Null(Model("7002"));
+
+        File.SetLastWriteTimeUtc(bundle, new DateTime(2020, 1, 1));
+        app.Do("camera " + Picture("7001"), "wait 2");
+        Assert.True(Model("7001").activeInHierarchy);
+        Assert.Equal(new DateTime(2020, 1, 1), File.GetLastWriteTimeUtc(bundle));
+    }
+
+    [Fact]
+    public void SurfaceModeSetsThePlaneThenPlacesTheChosenModel()
+    {
+        using var app = new App(seed: store => MateUrl(store, "7001", ""));
+        OpenBook(app, 1);
+        app.Do("tap " + Scan + "SlamBt", "wait 1");
+        Assert.Equal("Slam", Host.Engine.ActiveScene);
+        Assert.Contains(Scan + "ControlHint: 点击屏幕设置平面", app.Screen());
+
+        app.Do("tap " + List + "SlamUIBorn/SlamUIItem(Clone)#2/Toggle", "wait 2");
+        Assert.Null(Model("7002"));
+
+        app.Do("tap SlamControl/GuideGrid", "wait 1", "tap " + List + "SlamUIBorn/SlamUIItem(Clone)#1/Toggle", "wait 0.5");
+        Assert.Contains("该资源不存在或已下架", app.Screen());
+        Console.WriteLine("TAP2 " + app.Do("tap " + List + "SlamUIBorn/SlamUIItem(Clone)#2/Toggle", "wait 2"));
+        Console.WriteLine("ROOTS " + string.Join(",", Host.Engine.RootObjects().Select(r => r.name)));
+        Assert.True(Model("7002").activeInHierarchy);
+
+        app.Do("tap " + Scan + "CardBt", "wait 1");
+        Assert.Equal("ImageCloud", Host.Engine.ActiveScene);
+        Assert.Null(Model("7002"));
+        Assert.Contains(Scan + "ControlHint: 请将相机对准识别图", app.Screen());
+    }
+
+    [Fact]
+    public void LessonContentScansInARContentMode()
+    {
+        using var app = new App();
+        OpenLessonContent(app, 2);
+        Assert.Equal(new[] { "光合作用" }, ToggleNames(app));
+        Assert.Equal(ARContentType.ARContent, App.Panel<ScanPanel>().CurrentArContentType);
+
+        app.Do("camera " + Picture("7008"), "wait 2");
+        Assert.True(Model("7008").activeInHierarchy);
+    }
+
+    [Fact]
+    public void ContentListShowsHidesAndParks()
+    {
+        using var app = new App();
+        OpenBook(app, 1);
+        var list = App.Panel<ScanPanel>().GetComponentInChildren<ScanPanel_Slam>();
+        var rect = list.GetComponent<RectTransform>();
+        app.Do("tap " + Scan + "SlamBt", "wait 1");
+        Assert.Contains("ignored", app.Do("tap " + List + "ShowBt"));
+
+        app.Do("tap SlamControl/GuideGrid", "wait 1");
+        Assert.Equal(list.ShowPos, rect.anchoredPosition);
+        app.Do("tap " + List + "HideBt", "wait 1");
+        Assert.Equal(list.HidePos, rect.anchoredPosition);
+        app.Do("tap " + List + "ShowBt", "wait 1");
+        Assert.Equal(list.ShowPos, rect.anchoredPosition);
+
+        app.Do("tap " + Scan + "CardBt", "wait 1");
+        Assert.Equal(list.HidePos, rect.anchoredPosition);
+        Assert.False(list.ShowBt.gameObject.activeSelf);
+        Assert.False(list.HideBt.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void ShareCountsUpForABookOnly()
+    {
+        using (var app = new App())
+        {
+            OpenBook(app, 1);
+            app.Do("tap " + Scan + "ShareBt", "wait 0.5", "tap " + Scan + "ShareBt", "wait 0.5");
+            lock (app.Store.Lock)
+            {
+                Assert.Equal(14, app.Store.Books.First(b => b.Id == "10101").ShareCount);
+            }
+            Assert.Equal("14", App.Panel<ScanPanel>().currentARBook.ShareCount);
+        }
+        using (var lesson = new App())
+        {
+            OpenLessonContent(lesson, 1);
+            Func<int> shares = () => { lock (lesson.Store.Lock) { return lesson.Store.Books.Sum(b => b.ShareCount); } };
+            int before = shares();
+            lesson.Do("tap " + Scan + "ShareBt", "wait 0.5");
+            Assert.Equal(before, shares());
+        }
+    }
+
+    [Fact]
+    public void LeavingReturnsToMainAndClearsTheCaches()
+    {
+        using var app = new App();
+        OpenBook(app, 1);
+        app.Do("camera " + Picture("7001"), "wait 2");
+        Assert.NotEmpty(Directory.GetFiles(Path.Combine(app.DataFolder, "persistent", "CloudRecognizerSample"), "*.etd"));
+
+        app.Do("tap " + Scan + "ReturnBt", "wait 1");
+        Assert.Equal("Main", Host.Engine.ActiveScene);
+        Assert.False(App.Panel<ScanPanel>().isShow);
+        Assert.Null(Model("7001"));
+        Assert.Empty(WebParameter.AssetBundleDict);
+        Assert.Empty(Directory.GetFiles(Path.Combine(app.DataFolder, "persistent", "CloudRecognizerSample"), "*.etd"));
+        Assert.True(MonoSingleton<CameraManager>.Instance().UICamera.gameObject.activeSelf);
+
+        app.Do("tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 1");
+        SetPlane(app);
+        app.Do("tap " + List + "SlamUIBorn/SlamUIItem(Clone)#1/Toggle", "wait 2");
+        app.Do("tap " + Scan + "ReturnBt", "wait 1");
+        Assert.Equal("Main", Host.Engine.ActiveScene);
+        Assert.Null(Model("7001"));
+        Assert.Empty(WebParameter.AssetBundleDict);
+    }
+
+    /// <summary>Book mode: the content whose image id is the picture's target; ARContent mode: only the opened content.</summary>
+    [Theory]
+    [InlineData("book", "7002", "7002")]
+    [InlineData("book", "7003", null)]
+    [InlineData("lesson", "7007", "7007")]
+    [InlineData("lesson", "7008", null)]
+    public void ContentMatchesByTargetId(string mode, string picture, string shown)
+    {
+        using var app = new App();
+        if (mode == "book")
+        {
+            OpenBook(app, 1);
+        }
+        else
+        {
+            OpenLessonContent(app, 1);
+        }
+        app.Do("camera " + Picture(picture), "wait 2");
+        Assert.Equal(shown, App.Panel<ScanPanel>().currentARContent?.ID);
+        Assert.Equal(shown != null, Model(picture) != null);
+    }
+
+    /// <summary>
+    /// One line per content in LocalModelInfo.txt (the file index the next scan loads from), one
+    /// model kept in memory.
+    /// </summary>
+    [Fact]
+    public void ModelCacheIndexesEachBundleOnceAndKeepsOneModelLoaded()
+    {
+        using var app = new App();
+        OpenBook(app, 1);
+        app.Do("camera " + Picture("7001"), "wait 2", "camera " + Picture("7002"), "wait 2", "camera " + Picture("7001"), "wait 2");
+        Assert.True(Model("7001").activeInHierarchy);
+
+        var lines = File.ReadAllLines(Path.Combine(app.DataFolder, "persistent", "LocalModelInfo.txt"));
+        Assert.Equal(new[] { "7001", "7002" }, lines.Select(l => LitJson.JsonMapper.ToObject(l)["ID"].ToString()));
+        Assert.Equal(new[] { "7001", "7002" }, WebParameter.AssetBundleFilePathDict.Keys.OrderBy(k => k));
+        Assert.Equal(new[] { "7001" }, WebParameter.AssetBundleDict.Keys);
+    }
+
+    /// <summary>
+    /// The model stands on the plane 0.7 m ahead of the camera when the plane is farther than
+    /// that, else where the camera's ray meets it; it faces the camera and scales in over 1 s.
+    /// </summary>
+    [Theory]
+    [InlineData(1.2f, 0.495f)]
+    [InlineData(0.4f, 0.4f)]
+    public void ModelIsPlacedOnThePlaneFacingTheCamera(float cameraHeight, float distance)
+    {
+        using var app = new App();
+        OpenBook(app, 1);
+        SetPlane(app);
+        var camera = MonoSingleton<SlamControl>.Instance().ARCamera.transform;
+        camera.position = new Vector3(0, cameraHeight, 0);
+        app.Do("tap " + List + "SlamUIBorn/SlamUIItem(Clone)#1/Toggle", "wait 0.8");
+        var model = Model("7001").transform;
+        Assert.InRange(model.localScale.x, 0.2f, 0.8f);
+
+        app.Do("wait 1");
+        Assert.Equal(1f, model.localScale.x, 3);
+        Assert.Equal(0f, model.position.y, 3);
+        Assert.Equal(distance, model.position.z, 2);
+        Assert.Equal(0f, model.eulerAngles.y % 360f, 1);
     }
 }

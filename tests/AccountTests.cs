@@ -107,4 +107,97 @@ public class AccountScratch
         o.WriteLine("D " + Hints(app.Do("type " + F + "SetPasswordWindow/PasswordInput abc", "type " + F + "SetPasswordWindow/PasswordInput_Check abc", "tap " + F + "SetPasswordWindow/ModifyBt", "wait 1", "screen")));
         foreach (var u in app.Store.Users) o.WriteLine($"U {u.Id} {u.Kind} {u.Mobile} {u.WxOpenId} {u.Name} {u.Password}");
     }
+
+    const string A = "UIRoot/AccountPanel/Root/";
+    const string P = "UIRoot/PhoneChangePanel/Root/PhonechangeWindow/";
+    void PwLogin(App app)
+    {
+        Open(app);
+        app.Do("tap " + L + "LoginWindow_Type/PhoneBt", "wait 1", "tap " + V + "CodeBt", "wait 1", "tap " + L + "ProtocalTg",
+            "type " + L + "LoginWindow_Code/UsernameInput 13800000001", "type " + L + "LoginWindow_Code/PasswordInput 123456", "tap " + L + "LoginWindow_Code/LoginBt", "wait 1");
+    }
+    [Fact]
+    public void AccountOutIn()
+    {
+        using var app = new App();
+        app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1");
+        o.WriteLine("A " + Hints(app.Do("screen")));
+        o.WriteLine("B " + Hints(app.Do("tap " + A + "PasswordBt", "wait 1", "screen", "tap UIRoot/HintPanel/Root/Hint/ConfirmBt", "wait 1")));
+        o.WriteLine("CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel);
+    }
+    [Fact]
+    public void AccountLoggedIn()
+    {
+        using var app = new App();
+        PwLogin(app);
+        o.WriteLine("isLogin " + PlayerPrefs.GetInt("isLogin") + " CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel);
+        app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1");
+        o.WriteLine("A " + Hints(app.Do("screen")));
+        o.WriteLine("B " + Hints(app.Do("tap " + A + "PhoneBt", "wait 1", "screen")));
+        app.Do("tap " + P + "GetVerificationWindow/VerificationBt", "wait 1");
+        o.WriteLine("C " + Hints(app.Do("type " + P + "GetVerificationWindow/VerificationInput " + ServerHost.LastCode(app.Server, "13800000001"), "tap " + P + "GetVerificationWindow/NextBt", "wait 1", "screen")));
+        o.WriteLine("D " + Hints(app.Do("type " + P + "PhoneChangeWindow/PhoneInputTwo 13800000001", "tap " + P + "PhoneChangeWindow/VerificationBtTwo", "wait 1", "screen")));
+        app.Do("type " + P + "PhoneChangeWindow/PhoneInputTwo 13900000009", "tap " + P + "PhoneChangeWindow/VerificationBtTwo", "wait 1");
+        o.WriteLine("E " + Hints(app.Do("type " + P + "PhoneChangeWindow/VerificationInputTwo " + ServerHost.LastCode(app.Server, "13900000009"), "tap " + P + "PhoneChangeWindow/ModifyBt", "wait 1", "screen")));
+        foreach (var u in app.Store.Users) o.WriteLine($"U {u.Id} {u.Kind} {u.Mobile} {u.WxOpenId} {u.Name} {u.Password}");
+        o.WriteLine("F " + Hints(app.Do("tap UIRoot/PhoneChangePanel/Root/ReturnBt", "wait 1", "screen")));
+        o.WriteLine("G " + Hints(app.Do("send " + A + "PhoneCheckWindow Show", "wait 1", "screen")));
+        app.Server.Services.GetType(); BooksServer.ServerHost.AdvanceClock(app.Server, System.TimeSpan.FromSeconds(61)); app.Do("tap " + A + "PhoneCheckWindow/VerificationBt", "wait 1");
+        o.WriteLine("H " + Hints(app.Do("type " + A + "PhoneCheckWindow/VerificationInput " + ServerHost.LastCode(app.Server, "13900000009"), "tap " + A + "PhoneCheckWindow/ConfirmBt", "wait 1", "screen")));
+            const string C = "UIRoot/AccountPanel/Root/PhoneChangeWindow/";
+        app.Do("type " + C + "PhoneNumInput 13700000007", "tap " + C + "VerificationBt", "wait 1");
+        o.WriteLine("I " + Hints(app.Do("type " + C + "VerificationInput " + ServerHost.LastCode(app.Server, "13700000007"), "tap " + C + "ConfirmBt", "wait 1", "screen")));
+        foreach (var u in app.Store.Users) o.WriteLine($"U {u.Id} {u.Kind} {u.Mobile} {u.WxOpenId} {u.Name} {u.Password}");
+        BooksServer.ServerHost.AdvanceClock(app.Server, System.TimeSpan.FromSeconds(61));
+        app.Do("type " + C + "PhoneNumInput 13900000009", "tap " + C + "VerificationBt", "wait 1");
+        o.WriteLine("J " + Hints(app.Do("type " + C + "VerificationInput " + ServerHost.LastCode(app.Server, "13900000009"), "tap " + C + "ConfirmBt", "wait 1", "screen")));
+        foreach (var u in app.Store.Users) o.WriteLine($"U {u.Id} {u.Kind} {u.Mobile} {u.WxOpenId} {u.Name} {u.Password}");
+    }
+
+    [Fact]
+    public void CheckThenChange()
+    {
+        using var app = new App();
+        PwLogin(app);
+        app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1");
+        app.Do("send " + A + "PhoneCheckWindow Show", "wait 1", "tap " + A + "PhoneCheckWindow/VerificationBt", "wait 1");
+        app.Do("type " + A + "PhoneCheckWindow/VerificationInput " + ServerHost.LastCode(app.Server, "13800000001"), "tap " + A + "PhoneCheckWindow/ConfirmBt", "wait 1");
+        const string C = "UIRoot/AccountPanel/Root/PhoneChangeWindow/";
+        ServerHost.AdvanceClock(app.Server, System.TimeSpan.FromSeconds(61));
+        app.Do("type " + C + "PhoneNumInput 13800000001", "tap " + C + "VerificationBt", "wait 1");
+        o.WriteLine("J " + Hints(app.Do("type " + C + "VerificationInput " + ServerHost.LastCode(app.Server, "13800000001"), "tap " + C + "ConfirmBt", "wait 1", "screen")));
+        foreach (var u in app.Store.Users) o.WriteLine($"U {u.Id} {u.Kind} {u.Mobile} [{u.WxOpenId}] {u.Name} {u.Password}");
+    }
+
+    [Fact]
+    public void LogoutAndPages()
+    {
+        using var app = new App();
+        PwLogin(app);
+        const string S = "UIRoot/SettingPanel/Root/";
+        app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/SettingBt", "wait 1");
+        o.WriteLine("A " + Hints(app.Do("screen")));
+        o.WriteLine("B " + Hints(app.Do("tap " + S + "QuitBt", "wait 1", "tap UIRoot/HintPanel/Root/Hint/ConfirmBt", "wait 1", "screen")));
+        o.WriteLine("isLogin " + PlayerPrefs.GetInt("isLogin") + " CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel + " U " + WWWManager.Instance().UserInfo.ID + WWWManager.Instance().UserInfo.Type);
+        foreach (var u in app.Store.Users) o.WriteLine($"U {u.Id} {u.Kind} {u.Mobile} [{u.WxOpenId}] {u.Name} {u.Password}");
+        o.WriteLine("C " + Hints(app.Do("tap " + L + "UserProtocal", "wait 1", "screen")));
+        o.WriteLine("CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel);
+        o.WriteLine("D " + Hints(app.Do("tap UIRoot/UserProtocalPanel/Root/ReturnBt", "wait 1", "tap " + L + "ScrectProtocal", "wait 1", "screen")));
+        o.WriteLine("CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel);
+        o.WriteLine("E " + Hints(app.Do("tap UIRoot/ScrectProtocalPanel/Root/ReturnBt", "wait 1", "tap UIRoot/LoginPanel/Root/ReturnBt", "wait 1")));
+        o.WriteLine("CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel);
+        o.WriteLine("F " + Hints(app.Do("screen", "tap " + S + "QuitBt", "wait 1")));
+        o.WriteLine("CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel);
+    }
+    [Fact]
+    public void StubWindows()
+    {
+        using var app = new App();
+        PwLogin(app);
+        app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1", "tap " + A + "PasswordBt", "wait 1");
+        o.WriteLine("CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel);
+        o.WriteLine("A " + Hints(app.Do("send UIRoot/PasswordPanel/Root/PasswordPanel_Verification Show", "wait 1", "tap UIRoot/PasswordPanel/Root/PasswordPanel_Verification/ConfirmBt", "wait 1", "tap UIRoot/PasswordPanel/Root/PasswordPanel_Confirm/ConfirmBt", "wait 1", "screen")));
+        o.WriteLine("B " + Hints(app.Do("tap UIRoot/HintPanel/Root/Hint/ConfirmBt", "wait 1")));
+        o.WriteLine("CUR " + MonoSingleton<UIManager>.Instance().CurrentPanel);
+    }
 }

@@ -17,6 +17,9 @@ public class BookTests
     // Tiles on the AR tab: 热门推荐 (3 columns, named tiles) and 经典绘本 (book row).
     const string Hot = AR + "ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)";
     const string Classic = AR + "BookLayout(Clone)/ItemBorn/BookItem(Clone)";
+    // The first AI lesson (《植物的秘密》) and the AR contents of the lesson page.
+    const string Lesson = M + "MainWindow_AILession/ItemBorn/FourGridLayout(Clone)/ItemBorn/FourGridItem(Clone)/Bt";
+    const string Contents = "UIRoot/AIDetailPanel/Root/Grid/Content/BookItem(Clone)";
 
     static BasePanel Current => MonoSingleton<UIManager>.Instance().CurrentPanel;
 
@@ -56,7 +59,7 @@ public class BookTests
     }
 
     [Theory]
-    [InlineData("StoryTg", "MainWindow_Story/ItemBorn/OneGridLayout(Clone)/ItemBorn/OneGridItem(Clone)#2/Bt", "《小星星的梦》")]
+    [InlineData("StoryTg", "MainWindow_Story/ItemBorn/OneGridLayout(Clone)/ItemBorn/OneGridItem(Clone)/Bt", "《晚安，月亮》")]
     [InlineData("ViewTg", "MainWindow_3DView/ItemBorn/FourGridLayout(Clone)/ItemBorn/FourGridItem(Clone)#2/Bt", "《月球探险》")]
     [InlineData("BookTg", "MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)#2/Bt", "《海洋奇遇记》")]
     [InlineData("BookTg", "MainWindow_ARBook/ItemBorn/BookLayout(Clone)/ItemBorn/BookItem(Clone)#2/Bt", "《四季的颜色》")]
@@ -72,14 +75,13 @@ public class BookTests
     public void AnAILessonListsItsARContentsAndOneOpensInARContentMode()
     {
         using var app = new App();
-        const string lesson = M + "MainWindow_AILession/ItemBorn/FourGridLayout(Clone)/ItemBorn/FourGridItem(Clone)/Bt";
-        string screen = app.Do("tap " + M + "Tabs/LessionTg", "wait 1", "tap " + lesson, "wait 1", "screen");
+        string screen = app.Do("tap " + M + "Tabs/LessionTg", "wait 1", "tap " + Lesson, "wait 1", "screen");
         Assert.Same(App.Panel<AIDetailPanel>(), Current);
         Assert.Contains("UIRoot/AIDetailPanel/Root/Title: 植物的秘密", screen);
         Assert.Contains("BookItem(Clone)/BookName: 种子发芽", screen);
         Assert.Contains("BookItem(Clone)/BookName: 光合作用", screen);
 
-        app.Do("tap UIRoot/AIDetailPanel/Root/Grid/Content/BookItem(Clone)#2/Bt", "wait 1");
+        app.Do("tap " + Contents + "#2/Bt", "wait 1");
         Assert.Same(App.Panel<BooklDetialPanel>(), Current);
         Assert.Equal("光合作用", Text(app, D + "NameText"));
         Assert.True(Shown(app, D + "ReadBt"));
@@ -121,7 +123,7 @@ public class BookTests
         // Signed in on one device too many: the detail warns, and OK opens the device list.
         app.Do("tap " + D + "ReturnBt", "wait 1");
         LogIn(app);
-        app.Do("tap " + Dialog + "ConfirmBt", "wait 1", "tap UIRoot/FeedbackPanel/Root/ReturnBt", "wait 1", "tap UIRoot/PersonalPanel/Root/ReturnBt", "wait 1");
+        app.Do("tap " + Dialog + "ConfirmBt", "wait 1", "tap UIRoot/FeedbackPanel/Root/ReturnBt", "wait 1");
         app.Do("tap " + Hot + "/Bt", "wait 1");
         Assert.Equal("设备数量已达到上限，请删除设备后继续使用", Text(app, Dialog + "DesText"));
         app.Do("tap " + Dialog + "ConfirmBt", "wait 1");
@@ -133,7 +135,7 @@ public class BookTests
     {
         using var app = new App();
         LogIn(app);
-        app.Do("tap UIRoot/PersonalPanel/Root/ReturnBt", "wait 1", "tap " + Hot + "/Bt", "wait 1", "tap " + D + "ReadBt", "wait 1");
+        app.Do("tap " + Hot + "/Bt", "wait 1", "tap " + D + "ReadBt", "wait 1");
         Assert.Same(App.Panel<ScanPanel>(), Current);
         lock (app.Store.Lock)
         {
@@ -144,19 +146,14 @@ public class BookTests
     }
 
     [Fact]
-    public void ALockedBookAsksASignedOutUserToLogIn()
+    public void ReadingALockedLessonAsksASignedOutUserToLogIn()
     {
-        using var app = new App();
-        app.Do("tap " + Hot + "#3/Bt", "wait 1");
-        Assert.Equal("《神秘森林》", Text(app, D + "NameText"));
-        app.Do("tap " + D + "UnlockBt", "wait 1");
-        Assert.Same(App.Panel<BooklDetialPanel>(), Current);
-        // The unlock button takes no taps; Read (reached by a book shown before the lock) asks to log in.
-        App.Panel<BooklDetialPanel>().ReadBt.onClick.Invoke();
-        app.Do("wait 1");
+        using var app = new App(seed: Seed(s => s.Book("30101").Locked = "1"));
+        app.Do("tap " + M + "Tabs/LessionTg", "wait 1", "tap " + Lesson, "wait 1", "tap " + Contents + "/Bt", "wait 1", "tap " + D + "ReadBt", "wait 1");
         Assert.Equal("请先登录账户!", Text(app, Dialog + "DesText"));
         app.Do("tap " + Dialog + "ConfirmBt", "wait 1");
         Assert.Same(App.Panel<LoginPanel>(), Current);
+        lock (app.Store.Lock) Assert.Equal(76, app.Store.Book("30101").ClickCount);
     }
 
     [Fact]
@@ -174,14 +171,18 @@ public class BookTests
     public void FavouritesFromTheDetailAndFromATilesToggleAndDeleteIcon()
     {
         using var app = new App();
-        // Signed out: the hint to log in first.
+        const string tile = M + "MainWindow_Story/ItemBorn/OneGridLayout(Clone)/ItemBorn/OneGridItem(Clone)/";
+        // Signed out: the hint to log in first; on a tile, Cancel unticks the toggle again.
+        app.Do("tap " + M + "Tabs/StoryTg", "wait 1", "tap " + tile + "CollectTg", "wait 1");
+        Assert.Equal("请登陆后在收藏", Text(app, Dialog + "DesText"));
+        app.Do("tap " + Dialog + "CancelBt", "wait 1", "tap " + M + "Tabs/BookTg", "wait 1");
+        Assert.False(app.Get<Toggle>(tile + "CollectTg").isOn);
         app.Do("tap " + Hot + "/Bt", "wait 1", "tap " + D + "CollectBt", "wait 1");
         Assert.Equal("请登陆后在收藏", Text(app, Dialog + "DesText"));
         app.Do("tap " + Dialog + "ConfirmBt", "wait 1");
         Assert.Same(App.Panel<LoginPanel>(), Current);
 
         LogIn(app);
-        app.Do("tap UIRoot/PersonalPanel/Root/ReturnBt", "wait 1", "tap " + D + "ReturnBt", "wait 1");
         app.Do("tap " + Hot + "/Bt", "wait 1", "tap " + D + "CollectBt", "wait 1");
         Assert.Equal("已收藏", Text(app, D + "CollectBt/Text"));
         Assert.Equal("收藏成功", Text(app, Toast));
@@ -192,14 +193,13 @@ public class BookTests
         lock (app.Store.Lock) Assert.DoesNotContain(app.Store.Collections, c => c.BookId == "10101");
 
         // A tile's toggle adds its book, its delete icon takes it away again.
-        const string tile = M + "MainWindow_Story/ItemBorn/OneGridLayout(Clone)/ItemBorn/OneGridItem(Clone)#2/";
         app.Do("tap " + D + "ReturnBt", "wait 3", "tap " + M + "Tabs/StoryTg", "wait 1", "tap " + tile + "CollectTg", "wait 1");
         Assert.Equal("收藏成功", Text(app, Toast));
-        lock (app.Store.Lock) Assert.Contains(app.Store.Collections, c => c.UserId == "10001" && c.BookId == "20102");
+        lock (app.Store.Lock) Assert.Contains(app.Store.Collections, c => c.UserId == "10001" && c.BookId == "20101");
         app.Do("wait 3", "tap " + tile + "DeleteBt", "wait 1");
         Assert.Equal("取消收藏", Text(app, Toast));
         Assert.False(app.Get<Toggle>(tile + "CollectTg").isOn);
-        lock (app.Store.Lock) Assert.DoesNotContain(app.Store.Collections, c => c.BookId == "20102");
+        lock (app.Store.Lock) Assert.DoesNotContain(app.Store.Collections, c => c.BookId == "20101");
     }
 
     [Fact]
@@ -219,7 +219,7 @@ public class BookTests
         app.Do("tap " + C + "ReturnBt", "wait 1", "tap UIRoot/PersonalPanel/Root/ReturnBt", "wait 1");
 
         LogIn(app);
-        string screen = app.Do("tap UIRoot/PersonalPanel/Root/CollectBt", "wait 1", "screen");
+        string screen = app.Do("tap " + M + "PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/CollectBt", "wait 1", "screen");
         Assert.False(Shown(app, C + "EmptyHint"));
         Assert.Equal(3, Count(screen, C + "Grid/Content/BookItem(Clone)/BookName"));
 
@@ -258,7 +258,7 @@ public class BookTests
             s.ReadHistory.Add(new HistoryRow { UserId = "10001", BookId = "20101", TypeName = "有声故事", CreateTime = 3000 });
         }));
         LogIn(app);
-        string screen = app.Do("tap UIRoot/PersonalPanel/Root/ReturnBt", "wait 1", "tap " + AR + "BookLayout(Clone)#2/MoreBt", "wait 1", "screen");
+        string screen = app.Do("tap " + AR + "BookLayout(Clone)#2/MoreBt", "wait 1", "screen");
         Assert.Same(App.Panel<RecentlyReadPanel>(), Current);
         const string tile = "UIRoot/RecentlyReadPanel/Root/Grid/Content/BookItem(Clone)/BookName: ";
         Assert.Contains(tile + "《小熊的一天》\n" , screen);
@@ -278,8 +278,10 @@ public class BookTests
         using var app = new App();
         string screen = app.Do("tap " + M + "SearchBt", "wait 1", "screen");
         Assert.Same(App.Panel<SearchPanel>(), Current);
-        // Recommendations: the current tab's books only (AR: 5 of its 5).
-        Assert.Equal(5, Count(screen, S + "Recommend/BooTransformItemBorn/BookItem(Clone)/BookName"));
+        // Recommendations: five of the current tab's books (the AR tab has five).
+        var picked = App.Panel<SearchPanel>().BookItemList.Select(i => i.Info.TypeLevel1Name).ToList();
+        Assert.Equal(5, app.Find(S + "Recommend/BooTransformItemBorn").transform.childCount);
+        Assert.Equal(Enumerable.Repeat("AR读物", 5), picked);
 
         // An empty term does nothing; "龙" finds the AR tab's dinosaur book, not the 3D ones.
         app.Do("type " + S + "Input ", "wait 1");
@@ -335,7 +337,6 @@ public class BookTests
         if (paid)
         {
             LogIn(app);
-            app.Do("tap UIRoot/PersonalPanel/Root/ReturnBt", "wait 1");
         }
         app.Do("tap " + AR + "ThreeGridLayout(Clone)/MoreBt", "wait 1");
         int index = App.Panel<MoreInfoPanel>().Books.FindIndex(b => b.ID == bookId) + 1;
@@ -352,17 +353,28 @@ public class BookTests
         }
     }
 
-    /// <summary>Read goes by the main screen's tab: AR to the scan, audio to the sound panel, 3D nowhere; history only for AR and audio.</summary>
+    /// <summary>Read goes by the main screen's tab: AR to the scan, audio to the sound panel, an AI lesson's content to the
+    /// scan in ARContent mode, 3D nowhere; the history is kept for AR and audio only.</summary>
     [Theory]
     [InlineData("BookTg", "MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)/Bt", "10101", typeof(ScanPanel), true)]
     [InlineData("StoryTg", "MainWindow_Story/ItemBorn/OneGridLayout(Clone)/ItemBorn/OneGridItem(Clone)/Bt", "20101", typeof(SoundPanel), true)]
+    [InlineData("LessionTg", "MainWindow_AILession/ItemBorn/FourGridLayout(Clone)/ItemBorn/FourGridItem(Clone)/Bt", "30101", typeof(ScanPanel), false)]
     [InlineData("ViewTg", "MainWindow_3DView/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)/Bt", "40101", typeof(BooklDetialPanel), false)]
     public void ReadRoutesByTheTab(string tab, string tile, string bookId, Type panel, bool history)
     {
         using var app = new App();
         LogIn(app);
-        app.Do("tap UIRoot/PersonalPanel/Root/ReturnBt", "wait 1", "tap " + M + "Tabs/" + tab, "wait 1", "tap " + M + tile, "wait 1", "tap " + D + "ReadBt", "wait 1");
+        app.Do("tap " + M + "Tabs/" + tab, "wait 1", "tap " + M + tile, "wait 1");
+        if (tab == "LessionTg")
+        {
+            app.Do("tap " + Contents + "/Bt", "wait 1");
+        }
+        app.Do("tap " + D + "ReadBt", "wait 1");
         Assert.Equal(panel, Current.GetType());
+        if (tab == "LessionTg")
+        {
+            Assert.Equal(ARContentType.ARContent, App.Panel<ScanPanel>().CurrentArContentType);
+        }
         lock (app.Store.Lock)
         {
             Assert.Contains(app.Store.Clicks, c => c.BooksId == bookId);
@@ -390,7 +402,8 @@ public class BookTests
     {
         using var app = new App();
         app.Do("tap " + M + "SearchBt", "wait 1", "type " + S + "Input 龙", "wait 1", "type " + S + "Input 熊", "wait 1", "type " + S + "Input 龙", "wait 1");
-        Assert.Equal("{\"content\":[\"龙\",\"熊\"]}", PlayerPrefs.GetString("SearchHistroy"));
+        var stored = LitJson.JsonMapper.ToObject(PlayerPrefs.GetString("SearchHistroy"))["content"];
+        Assert.Equal(new[] { "龙", "熊" }, Enumerable.Range(0, stored.Count).Select(i => (string)stored[i]));
 
         // The app starts again on the same device: the terms come back.
         Host.Engine.Reset();

@@ -89,8 +89,7 @@ public class LaunchTests
     public void NewerVersionPromptsToUpdate()
     {
         using var app = new App(seed: s => s.Publisher.Version = "1.0.1");
-        System.Console.WriteLine("SCREEN>>" + app.Screen());
-        Assert.Contains("UIRoot/UpdatePanel/Root/DesText: 1. 新增有声故事 2. 修复已知问题", app.Screen());
+        Assert.Contains("UIRoot/UpdatePanel/Root/DesText: 1. 新增有声故事\\n2. 修复已知问题", app.Screen());
 
         app.Do("tap UIRoot/UpdatePanel/Root/ConfirmBt");
         Assert.Equal(0, PlayerPrefs.GetInt("ClearCache"));

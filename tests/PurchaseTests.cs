@@ -279,14 +279,235 @@ public class PurchaseTests
         Assert.Contains("UIRoot/AppInfoPanel/Root/VersionText: 1.0.0", app.Screen());
     }
 
+    static void TwoMoreDevices(Store s)
+    {
+        lock (s.Lock)
+        {
+            s.Devices.Add(new DeviceRow { Id = "30002", UserId = "10001", UniqueId = "b1", DeviceType = "2", Name = "iOS设备", CreateTime = "1700000100000" });
+            s.Devices.Add(new DeviceRow { Id = "30003", UserId = "10001", UniqueId = "c1", DeviceType = "1", Name = "Android设备", CreateTime = "1700000200000" });
+        }
+    }
+
+    static string[] Devices(App app)
+    {
+        lock (app.Store.Lock)
+        {
+            return app.Store.Devices.Where(d => d.UserId == "10001").Select(d => d.Id).OrderBy(i => i).ToArray();
+        }
+    }
+
     [Fact]
-    public void Job8_DevicesListedAndDeleted()
+    public void Job8_DevicesListedDeletedAndOverTheLimitThisOneRegistered()
+    {
+        const string Row = "UIRoot/FeedbackPanel/Root/MLoopListView2/IndentItem 1/";
+        using (var app = Start(seed: TwoMoreDevices))
+        {
+            Assert.Contains(HintText + ": 设备数量已达到上限，请删除设备后继续使用", app.Screen());
+            app.Do("tap " + HintOk, "wait 1");
+            string screen = app.Screen();
+            Assert.Contains(Row + "IdText: 30003", screen);
+            Assert.Contains(Row + "DeviceType: iOS设备", screen);
+            Assert.DoesNotContain(Row + "IdText: 1000", screen);
+
+            app.Do("tap " + Row + "DeleteBt", "wait 1");
+            Assert.Contains(HintText + ": 确定删除该设备信息？", app.Screen());
+            app.Do("tap " + HintOk);
+            Assert.Contains(Toast + ": 登陆设备已更新", app.Screen());
+            string[] devices = Devices(app);
+            Assert.DoesNotContain("30003", devices);
+            Assert.Equal(3, devices.Length);
+            Assert.False(MonoSingleton<GameManager>.Instance().isUpperLimitDevice);
+            app.Do("wait 2");
+            Assert.Contains(Row + "IdText: " + devices.Last(), app.Screen());
+        }
+        using (var app = Start())
+        {
+            app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap " + Personal + "FeedbackBt", "wait 1");
+            lock (app.Store.Lock)
+            {
+                app.Store.Devices.RemoveAll(d => d.Id == "30001");
+            }
+            app.Do("tap " + Row + "DeleteBt", "wait 1", "tap " + HintOk);
+            Assert.Contains(Toast + ": 删除失败", app.Screen());
+        }
+    }
+
+    // ---------------------------------------------------------------- rules
+
+    [Fact]
+    public void ParentalCheck_TapBackResetChangeAndClose()
     {
         using var app = Start();
-        app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap " + Personal + "FeedbackBt", "wait 1");
-        string screen = app.Screen();
-        Assert.Contains("/IdText: 30001", screen);
-        Assert.Contains("/DeviceType: Android设备", screen);
-        System.Console.WriteLine(screen);
+        OpenCheck(app);
+        var panel = App.Panel<ParentCheckPanel>();
+        string first = panel.RightPhrase;
+        string[] shown = panel.ShowText.Select(t => t.text).ToArray();
+        Assert.Equal(first.OrderBy(c => c), string.Concat(shown).OrderBy(c => c));
+
+        app.Do("tap " + Check + "OneBtn/0", "tap " + Check + "OneBtn/1");
+        Assert.Equal(2, panel.Relation.Count);
+        app.Do("tap " + Check + "OneBtn/0");
+        Assert.Equal(new[] { 1 }, panel.Relation.Keys);
+        app.Do("tap " + Check + "OneBtn/2");
+        Assert.Same(panel.OneBtn[2], panel.Relation[0]);
+
+        app.Do("tap " + Check + "ResetBtn");
+        Assert.Empty(panel.Relation);
+        Assert.All(panel.OneBtn, b => Assert.False(b.isClick));
+        Assert.Equal(shown, panel.ShowText.Select(t => t.text));
+
+        app.Do("tap " + Check + "OneBtn/3", "tap " + Check + "ChangeBtn");
+        Assert.Empty(panel.Relation);
+        Assert.NotEqual(first, panel.RightPhrase);
+        string second = panel.RightPhrase;
+
+        app.Do("tap " + Check + "CloseButton", "wait 1");
+        Assert.False(panel.isShow);
+        Assert.NotEqual(second, panel.RightPhrase);
+        Assert.Empty(Orders(app));
+    }
+
+    [Fact]
+    public void PayRequest_IsSignedWithHmacSha256OverTheSortedFields()
+    {
+        using var app = Start();
+        OpenCheck(app);
+        var log = new StringWriter();
+        var console = System.Console.Out;
+        System.Console.SetOut(log);
+        try
+        {
+            Solve(app);
+        }
+        finally
+        {
+            System.Console.SetOut(console);
+        }
+        string line = log.ToString().Split('\n').Single(l => l.StartsWith("[Android] OpenWxPay "));
+        string json = line.Substring("[Android] OpenWxPay ".Length);
+        json = json.Substring(0, json.LastIndexOf('}') + 1);
+        var pay = LitJson.JsonMapper.ToObject(json);
+        var order = Assert.Single(Orders(app));
+        Assert.Equal(order.PreOrderId, pay["prepay_id"].ToString());
+        Assert.Equal(order.Id, BooklDetialPanel_Buy.Instance.CurrentOrderPayId);
+        string key = WebParameter.WxPayKey;
+        string src = "appid=" + pay["appid"] + "&noncestr=" + pay["nonce_str"] + "&package=Sign=WXPay&partnerid=" + pay["mch_id"]
+            + "&prepayid=" + pay["prepay_id"] + "&timestamp=" + pay["timestamp"] + "&key=" + key;
+        byte[] mac = new HMACSHA256(Encoding.UTF8.GetBytes(key)).ComputeHash(Encoding.UTF8.GetBytes(src));
+        Assert.Equal(System.Convert.ToHexString(mac), pay["wxSign"].ToString());
+    }
+
+    [Theory]
+    [InlineData("0", "1", "支付完成")]
+    [InlineData("-1", "2", "支付失败")]
+    [InlineData("-2", "2", "取消支付")]
+    public void OrderStates_ThePayAnswerClosesOrPaysTheOrderAndOnlyPaidOnesAreListed(string answer, string status, string toast)
+    {
+        using var app = Start();
+        OpenCheck(app);
+        AndroidJavaObject.WxPayAnswer = answer;
+        try
+        {
+            Solve(app);
+            Assert.Contains(Toast + ": " + toast, app.Do("wait 0.1") + app.Screen());
+        }
+        finally
+        {
+            AndroidJavaObject.WxPayAnswer = "-2";
+        }
+        Assert.Equal(status, Assert.Single(Orders(app)).Status);
+        Assert.Equal(status == "1", App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.isShow);
+        App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.Hide();
+        app.Do("tap " + Detail + "ReturnBt", "wait 1", "tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap " + Personal + "IndentBt", "wait 1");
+        Assert.Equal(status != "1", App.Panel<IndentPanel>().EmptyHint.activeSelf);
+    }
+
+    [Fact]
+    public void OrderStates_ABookPaidMeanwhileElsewhereIsRefusedAndAClosedOrderCannotBePaid()
+    {
+        using var app = Start();
+        OpenCheck(app);
+        using (var http = new HttpClient())
+        {
+            string api = "http://127.0.0.1:" + ServerHost.Port(app.Server) + "/books-user-api/Order/";
+            var made = LitJson.JsonMapper.ToObject(Post(http, api + "generatorPreOrder", "{\"bookId\":\"10102\",\"userId\":\"10001\"}"));
+            Post(http, api + "updateSuccess", "{\"id\":\"" + made["result"]["id"] + "\"}");
+        }
+        Solve(app);
+        Assert.Contains(HintText + ": 生成订单失败！", app.Screen());
+        Assert.Single(Orders(app));
+
+        var closed = new OrderRow { Id = "1", UserId = "10001", BookId = "20102", Amount = "1", Status = "2" };
+        lock (app.Store.Lock)
+        {
+            app.Store.Orders.Add(closed);
+        }
+        BooklDetialPanel_Buy.Instance.CurrentOrderPayId = "1";
+        app.Do("send ReceiveAuthorizeUnity ReturnWechatPay 0", "wait 1");
+        Assert.Equal("2", closed.Status);
+        Assert.DoesNotContain("1", MonoSingleton<GameManager>.Instance().AllUserOrderList.Keys);
+        Assert.False(App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.isShow);
+    }
+
+    static string Post(HttpClient http, string url, string json)
+    {
+        var response = http.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json")).Result;
+        return response.Content.ReadAsStringAsync().Result;
+    }
+
+    [Theory]
+    [InlineData(1, false)]
+    [InlineData(2, true)]
+    [InlineData(3, false)]
+    public void DeviceLimit_ThisDeviceIsRegisteredKeptOrFlaggedAtTheLimit(int others, bool thisOneToo)
+    {
+        string mac = StaticToolManager.GetMacAddress();
+        using var app = Start(seed: s =>
+        {
+            lock (s.Lock)
+            {
+                s.Devices.Clear();
+                for (int i = 0; i < others; i++)
+                {
+                    s.Devices.Add(new DeviceRow { Id = "3000" + i, UserId = "10001", UniqueId = "other" + i, DeviceType = "1", CreateTime = "1700000000000" });
+                }
+                if (thisOneToo)
+                {
+                    s.Devices.Add(new DeviceRow { Id = "30009", UserId = "10001", UniqueId = mac, DeviceType = "1", CreateTime = "1700000000000" });
+                }
+            }
+        });
+        bool over = others >= 3;
+        Assert.Equal(over, app.Screen().Contains(HintText + ": 设备数量已达到上限，请删除设备后继续使用"));
+        Assert.Equal(over, MonoSingleton<GameManager>.Instance().isUpperLimitDevice);
+        Assert.Equal(over ? 3 : others + 1, Devices(app).Length);
+        if (over)
+        {
+            app.Do("tap UIRoot/HintPanel/Root/Hint/CancelBt", "wait 1");
+            OpenBook(app);
+            Assert.Contains(HintText + ": 设备数量已达到上限，请删除设备后继续使用", app.Screen());
+        }
+    }
+
+    [Fact]
+    public void CacheClearing_DropsListedKeysAndTopLevelFilesOnly()
+    {
+        using var app = Start();
+        string dir = Application.persistentDataPath;
+        File.WriteAllLines(Path.Combine(dir, "PushMessage.txt"), new[] { "push-1", "push-2" });
+        PlayerPrefs.SetString("push-1", "x");
+        PlayerPrefs.SetString("push-2", "y");
+        Directory.CreateDirectory(Path.Combine(dir, "etd"));
+        File.WriteAllText(Path.Combine(dir, "etd", "target.etd"), "t");
+        Assert.NotEmpty(WebParameter.TexturefileDict);
+        app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap " + Personal + "SettingBt", "wait 1");
+        File.WriteAllText(Path.Combine(dir, "late.png"), "after the size was taken");
+
+        app.Do("tap UIRoot/SettingPanel/Root/CacheBt", "wait 1", "tap " + HintOk, "wait 1");
+        Assert.False(PlayerPrefs.HasKey("push-1") || PlayerPrefs.HasKey("push-2"));
+        Assert.Equal(1, PlayerPrefs.GetInt("isLogin"));
+        Assert.Equal(new[] { "late.png" }, Directory.GetFiles(dir).Select(Path.GetFileName));
+        Assert.True(File.Exists(Path.Combine(dir, "etd", "target.etd")));
+        Assert.Empty(WebParameter.TexturefileDict);
     }
 }

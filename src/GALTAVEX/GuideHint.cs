@@ -18,6 +18,7 @@ namespace GALTAVEX
         private void Awake()
         {
             t = GetComponentInChildren<Text>();
+            canvasGroup = GetComponent<CanvasGroup>();
         }
 
         /// <summary>

@@ -59,9 +59,12 @@ public static partial class GameStart
         var types = Manager<TypeManager>();
         var arInfo = Manager<ARInfoManager>();
         var audio = Manager<AudioManager>();
+        audio.ClickSound = AudioClip.Create("Click", 4410, 1, 44100, false);
         var receive = Manager<ReceiveAuthorizeUnity>();
         var cameras = Manager<CameraManager>();
         var sound = Manager<GALTAVEX.SoundManager>();
+        // The named clips it plays (ComponentDrop has the longer cooldown).
+        sound.audioClipArray = new[] { AudioClip.Create("ComponentDrop", 44100, 1, 44100, false), AudioClip.Create("Des", 88200, 1, 44100, false) };
         var th = Manager<THManager>();
         // The see-through material the 3D view swaps in.
         th.ReplaceMat = new Material(Shader.Find("Transparent/Diffuse"));

@@ -372,7 +372,14 @@ public static partial class GameStart
         controlHint.AddComponent<CanvasGroup>();
         controlHint.AddComponent<Text>();
         Wire(scan, "ControlHint", controlHint.AddComponent<AlphaLerp>());
-        Window<ScanPanel_Slam>(scan, false);
+        // The content list of surface mode slides in from the left (its show and hide buttons go
+        // with it); it holds the content toggles, parked off-screen in image mode.
+        var slamList = Add<ScanPanel_Slam>(R(scan), "ScanPanel_Slam");
+        slamList.IsPos = true;
+        slamList.ShowPos = Vector2.zero;
+        slamList.HidePos = new Vector2(-400, 0);
+        slamList.GetComponent<RectTransform>().anchoredPosition = slamList.HidePos;
+        Into(slamList, scan.SlamUIBorn);
         Tidy(scan);
 
         var sound = Panel<SoundPanel>(ui);

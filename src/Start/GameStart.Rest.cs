@@ -83,5 +83,7 @@ public static partial class GameStart
         Add<Text>(pageItem.transform, "Text");
         pager.PageItem = pageItem.gameObject;
         Into(pager.Content, pager.LastBt, pager.ExtentLast, pager.ExtentNext, pager.NextBt);
+
+        BuildWidgets(ui);
     }
 }

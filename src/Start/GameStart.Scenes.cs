@@ -49,6 +49,9 @@ public static partial class GameStart
         slam.SparseSpatialMapController = sparseMap;
         Wire(slam, "ARCamera", camera);
         slam.LoadingShowObjectl = LoadingObject(slam, "LoadingShowObjectl");
+        // The plane the models stand on: a flat collider on the layer SlamControl casts against.
+        slam.ARMovePlane.layer = LayerMask.NameToLayer("ARMovePlane");
+        slam.ARMovePlane.AddComponent<BoxCollider>().size = new Vector3(20f, 0.01f, 20f);
         slam.ARMovePlane.SetActive(false);
         slam.GuideGrid.gameObject.SetActive(false);
 

@@ -20,13 +20,17 @@ namespace Host
     ///   type PATH TEXT          sets the InputField's text (onValueChanged), then ends the edit (onEndEdit)
     ///   drag PATH DX DY         presses on the object and moves DX, DY screen pixels over a few frames
     ///                           (begin drag, drag, end drag), then releases
-    ///   key NAME                the KeyCode goes down, is held a few frames, then goes up
+    ///   key NAME                the KeyCode goes down, is held a few frames, then goes up; the
+    ///                           mouse keys Mouse1 (right), Mouse2 (middle) stay held until the
+    ///                           next `key` of the same name, and while one is held a drag moves
+    ///                           the mouse with it (Mouse X/Y) instead of a finger
     ///   camera FILE             the device camera now sees that picture (CameraPicture)
     ///   send PATH METHOD [ARG]  the host's SendMessage
     ///   wait SECONDS            runs the frames of that much game time
     ///   screen                  each visible active object showing text: one line "PATH: text"
     ///   quit                    stops
-    /// PATH is the object's names from the scene root joined by '/' (it may be put in double quotes).
+    /// PATH is the object's names from the scene root joined by '/' (it may be put in double quotes);
+    /// of siblings with the same name, Name#N is the Nth (from 1), plain Name the first active one.
     /// After each command that acts (all but screen and quit) a few frames run so that handlers and
     /// coroutines go on. Lines starting with # are comments. An error prints a line starting
     /// "error:" and the player goes on; a tap on an object that can't take it prints "ignored:".
@@ -50,7 +54,8 @@ namespace Host
         private static Vector2 s_PointerPosition;
         private static readonly Stopwatch s_Clock = new Stopwatch();
         private static double s_NextFrameAt;
-        private static readonly HashSet<KeyCode> s_NoKeys = new HashSet<KeyCode>();
+        // The mouse keys (Mouse1, Mouse2) held between commands: `key Mouse1` presses, the next releases.
+        private static readonly HashSet<KeyCode> s_MouseKeys = new HashSet<KeyCode>();
 
         static Player()
         {
@@ -67,6 +72,7 @@ namespace Host
             s_EligibleForClick = false;
             EventSystem.PointerOver = null;
             CameraPicture = null;
+            s_MouseKeys.Clear();
         }
 
         /// <summary>The full path of the picture the device camera sees (null: none). Set by `camera FILE`.</summary>
@@ -245,11 +251,23 @@ namespace Host
             }
             Vector2 start = ScreenPoint(target);
             Vector2 end = start + new Vector2(dx, dy);
+            if (s_MouseKeys.Count > 0)
+            {
+                // A mouse key held: the mouse moves from the object with it, no finger touches.
+                Input.HostPlaceMouse(start);
+                for (int i = 1; i <= DragSteps; i++)
+                {
+                    s_PointerPosition = Vector2.LerpUnclamped(start, end, (float)i / DragSteps);
+                    Input.HostSetFrame(false, s_PointerPosition, s_MouseKeys);
+                    RunFrame();
+                }
+                return;
+            }
             PointerEventData pointer = Press(target, start);
             for (int i = 1; i <= DragSteps; i++)
             {
                 Vector2 position = Vector2.LerpUnclamped(start, end, (float)i / DragSteps);
-                Input.HostSetFrame(true, position, s_NoKeys);
+                Input.HostSetFrame(true, position, s_MouseKeys);
                 s_PointerPosition = position;
                 pointer.delta = position - pointer.position;
                 pointer.position = position;
@@ -317,13 +335,21 @@ namespace Host
                 printed.Append("error: unknown key '").Append(rest).Append("'\n");
                 return;
             }
-            HashSet<KeyCode> held = new HashSet<KeyCode> { key };
+            if (key == KeyCode.Mouse1 || key == KeyCode.Mouse2)
+            {
+                if (!s_MouseKeys.Remove(key))
+                {
+                    s_MouseKeys.Add(key);
+                }
+                return;
+            }
+            HashSet<KeyCode> held = new HashSet<KeyCode>(s_MouseKeys) { key };
             for (int i = 0; i < KeyHoldFrames; i++)
             {
                 Input.HostSetFrame(false, s_PointerPosition, held);
                 RunFrame();
             }
-            Input.HostSetFrame(false, s_PointerPosition, s_NoKeys);
+            Input.HostSetFrame(false, s_PointerPosition, s_MouseKeys);
             RunFrame();
         }
 
@@ -449,7 +475,7 @@ namespace Host
         /// <summary>The frame the finger goes down: enter, pointer down, the potential drag.</summary>
         private static PointerEventData Press(GameObject target, Vector2 point)
         {
-            Input.HostSetFrame(true, point, s_NoKeys);
+            Input.HostSetFrame(true, point, s_MouseKeys);
             s_PointerPosition = point;
             EventSystem.PointerOver = IsUI(target) ? target : null;
 
@@ -485,7 +511,7 @@ namespace Host
         /// <summary>The frame the finger comes up: pointer up, click (if still on the pressed object), end drag, exit.</summary>
         private static void Release(GameObject target, PointerEventData pointer, Vector2 point)
         {
-            Input.HostSetFrame(false, point, s_NoKeys);
+            Input.HostSetFrame(false, point, s_MouseKeys);
             s_PointerPosition = point;
             pointer.delta = point - pointer.position;
             pointer.position = point;
@@ -583,7 +609,7 @@ namespace Host
 
         private static void IdleFrame()
         {
-            Input.HostSetFrame(false, s_PointerPosition, s_NoKeys);
+            Input.HostSetFrame(false, s_PointerPosition, s_MouseKeys);
             RunFrame();
         }
 

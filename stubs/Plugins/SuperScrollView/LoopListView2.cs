@@ -120,12 +120,15 @@ namespace SuperScrollView
         void Rebuild()
         {
             if (!initialized || onGetItemByIndex == null) return;
+            // As SuperScrollView's item pool: the shown items are recycled for the refresh, and only
+            // those not taken again are switched off at its end (a reused item stays active).
+            var recycled = new List<LoopListViewItem2>();
             foreach (var item in shownItems)
             {
                 if (item == null) continue;
                 item.ItemIndex = -1;
-                item.gameObject.SetActive(false);
                 pooledItems.Add(item);
+                recycled.Add(item);
             }
             shownItems.Clear();
             for (int index = 0; index < itemTotalCount; index++)
@@ -138,6 +141,10 @@ namespace SuperScrollView
                 item.transform.SetSiblingIndex(index);
                 item.gameObject.SetActive(true);
                 shownItems.Add(item);
+            }
+            foreach (var item in recycled)
+            {
+                if (item != null && !shownItems.Contains(item)) item.gameObject.SetActive(false);
             }
         }
     }

@@ -66,19 +66,25 @@ namespace UnityEngine
             return s_Up.Contains(key);
         }
 
+        // Button 0 is the pointer; the others are the mouse keys (KeyCode.Mouse1, Mouse2) the player holds.
         public static bool GetMouseButton(int button)
         {
-            return button == 0 && s_PointerHeld;
+            return button == 0 ? s_PointerHeld : s_Held.Contains(MouseKey(button));
         }
 
         public static bool GetMouseButtonDown(int button)
         {
-            return button == 0 && s_PointerDown;
+            return button == 0 ? s_PointerDown : s_Down.Contains(MouseKey(button));
         }
 
         public static bool GetMouseButtonUp(int button)
         {
-            return button == 0 && s_PointerUp;
+            return button == 0 ? s_PointerUp : s_Up.Contains(MouseKey(button));
+        }
+
+        private static KeyCode MouseKey(int button)
+        {
+            return KeyCode.Mouse1 + (button - 1);
         }
 
         public static float GetAxis(string axisName)
@@ -153,13 +159,21 @@ namespace UnityEngine
             }
             else
             {
-                s_MouseDelta = Vector2.zero;
+                // No finger: the mouse still moves (with a mouse key held, a drag moves it).
+                s_MouseDelta = pointerPosition - last;
+                s_MousePosition = new Vector3(pointerPosition.x, pointerPosition.y, 0f);
                 s_TouchCount = 0;
             }
 
             float dt = Time.deltaTime;
             s_Horizontal = KeyAxis(s_Horizontal, KeyCode.RightArrow, KeyCode.D, KeyCode.LeftArrow, KeyCode.A, dt);
             s_Vertical = KeyAxis(s_Vertical, KeyCode.UpArrow, KeyCode.W, KeyCode.DownArrow, KeyCode.S, dt);
+        }
+
+        /// <summary>Puts the mouse at a point without moving it there (no Mouse X/Y).</summary>
+        internal static void HostPlaceMouse(Vector2 position)
+        {
+            s_MousePosition = new Vector3(position.x, position.y, 0f);
         }
 
         /// <summary>Back to no keys, no pointer, axes at rest.</summary>

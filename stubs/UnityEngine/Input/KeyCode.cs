@@ -13,6 +13,8 @@ namespace UnityEngine
         RightArrow = 275,
         LeftArrow = 276,
         CapsLock = 301,
-        LeftShift = 304
+        LeftShift = 304,
+        Mouse1 = 324,
+        Mouse2 = 325
     }
 }
