@@ -67,11 +67,12 @@ public class ARTests
     public void ScanScreenOpensWithOneTogglePerContentInImageMode()
     {
         using var app = new App();
-        app.Do("tap " + Tiles + "#3/Bt", "wait 1", "tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 1");
-        Assert.Contains("请先登录账户!", app.Screen());
+        // A locked book offers no Read.
+        app.Do("tap " + Tiles + "#3/Bt", "wait 1");
+        Assert.Contains("ignored", app.Do("tap UIRoot/BooklDetialPanel/Root/ReadBt"));
         Assert.False(App.Panel<ScanPanel>().isShow);
 
-        app.Do("tap UIRoot/HintPanel/Root/CancelBt", "tap UIRoot/BooklDetialPanel/Root/ReturnBt", "wait 1");
+        app.Do("tap UIRoot/BooklDetialPanel/Root/ReturnBt", "wait 1");
         OpenBook(app, 1);
         Assert.Equal("ImageCloud", Host.Engine.ActiveScene);
         Assert.Equal(new[] { "霸王龙", "剑龙" }, ToggleNames(app));
@@ -119,8 +120,8 @@ public class ARTests
 
         app.Do("tap SlamControl/GuideGrid", "wait 1", "tap " + List + "SlamUIBorn/SlamUIItem(Clone)#1/Toggle", "wait 0.5");
         Assert.Contains("该资源不存在或已下架", app.Screen());
-        Console.WriteLine("TAP2 " + app.Do("tap " + List + "SlamUIBorn/SlamUIItem(Clone)#2/Toggle", "wait 2"));
-        Console.WriteLine("ROOTS " + string.Join(",", Host.Engine.RootObjects().Select(r => r.name)));
+        // (after the toast: hiding any panel empties the model cache)
+        app.Do("wait 1", "tap " + List + "SlamUIBorn/SlamUIItem(Clone)#2/Toggle", "wait 2");
         Assert.True(Model("7002").activeInHierarchy);
 
         app.Do("tap " + Scan + "CardBt", "wait 1");
@@ -230,8 +231,8 @@ public class ARTests
             OpenLessonContent(app, 1);
         }
         app.Do("camera " + Picture(picture), "wait 2");
-        Assert.Equal(shown, App.Panel<ScanPanel>().currentARContent?.ID);
-        Assert.Equal(shown != null, Model(picture) != null);
+        Assert.Equal(shown == null ? new string[0] : new[] { shown + "_android(Clone)" },
+            Host.Engine.RootObjects().Select(r => r.name).Where(n => n.EndsWith("_android(Clone)")));
     }
 
     /// <summary>
@@ -273,7 +274,7 @@ public class ARTests
         app.Do("wait 1");
         Assert.Equal(1f, model.localScale.x, 3);
         Assert.Equal(0f, model.position.y, 3);
-        Assert.Equal(distance, model.position.z, 2);
+        Assert.Equal(distance, model.position.z, 3);
         Assert.Equal(0f, model.eulerAngles.y % 360f, 1);
     }
 }

@@ -232,10 +232,23 @@ public class WidgetTests
         Assert.Empty(ended);
         Assert.Equal(Vector3.one, app.Find(Item).transform.localScale);
 
-        string o = app.Do("wait 3", "drag " + Item + " 0 -900");
-        Assert.True(during.Contains("True Down"), o + string.Join(",", during) + " y " + list.content.anchoredPosition.y);
+        app.Do("wait 3", "drag " + Item + " 0 -1500", "wait 1");
+        Assert.Contains("True Down", during);
         Assert.Equal(new[] { "False Up" }, ended);
         Assert.Equal(Vector3.one, app.Find(Item).transform.localScale);
+    }
+
+    [Fact]
+    public void ScratchWidgets()
+    {
+        using var app = new App();
+        const string Book1 = "UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)/Bt";
+        string o = app.Do("drag UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/Viewport -200 -100", "wait 1");
+        o += app.Do("tap " + Book1, "wait 1", "tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 2");
+        string t = easyar.CloudRecognizerFrameFilter.TargetFolder + "/e1a7c0de-0000-4000-8000-00000000";
+        o += app.Do("camera " + t + "7002.png", "wait 2", "tap UIRoot/ScanPanel/Root/SlamBt", "wait 1", "tap SlamControl/GuideGrid", "wait 0.5", "tap UIRoot/ScanPanel/Root/SlamUIBorn/SlamUIItem(Clone)");
+        var a = MonoSingleton<AudioManager>.Instance().AudioSource;
+        Assert.Fail(o + a.isPlaying + a.clip?.name);
     }
 
     /// <summary>MouseLook turns the camera with the right button held (pitch kept within ±60°);

@@ -51,7 +51,9 @@ public static partial class GameStart
         slam.LoadingShowObjectl = LoadingObject(slam, "LoadingShowObjectl");
         // The plane the models stand on: a flat collider on the layer SlamControl casts against.
         slam.ARMovePlane.layer = LayerMask.NameToLayer("ARMovePlane");
-        slam.ARMovePlane.AddComponent<BoxCollider>().size = new Vector3(20f, 0.01f, 20f);
+        var plane = slam.ARMovePlane.AddComponent<BoxCollider>();
+        plane.size = new Vector3(20f, 0.01f, 20f);
+        plane.center = new Vector3(0f, -0.005f, 0f);
         slam.ARMovePlane.SetActive(false);
         slam.GuideGrid.gameObject.SetActive(false);
 
