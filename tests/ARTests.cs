@@ -14,14 +14,6 @@ public class ARTests
     const string List = Scan + "ScanPanel_Slam/";
     const string Tiles = "UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)";
 
-    public ARTests()
-    {
-        // The model caches are static, as in the app's process: each test starts as a new process.
-        WebParameter.AssetBundleDict.Clear();
-        WebParameter.AssetBundleIDDict.Clear();
-        WebParameter.AssetBundleFilePathDict.Clear();
-    }
-
     static string Picture(string contentId)
     {
         return Path.Combine(easyar.CloudRecognizerFrameFilter.TargetFolder, "e1a7c0de-0000-4000-8000-00000000" + contentId + ".png");

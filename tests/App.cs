@@ -25,6 +25,13 @@ public sealed class App : IDisposable
         Host.AddressMap.Set("https://books.example/", backend);
         Host.AddressMap.Set("https://api.weixin.qq.com/", backend);
         Engine.Reset();
+        // The app's static caches start empty, as in a new process.
+        WebParameter.AssetBundleIDDict.Clear();
+        WebParameter.TextureIDList.Clear();
+        WebParameter.TextureDict.Clear();
+        WebParameter.AssetBundleDict.Clear();
+        WebParameter.AssetBundleFilePathDict.Clear();
+        WebParameter.TexturefileDict.Clear();
         DataFolder = Path.Combine(Path.GetTempPath(), "gametest-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(DataFolder);
         Engine.DataFolder = DataFolder;

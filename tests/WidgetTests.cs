@@ -238,17 +238,30 @@ public class WidgetTests
         Assert.Equal(Vector3.one, app.Find(Item).transform.localScale);
     }
 
+    /// <summary>Drag (on a shelf's viewport) hands a drag on to the shelf's scroll.</summary>
     [Fact]
-    public void ScratchWidgets()
+    public void ADragOnAShelfScrollsItsRow()
     {
         using var app = new App();
-        const string Book1 = "UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)/Bt";
-        string o = app.Do("drag UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/Viewport -200 -100", "wait 1");
-        o += app.Do("tap " + Book1, "wait 1", "tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 2");
-        string t = easyar.CloudRecognizerFrameFilter.TargetFolder + "/e1a7c0de-0000-4000-8000-00000000";
-        o += app.Do("camera " + t + "7002.png", "wait 2", "tap UIRoot/ScanPanel/Root/SlamBt", "wait 1", "tap SlamControl/GuideGrid", "wait 0.5", "tap UIRoot/ScanPanel/Root/SlamUIBorn/SlamUIItem(Clone)");
-        var a = MonoSingleton<AudioManager>.Instance().AudioSource;
-        Assert.Fail(o + a.isPlaying + a.clip?.name);
+        const string Shelf = "UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/";
+        var row = app.Find(Shelf + "ItemBorn").GetComponent<RectTransform>();
+        float x = row.anchoredPosition.x;
+        app.Do("drag " + Shelf + "Viewport -300 0");
+        Assert.True(row.anchoredPosition.x < x - 200, "x " + row.anchoredPosition.x);
+    }
+
+    /// <summary>UIAudioPlay on the surface mode's model items: a tap plays the shared click.</summary>
+    [Fact]
+    public void TappingAModelItemPlaysTheClick()
+    {
+        using var app = new App();
+        var audio = MonoSingleton<AudioManager>.Instance().AudioSource;
+        app.Do("tap UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)/Bt",
+            "wait 1", "tap UIRoot/BooklDetialPanel/Root/ReadBt", "wait 1", "tap UIRoot/ScanPanel/Root/SlamBt", "wait 1", "wait 1");
+        Assert.False(audio.isPlaying);
+        app.Do("tap UIRoot/ScanPanel/Root/ScanPanel_Slam/SlamUIBorn/SlamUIItem(Clone)#2");
+        Assert.True(audio.isPlaying);
+        Assert.Equal("Click", audio.clip.name);
     }
 
     /// <summary>MouseLook turns the camera with the right button held (pitch kept within ±60°);
@@ -273,10 +286,10 @@ public class WidgetTests
         Assert.Equal(15f, camera.localEulerAngles.y, 2);
     }
 
-    /// <summary>AudioManager: the click sound on an AR item (UIAudioPlay); SoundManager: the named
-    /// clip after its cooldown, none while cooling down or quiet, and the description 0.8 s late.</summary>
+    /// <summary>SoundManager: the named clip after its cooldown (1 s after ComponentDrop), none while
+    /// cooling down or quiet, and the description 0.8 s late.</summary>
     [Fact]
-    public void ClicksAndNamedSoundsPlay()
+    public void NamedSoundsPlayAfterTheirCooldown()
     {
         using var app = new App();
         var sound = MonoSingleton<SoundManager>.Instance();

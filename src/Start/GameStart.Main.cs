@@ -59,7 +59,7 @@ public static partial class GameStart
         var types = Manager<TypeManager>();
         var arInfo = Manager<ARInfoManager>();
         var audio = Manager<AudioManager>();
-        audio.ClickSound = AudioClip.Create("Click", 4410, 1, 44100, false);
+        audio.ClickSound = AudioClip.Create("Click", 22050, 1, 44100, false);
         var receive = Manager<ReceiveAuthorizeUnity>();
         var cameras = Manager<CameraManager>();
         var sound = Manager<GALTAVEX.SoundManager>();

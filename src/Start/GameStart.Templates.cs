@@ -68,6 +68,10 @@ public static partial class GameStart
         Wire(layout, "ItemHaveName", buttonItemHaveName);
         // Drags on the shelf's viewport are handed on to the shelf's and the page's scrolls.
         layout.Viewport.AddComponent<Drag>();
+        // The shelf's scroll moves its row of tiles sideways.
+        layout.Scroll.content = (RectTransform)layout.ItemBorn;
+        layout.Scroll.vertical = false;
+        layout.Scroll.content.sizeDelta = new Vector2(1600, 300);
         return layout.gameObject;
     }
 }
