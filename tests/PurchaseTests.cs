@@ -6,7 +6,6 @@ using System.Text;
 using BooksServer;
 using GALTAVEX;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Purchase (buy window, parental check, WeChat Pay result, unlock), orders, personal centre,
@@ -21,22 +20,14 @@ public class PurchaseTests
     const string HintOk = "UIRoot/HintPanel/Root/Hint/ConfirmBt";
     const string HintText = "UIRoot/HintPanel/Root/Hint/DesText";
     const string Toast = "UIRoot/HintPanel/Root/ShotHint/ShotText";
-    const string DeviceRow = "UIRoot/FeedbackPanel/mLoopListView/Content/IndentItem 1";
 
     /// <summary>
-    /// The app with book 10102 (9.9 yuan) as the first tile of the first shelf; logged in as user
-    /// 10001 when asked, restored from PlayerPrefs as GameManager.Init does.
+    /// The app, logged in as user 10001 when asked (restored from PlayerPrefs as GameManager.Init
+    /// does).
     /// </summary>
     static App Start(bool login = true, System.Action<Store> seed = null)
     {
-        var app = new App(acceptTerms: false, seed: s =>
-        {
-            lock (s.Lock)
-            {
-                s.Books.First(b => b.Id == "10102").ClickCount = 999;
-            }
-            seed?.Invoke(s);
-        });
+        var app = new App(acceptTerms: false, seed: seed);
         if (login)
         {
             PlayerPrefs.SetInt("isLogin", 1);
@@ -48,7 +39,7 @@ public class PurchaseTests
 
     static void OpenBook(App app)
     {
-        app.Do("tap UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)/Bt", "wait 1");
+        app.Do("tap UIRoot/MainPanel/Root/MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)#2/Bt", "wait 1");
     }
 
     static void OpenCheck(App app)
@@ -169,7 +160,7 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void Job4_OrdersListThePaidOrdersAndNothingWhenLoggedOut()
+    public void Job4_OrdersListThePaidOrdersAndNothingWhenLoggedOutOrInReview()
     {
         using (var app = Start())
         {
@@ -182,13 +173,23 @@ public class PurchaseTests
             Assert.Contains("/Name: 《海洋奇遇记》", screen);
             Assert.Contains("/OrderCode: " + paid.Id, screen);
             Assert.Contains("/DesTitle: 潜入深海，认识海豚、鲸鱼和珊瑚。", screen);
-            Assert.False(App.Panel<IndentPanel>().EmptyHint.activeSelf);
+            Assert.DoesNotContain("暂无订单", screen);
         }
         using (var app = Start(login: false))
         {
             app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap " + Personal + "IndentBt", "wait 1");
-            Assert.True(App.Panel<IndentPanel>().EmptyHint.activeSelf);
-            Assert.DoesNotContain("/OrderCode:", app.Screen());
+            string screen = app.Screen();
+            Assert.Contains("UIRoot/IndentPanel/Root/EmptyHint/Text: 暂无订单", screen);
+            Assert.DoesNotContain("/OrderCode:", screen);
+        }
+        using (var app = Start(seed: s => { lock (s.Lock) s.Publisher.AppDesc = "审核账号 13000000000"; }))
+        {
+            BuyPaid(app);
+            Assert.Single(Orders(app), o => o.Status == "1");
+            app.Do("tap UIRoot/BooklDetialPanel/Root/BooklDetialPanel_Unlock/ConfirmBt", "wait 1",
+                "tap " + Detail + "ReturnBt", "wait 1", "tap UIRoot/MainPanel/Root/PersonalBt", "wait 1",
+                "tap " + Personal + "IndentBt", "wait 1");
+            Assert.Contains("UIRoot/IndentPanel/Root/EmptyHint/Text: 暂无订单", app.Screen());
         }
     }
 
@@ -419,7 +420,7 @@ public class PurchaseTests
         Assert.Equal(status == "1", App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.isShow);
         App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.Hide();
         app.Do("tap " + Detail + "ReturnBt", "wait 1", "tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap " + Personal + "IndentBt", "wait 1");
-        Assert.Equal(status != "1", App.Panel<IndentPanel>().EmptyHint.activeSelf);
+        Assert.Equal(status != "1", app.Screen().Contains("UIRoot/IndentPanel/Root/EmptyHint/Text: 暂无订单"));
     }
 
     [Fact]

@@ -76,13 +76,10 @@ public class RestTests
         Assert.Contains("3、下面哪些是水果？<color=yellow>（多选）</color>", screen);
         Assert.Contains("B、青蛙", screen);
 
-        // The clones share one name: the player reaches the first; the others are switched as a tap would.
+        // The clones share one name: #N is the Nth of them.
         string q = "UIRoot/ExamPanel/Root/QuestionWindow/QuestionLayout/QuestionItem(Clone)";
-        app.Do("tap " + q + "/A", "tap " + q + "/B");
+        app.Do("tap " + q + "/A", "tap " + q + "/B", "tap " + q + "#2/B", "tap " + q + "#3/A", "tap " + q + "#3/C");
         var items = app.Find("UIRoot/ExamPanel/Root/QuestionWindow/QuestionLayout").GetComponentsInChildren<QuestionItem>();
-        items[1].SelectTg[1].isOn = true;
-        items[2].SelectTg[0].isOn = true;
-        items[2].SelectTg[2].isOn = true;
         app.Do("tap UIRoot/ExamPanel/Root/QuestionWindow/HandInBt", "wait 1");
         screen = app.Screen();
         Assert.Contains("ScoreText: 70.0<size=70> 分</size>", screen);

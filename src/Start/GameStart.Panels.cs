@@ -310,10 +310,12 @@ public static partial class GameStart
 
         var feedback = Panel<FeedbackPanel>(ui);
         Wire(feedback, "MLoopListView2", LoopList(feedback, "MLoopListView2", "IndentItem 1", userDeviceItem));
+        Add<Text>(feedback.EmptyHint.transform, "Text").text = "暂无设备";
         Tidy(feedback);
 
         var indent = Panel<IndentPanel>(ui);
         Wire(indent, "mLoopListView", LoopList(indent, "mLoopListView", "IndentItem", indentItem));
+        Add<Text>(indent.EmptyHint.transform, "Text").text = "暂无订单";
         Tidy(indent);
     }
 
