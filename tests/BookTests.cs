@@ -33,6 +33,15 @@ public class BookTests
         Assert.Equal(1, PlayerPrefs.GetInt("isLogin"));
     }
 
+    /// <summary>A paid order as the backend makes one: generatorPreOrder, then updateSuccess.</summary>
+    static void PayThroughTheBackend(App app, string userId, string bookId)
+    {
+        using var http = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:" + ServerHost.Port(app.Server) + "/books-user-api/Order/") };
+        string pre = http.PostAsync("generatorPreOrder", new System.Net.Http.StringContent("{\"userId\":\"" + userId + "\",\"bookId\":\"" + bookId + "\"}")).Result.Content.ReadAsStringAsync().Result;
+        string id = System.Text.Json.JsonDocument.Parse(pre).RootElement.GetProperty("result").GetProperty("id").GetString();
+        http.PostAsync("updateSuccess", new System.Net.Http.StringContent("{\"id\":\"" + id + "\"}")).Wait();
+    }
+
     static Action<Store> Seed(Action<Store> change) => s => { lock (s.Lock) { change(s); } };
 
     static string Text(App app, string path) => app.Get<Text>(path).text;
@@ -329,13 +338,10 @@ public class BookTests
         {
             s.Book("10201").Price = 200000;
             s.Book("10201").TypeLevel2Id = "101";
-            if (paid)
-            {
-                s.Orders.Add(new OrderRow { Id = "50001", UserId = "10001", BookId = "10102", Amount = "990", Status = "1", CreateTime = "1700000000000" });
-            }
         }));
         if (paid)
         {
+            PayThroughTheBackend(app, "10001", "10102");
             LogIn(app);
         }
         app.Do("tap " + AR + "ThreeGridLayout(Clone)/MoreBt", "wait 1");
