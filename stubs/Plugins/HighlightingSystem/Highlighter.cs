@@ -1,36 +1,33 @@
-// Stand-in for HighlightingSystem's Highlighter component (not rebuilt): keeps the object's highlight state (off, constant colour, flashing).
+// Stand-in for HighlightingSystem's Highlighter component (not rebuilt): keeps the object's highlight state (one-frame hover colour, flashing, off).
 using UnityEngine;
 
 namespace HighlightingSystem
 {
     public partial class Highlighter : MonoBehaviour
     {
-        enum Mode
-        {
-            Off,
-            Constant,
-            Flashing
-        }
+        bool flashing;
+        Color onceColor;
+        // The frame On(Color) was last called in: that highlighting lasts for that frame only.
+        int onceFrame = -1;
 
-        Mode mode = Mode.Off;
-        Color constantColor;
-
-        /// <summary>Constant highlighting in the given colour.</summary>
+        /// <summary>One-frame highlighting in the given colour (called every frame while hovered).</summary>
         public void On(Color color)
         {
-            constantColor = color;
-            mode = Mode.Constant;
+            onceColor = color;
+            onceFrame = Time.frameCount;
         }
 
         /// <summary>Flashing highlighting.</summary>
         public void FlashingOn()
         {
-            mode = Mode.Flashing;
+            flashing = true;
         }
 
+        /// <summary>Turns off every kind of highlighting.</summary>
         public void Off()
         {
-            mode = Mode.Off;
+            flashing = false;
+            onceFrame = -1;
         }
     }
 }
