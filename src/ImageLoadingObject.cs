@@ -32,7 +32,7 @@ public class ImageLoadingObject : MonoBehaviour
     {
         // text is assigned only here, so SetLoadingValue must not be called before the first
         // OnEnable.
-        text = LoadingText.GetComponentInChildren<Text>();
         LoadingText.SetActive(true);
+        text = LoadingText.GetComponentInChildren<Text>();
     }
 }

@@ -45,6 +45,20 @@ public class ARTests
         return Host.Engine.RootObjects().FirstOrDefault(r => r.name == contentId + "_android(Clone)");
     }
 
+    /// <summary>
+    /// Screens every 0.1 s until the content's model shows (at most 2 s): the load starts at the next
+    /// resolve (each second) and its progress shows for its few frames and the 0.3 s after.
+    /// </summary>
+    static string ScreensUntilModel(App app, string contentId)
+    {
+        string seen = "";
+        for (int i = 0; i < 20 && !(Model(contentId) != null && Model(contentId).activeInHierarchy); i++)
+        {
+            seen += app.Do("wait 0.1", "screen");
+        }
+        return seen;
+    }
+
     static string[] ToggleNames(App app)
     {
         return app.Screen().Split('\n').Where(l => l.Contains("SlamUIItem(Clone)/NameText: ")).Select(l => l.Substring(l.IndexOf(": ") + 2)).ToArray();
@@ -78,8 +92,11 @@ public class ARTests
         using var app = new App(seed: store => MateUrl(store, "7002", "https://books.example/files/ar/gone_android.ab"));
         OpenBook(app, 1);
 
-        app.Do("camera " + Picture("7001"), "wait 2");
+        app.Do("camera " + Picture("7001"));
+        Assert.Contains("7001/LoadingShowObjectl/LoadingText/Text: 正在加载资源 ：<color=#55FF00>", ScreensUntilModel(app, "7001"));
         Assert.True(Model("7001").activeInHierarchy);
+        app.Do("wait 1");
+        Assert.DoesNotContain("LoadingShowObjectl", app.Screen());
         Assert.DoesNotContain("ControlHint", app.Screen());
         string bundle = Path.Combine(app.DataFolder, "persistent", "7001_android.ab");
         Assert.Contains("\"ID\":\"7001\"", File.ReadAllText(Path.Combine(app.DataFolder, "persistent", "LocalModelInfo.txt")));
@@ -268,5 +285,48 @@ public class ARTests
         Assert.Equal(0f, model.position.y, 3);
         Assert.Equal(distance, model.position.z, 3);
         Assert.Equal(0f, model.eulerAngles.y % 360f, 1);
+    }
+
+    /// <summary>
+    /// Two fingers on a placed model (the player has one pointer, so the frames are fed through the
+    /// input stand-in): spreading scales it, turning them turns it about y the same way, and the scale
+    /// stays within 0.3 to 3 times its placed size.
+    /// </summary>
+    [Fact]
+    public void TwoFingersScaleAndTurnThePlacedModelWithinLimits()
+    {
+        using var app = new App();
+        OpenBook(app, 1);
+        SetPlane(app);
+        app.Do("tap " + List + "SlamUIBorn/SlamUIItem(Clone)#1/Toggle", "wait 2");
+        var model = Model("7001").transform;
+        float yaw = model.eulerAngles.y;
+
+        var setTouches = typeof(Input).GetMethod("HostSetTouches", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+        Action<float, float, TouchPhase> fingers = (distance, degrees, phase) =>
+        {
+            var half = (Vector2)(Quaternion.Euler(0, 0, degrees) * new Vector3(distance / 2, 0, 0));
+            var centre = new Vector2(500, 400);
+            setTouches.Invoke(null, new object[] { new[]
+            {
+                new Touch { fingerId = 0, position = centre - half, phase = phase },
+                new Touch { fingerId = 1, position = centre + half, phase = phase },
+            } });
+            Host.Engine.Frame();
+        };
+        fingers(200, 0, TouchPhase.Began);
+        for (int i = 1; i <= 5; i++) fingers(200 + 40 * i, 0, TouchPhase.Moved);
+        Assert.Equal(2f, model.localScale.x, 3);
+        for (int i = 1; i <= 5; i++) fingers(400, 6 * i, TouchPhase.Moved);
+        Assert.Equal(-30f, Mathf.DeltaAngle(yaw, model.eulerAngles.y), 1);
+        Assert.Equal(2f, model.localScale.x, 3);
+
+        for (int i = 1; i <= 4; i++) fingers(400 * (i + 1), 30, TouchPhase.Moved);
+        Assert.Equal(3f, model.localScale.x, 3);
+        for (int i = 1; i <= 4; i++) fingers(2000 / (i * 10f), 30, TouchPhase.Moved);
+        Assert.Equal(0.3f, model.localScale.x, 3);
+        app.Do("wait 0.5");
+        Assert.Equal(0.3f, model.localScale.x, 3);
+        Assert.Equal(-30f, Mathf.DeltaAngle(yaw, model.eulerAngles.y), 1);
     }
 }

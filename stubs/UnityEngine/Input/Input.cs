@@ -24,6 +24,8 @@ namespace UnityEngine
         private static Vector2 s_MouseDelta;
         private static Touch s_Touch;
         private static int s_TouchCount;
+        // Fingers set with HostSetTouches, in place of the pointer's one touch (null: none set).
+        private static Touch[] s_Touches;
         private static float s_Horizontal;
         private static float s_Vertical;
 
@@ -39,16 +41,16 @@ namespace UnityEngine
 
         public static int touchCount
         {
-            get { return s_TouchCount; }
+            get { return s_Touches != null ? s_Touches.Length : s_TouchCount; }
         }
 
         public static Touch GetTouch(int index)
         {
-            if (index < 0 || index >= s_TouchCount)
+            if (index < 0 || index >= touchCount)
             {
                 throw new System.ArgumentException("Index out of bounds.");
             }
-            return s_Touch;
+            return s_Touches != null ? s_Touches[index] : s_Touch;
         }
 
         public static bool GetKey(KeyCode key)
@@ -113,6 +115,7 @@ namespace UnityEngine
         /// </summary>
         internal static void HostSetFrame(bool pointerHeld, Vector2 pointerPosition, ICollection<KeyCode> keysHeld)
         {
+            s_Touches = null;
             s_Down.Clear();
             s_Up.Clear();
             foreach (KeyCode key in keysHeld)
@@ -170,6 +173,15 @@ namespace UnityEngine
             s_Vertical = KeyAxis(s_Vertical, KeyCode.UpArrow, KeyCode.W, KeyCode.DownArrow, KeyCode.S, dt);
         }
 
+        /// <summary>
+        /// The fingers on the screen (several at once) for the frames run until the next HostSetFrame;
+        /// the pointer's one touch is then back.
+        /// </summary>
+        internal static void HostSetTouches(params Touch[] touches)
+        {
+            s_Touches = touches;
+        }
+
         /// <summary>Puts the mouse at a point without moving it there (no Mouse X/Y).</summary>
         internal static void HostPlaceMouse(Vector2 position)
         {
@@ -189,6 +201,7 @@ namespace UnityEngine
             s_MouseDelta = Vector2.zero;
             s_Touch = new Touch();
             s_TouchCount = 0;
+            s_Touches = null;
             s_Horizontal = 0f;
             s_Vertical = 0f;
         }

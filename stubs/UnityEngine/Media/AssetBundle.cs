@@ -95,20 +95,45 @@ namespace UnityEngine
         }
     }
 
-    /// <summary>The load of a bundle file; done at once (the file is read when it is made).</summary>
+    /// <summary>
+    /// The load of a bundle file: as in Unity it takes some frames (LoadFrames), its progress rising
+    /// each frame; reading assetBundle before then finishes the load at once (Unity blocks).
+    /// </summary>
     public partial class AssetBundleCreateRequest : AsyncOperation
     {
+        internal const int LoadFrames = 3;
+
         readonly AssetBundle m_AssetBundle;
+        readonly int m_StartFrame;
 
         internal AssetBundleCreateRequest(AssetBundle bundle)
         {
             m_AssetBundle = bundle;
-            Complete();
+            m_StartFrame = Time.frameCount;
+        }
+
+        public override bool isDone
+        {
+            get
+            {
+                if (!m_IsDone && Time.frameCount - m_StartFrame >= LoadFrames)
+                    Complete();
+                return m_IsDone;
+            }
+        }
+
+        public override float progress
+        {
+            get { return isDone ? 1f : (float)(Time.frameCount - m_StartFrame) / LoadFrames; }
         }
 
         public AssetBundle assetBundle
         {
-            get { return m_AssetBundle; }
+            get
+            {
+                Complete();
+                return m_AssetBundle;
+            }
         }
     }
 }
