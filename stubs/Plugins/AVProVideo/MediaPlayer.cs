@@ -28,8 +28,6 @@ namespace RenderHeads.Media.AVProVideo
         void Rewind();
         void Seek(double time);
         double GetCurrentTime();
-        bool IsPlaying();
-        bool IsFinished();
     }
 
     /// <summary>Facts about the open media.</summary>
@@ -51,16 +49,6 @@ namespace RenderHeads.Media.AVProVideo
         }
 
         readonly List<Action<MediaPlayer, EventType, ErrorCode>> listeners = new List<Action<MediaPlayer, EventType, ErrorCode>>();
-
-        public void AddListener(Action<MediaPlayer, EventType, ErrorCode> call)
-        {
-            if (call != null) listeners.Add(call);
-        }
-
-        public void RemoveListener(Action<MediaPlayer, EventType, ErrorCode> call)
-        {
-            listeners.Remove(call);
-        }
 
         public void Invoke(MediaPlayer player, EventType eventType, ErrorCode errorCode)
         {
@@ -92,8 +80,6 @@ namespace RenderHeads.Media.AVProVideo
         readonly MediaPlayerEvent events = new MediaPlayerEvent();
         readonly PlayerState state = new PlayerState();
         readonly List<MediaPlayerEvent.EventType> queuedEvents = new List<MediaPlayerEvent.EventType>();
-
-        public MediaPlayerEvent Events { get { return events; } }
         public IMediaControl Control { get { return state; } }
         public IMediaInfo Info { get { return state; } }
 
@@ -311,8 +297,6 @@ namespace RenderHeads.Media.AVProVideo
             }
 
             public double GetCurrentTime() { return time; }
-            public bool IsPlaying() { return IsOpen && playing; }
-            public bool IsFinished() { return finished; }
             public double GetDuration() { return duration; }
         }
     }

@@ -39,7 +39,6 @@ namespace AppleAuth.Interfaces
     public interface IAppleIDCredential : ICredential
     {
         IPersonName FullName { get; }
-        string Email { get; }
     }
 
     public interface IAppleError

@@ -9,8 +9,7 @@ namespace easyar
     public enum PathType
     {
         Absolute,
-        StreamingAssets,
-        None
+        StreamingAssets
     }
 
     public partial struct Optional<T>

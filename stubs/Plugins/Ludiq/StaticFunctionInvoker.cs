@@ -22,11 +22,6 @@ namespace Ludiq
         {
             return (TResult)methodInfo.Invoke(null, new object[] { (TParam0)arg0 });
         }
-
-        public object Invoke(object target, object arg0, object arg1)
-        {
-            throw new TargetParameterCountException("Expected 1 argument, got 2.");
-        }
     }
 
     /// <summary>Calls a static two-parameter function through reflection; target is ignored.</summary>
@@ -42,11 +37,6 @@ namespace Ludiq
         public object Invoke(object target)
         {
             throw new TargetParameterCountException("Expected 2 arguments, got 0.");
-        }
-
-        public object Invoke(object target, object arg0)
-        {
-            throw new TargetParameterCountException("Expected 2 arguments, got 1.");
         }
 
         public object Invoke(object target, object arg0, object arg1)

@@ -22,11 +22,6 @@ namespace Coffee.UIExtensions
             callback(0f);
         }
 
-        internal void Stop()
-        {
-            playing = false;
-        }
-
         internal void Update(float dt)
         {
             if (!playing) return;

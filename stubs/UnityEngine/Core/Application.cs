@@ -4,18 +4,6 @@ using System.IO;
 
 namespace UnityEngine
 {
-    public enum RuntimePlatform
-    {
-        OSXEditor = 0,
-        OSXPlayer = 1,
-        WindowsPlayer = 2,
-        WindowsEditor = 7,
-        IPhonePlayer = 8,
-        Android = 11,
-        LinuxPlayer = 13,
-        LinuxEditor = 16
-    }
-
     public static partial class Application
     {
         /// <summary>The device's writable data folder: Host.Engine.DataFolder/persistent (created on demand).</summary>
@@ -35,13 +23,6 @@ namespace UnityEngine
             get { return Path.Combine(AppContext.BaseDirectory, "StreamingAssets"); }
         }
 
-        public static string dataPath
-        {
-            get { return AppContext.BaseDirectory.TrimEnd('/', '\\'); }
-        }
-
-        public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
-
         public static bool isPlaying { get { return true; } }
 
         public static int targetFrameRate { get; set; } = -1;
@@ -57,11 +38,6 @@ namespace UnityEngine
             Host.Engine.QuitRequested = true;
         }
 
-        public static void Quit(int exitCode)
-        {
-            Host.Engine.QuitRequested = true;
-        }
-
         internal static void ResetState()
         {
             Host.Engine.s_OpenedUrls.Clear();
@@ -73,14 +49,7 @@ namespace UnityEngine
     {
         public static int width { get { return 1080; } }
         public static int height { get { return 1920; } }
-        public static float dpi { get { return 440f; } }
         public static int sleepTimeout { get; set; } = -2;
-    }
-
-    public static partial class SleepTimeout
-    {
-        public const int NeverSleep = -1;
-        public const int SystemSetting = -2;
     }
 
     public static partial class Resources
@@ -89,16 +58,6 @@ namespace UnityEngine
         public static Object Load(string path)
         {
             return Host.Engine.LoadResource(path, null);
-        }
-
-        public static Object Load(string path, Type systemTypeInstance)
-        {
-            return Host.Engine.LoadResource(path, systemTypeInstance);
-        }
-
-        public static T Load<T>(string path) where T : Object
-        {
-            return Host.Engine.LoadResource(path, typeof(T)) as T;
         }
 
         public static AsyncOperation UnloadUnusedAssets()

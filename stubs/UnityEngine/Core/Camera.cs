@@ -3,26 +3,12 @@ using System;
 
 namespace UnityEngine
 {
-    public enum CameraClearFlags
-    {
-        Skybox = 1,
-        Color = 2,
-        SolidColor = 2,
-        Depth = 3,
-        Nothing = 4
-    }
-
     public partial class Camera : Behaviour
     {
         public float fieldOfView { get; set; } = 60f;
         public float nearClipPlane { get; set; } = 0.3f;
-        public float farClipPlane { get; set; } = 1000f;
-        public float depth { get; set; }
-        public int cullingMask { get; set; } = -1;
         public bool orthographic { get; set; }
         public float orthographicSize { get; set; } = 5f;
-        public Color backgroundColor { get; set; } = new Color(0.192f, 0.302f, 0.475f, 0f);
-        public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
         public RenderTexture targetTexture { get; set; }
 
         /// <summary>The first enabled camera tagged (or named) MainCamera, else the first enabled camera.</summary>
@@ -43,14 +29,10 @@ namespace UnityEngine
             }
         }
 
-        public static Camera current { get { return null; } }
-
         public int pixelWidth { get { return (object)targetTexture != null ? targetTexture.width : Screen.width; } }
         public int pixelHeight { get { return (object)targetTexture != null ? targetTexture.height : Screen.height; } }
         public float aspect { get { return pixelHeight == 0 ? 1f : (float)pixelWidth / pixelHeight; } }
-
         // Nothing is drawn in the stand-in.
-        public void Render() { }
         public void RenderDontRestore() { }
 
         // Half extents of the view at distance 1 (perspective) or in world units (orthographic).
@@ -108,27 +90,6 @@ namespace UnityEngine
         {
             Vector3 v = WorldToViewportPoint(position);
             return new Vector3(v.x * pixelWidth, v.y * pixelHeight, v.z);
-        }
-
-        public Vector3 ViewportToWorldPoint(Vector3 position)
-        {
-            Transform t = transform;
-            Vector2 half = HalfView;
-            float nx = position.x * 2f - 1f, ny = position.y * 2f - 1f;
-            Vector3 local = orthographic
-                ? new Vector3(nx * half.x, ny * half.y, position.z)
-                : new Vector3(nx * half.x * position.z, ny * half.y * position.z, position.z);
-            return t.position + t.rotation * local;
-        }
-
-        public Vector3 ScreenToWorldPoint(Vector3 position)
-        {
-            return ViewportToWorldPoint(new Vector3(position.x / pixelWidth, position.y / pixelHeight, position.z));
-        }
-
-        public Vector3 ScreenToViewportPoint(Vector3 position)
-        {
-            return new Vector3(position.x / pixelWidth, position.y / pixelHeight, position.z);
         }
     }
 }

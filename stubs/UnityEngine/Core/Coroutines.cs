@@ -35,60 +35,6 @@ namespace UnityEngine
         public WaitForEndOfFrame() { }
     }
 
-    public sealed partial class WaitForFixedUpdate : YieldInstruction
-    {
-        public WaitForFixedUpdate() { }
-    }
-
-    public abstract partial class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-
-        public object Current { get { return null; } }
-
-        public bool MoveNext() { return keepWaiting; }
-
-        public virtual void Reset() { }
-    }
-
-    public sealed partial class WaitUntil : CustomYieldInstruction
-    {
-        readonly Func<bool> m_Predicate;
-
-        public WaitUntil(Func<bool> predicate) { m_Predicate = predicate; }
-
-        public override bool keepWaiting { get { return !m_Predicate(); } }
-    }
-
-    public sealed partial class WaitWhile : CustomYieldInstruction
-    {
-        readonly Func<bool> m_Predicate;
-
-        public WaitWhile(Func<bool> predicate) { m_Predicate = predicate; }
-
-        public override bool keepWaiting { get { return m_Predicate(); } }
-    }
-
-    public partial class WaitForSecondsRealtime : CustomYieldInstruction
-    {
-        float m_WaitUntilTime = -1f;
-
-        public WaitForSecondsRealtime(float time) { waitTime = time; }
-
-        public float waitTime { get; set; }
-
-        public override bool keepWaiting
-        {
-            get
-            {
-                if (m_WaitUntilTime < 0f) m_WaitUntilTime = Time.realtimeSinceStartup + waitTime;
-                bool wait = Time.realtimeSinceStartup < m_WaitUntilTime;
-                if (!wait) m_WaitUntilTime = -1f;
-                return wait;
-            }
-        }
-    }
-
     // Base of the engine's asynchronous operations (scene loads here; web requests and bundles in their stand-ins).
     // A subclass either calls Complete() when its work is done or overrides isDone/progress.
     public partial class AsyncOperation : YieldInstruction
@@ -102,22 +48,10 @@ namespace UnityEngine
 
         public virtual float progress { get { return m_IsDone ? 1f : m_Progress; } }
 
-        public int priority { get; set; }
-
         public bool allowSceneActivation
         {
             get { return m_AllowSceneActivation; }
             set { m_AllowSceneActivation = value; }
-        }
-
-        public event Action<AsyncOperation> completed
-        {
-            add
-            {
-                if (isDone) value(this);
-                else m_Completed += value;
-            }
-            remove { m_Completed -= value; }
         }
 
         // Marks the operation done (progress 1) and calls the completed handlers.

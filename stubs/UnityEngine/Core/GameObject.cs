@@ -6,8 +6,7 @@ namespace UnityEngine
 {
     public enum SendMessageOptions
     {
-        RequireReceiver = 0,
-        DontRequireReceiver = 1
+        RequireReceiver = 0
     }
 
     public sealed partial class GameObject : Object
@@ -17,7 +16,6 @@ namespace UnityEngine
         internal bool m_DontDestroyOnLoad;
         // A template (stand-in for a prefab asset): outside the scene, never active in hierarchy.
         internal bool m_IsTemplate;
-        internal bool m_DestroyQueued;
         int m_Layer;
         string m_Tag = "Untagged";
 
@@ -63,21 +61,6 @@ namespace UnityEngine
                     if (!go.m_ActiveSelf || go.m_IsTemplate) return false;
                     Transform p = ((Transform)go.m_Components[0]).m_Parent;
                     if ((object)p == null) return true;
-                    go = p.m_GameObject;
-                }
-            }
-        }
-
-        internal bool IsInTemplate
-        {
-            get
-            {
-                GameObject go = this;
-                while (true)
-                {
-                    if (go.m_IsTemplate) return true;
-                    Transform p = ((Transform)go.m_Components[0]).m_Parent;
-                    if ((object)p == null) return false;
                     go = p.m_GameObject;
                 }
             }
@@ -132,22 +115,6 @@ namespace UnityEngine
             return null;
         }
 
-        public Component GetComponent(string type)
-        {
-            EnsureAlive();
-            foreach (Component c in m_Components)
-            {
-                if (!c.m_Destroyed && c.GetType().Name == type) return c;
-            }
-            return null;
-        }
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return (object)component != null;
-        }
-
         public T[] GetComponents<T>()
         {
             List<T> list = new List<T>();
@@ -165,25 +132,12 @@ namespace UnityEngine
             }
         }
 
-        public Component[] GetComponents(Type type)
-        {
-            EnsureAlive();
-            List<Component> list = new List<Component>();
-            foreach (Component c in m_Components)
-            {
-                if (!c.m_Destroyed && type.IsInstanceOfType(c)) list.Add(c);
-            }
-            return list.ToArray();
-        }
-
         public T GetComponentInChildren<T>() { return GetComponentInChildren<T>(false); }
 
         public T GetComponentInChildren<T>(bool includeInactive)
         {
             return (T)(object)GetComponentInChildren(typeof(T), includeInactive);
         }
-
-        public Component GetComponentInChildren(Type type) { return GetComponentInChildren(type, false); }
 
         public Component GetComponentInChildren(Type type, bool includeInactive)
         {
@@ -238,30 +192,10 @@ namespace UnityEngine
             return null;
         }
 
-        public T[] GetComponentsInParent<T>(bool includeInactive = false)
-        {
-            EnsureAlive();
-            List<T> list = new List<T>();
-            Transform t = transform;
-            while ((object)t != null)
-            {
-                if (includeInactive || t.m_GameObject.IsActiveInHierarchy)
-                {
-                    foreach (Component c in t.m_GameObject.m_Components)
-                    {
-                        if (!c.m_Destroyed && c is T) list.Add((T)(object)c);
-                    }
-                }
-                t = t.m_Parent;
-            }
-            return list.ToArray();
-        }
-
         // ---- messages ----------------------------------------------------------------------
 
         public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
         public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
 
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
@@ -269,47 +203,11 @@ namespace UnityEngine
             Host.Engine.SendMessage(this, methodName, value, options);
         }
 
-        public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            EnsureAlive();
-            bool found = false;
-            foreach (GameObject go in Host.Engine.Hierarchy(this))
-            {
-                if (!go.IsActiveInHierarchy) continue;
-                found |= Host.Engine.SendMessage(go, methodName, parameter, SendMessageOptions.DontRequireReceiver);
-            }
-            if (!found && options == SendMessageOptions.RequireReceiver)
-            {
-                Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
-            }
-        }
-
         // ---- static ------------------------------------------------------------------------
 
         public static GameObject Find(string name)
         {
             return Host.Engine.FindGameObject(name);
-        }
-
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            foreach (GameObject go in Host.Engine.AllSceneObjects())
-            {
-                if (go.IsActiveInHierarchy && go.m_Tag == tag) return go;
-            }
-            return null;
-        }
-
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            List<GameObject> list = new List<GameObject>();
-            foreach (GameObject go in Host.Engine.AllSceneObjects())
-            {
-                if (go.IsActiveInHierarchy && go.m_Tag == tag) list.Add(go);
-            }
-            return list.ToArray();
         }
     }
 }

@@ -55,14 +55,6 @@ namespace UnityEngine
             NullValueHandling = NullValueHandling.Include
         };
 
-        public static string ToJson(object obj) { return ToJson(obj, false); }
-
-        public static string ToJson(object obj, bool prettyPrint)
-        {
-            if (obj == null) return "";
-            return JsonConvert.SerializeObject(obj, prettyPrint ? Formatting.Indented : Formatting.None, s_Settings);
-        }
-
         public static T FromJson<T>(string json)
         {
             return (T)FromJson(json, typeof(T));
@@ -81,12 +73,6 @@ namespace UnityEngine
             {
                 throw new ArgumentException("JSON parse error: " + e.Message, e);
             }
-        }
-
-        public static void FromJsonOverwrite(string json, object objectToOverwrite)
-        {
-            if (string.IsNullOrEmpty(json) || objectToOverwrite == null) return;
-            JsonConvert.PopulateObject(json, objectToOverwrite, s_Settings);
         }
     }
 }

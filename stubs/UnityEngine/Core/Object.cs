@@ -8,14 +8,7 @@ namespace UnityEngine
     public enum HideFlags
     {
         None = 0,
-        HideInHierarchy = 1,
-        HideInInspector = 2,
-        DontSaveInEditor = 4,
-        NotEditable = 8,
-        DontSaveInBuild = 16,
-        DontUnloadUnusedAsset = 32,
-        DontSave = 52,
-        HideAndDontSave = 61
+        DontSave = 52
     }
 
     public partial class Object
@@ -43,8 +36,6 @@ namespace UnityEngine
             get { return m_HideFlags; }
             set { m_HideFlags = value; }
         }
-
-        public int GetInstanceID() { return m_InstanceID; }
 
         internal void EnsureAlive()
         {
@@ -85,31 +76,6 @@ namespace UnityEngine
 
         // ---- Instantiate -------------------------------------------------------------------
 
-        public static Object Instantiate(Object original)
-        {
-            return Host.Engine.CloneObject(original, null, false, null, null);
-        }
-
-        public static Object Instantiate(Object original, Transform parent)
-        {
-            return Host.Engine.CloneObject(original, parent, false, null, null);
-        }
-
-        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
-        {
-            return Host.Engine.CloneObject(original, parent, instantiateInWorldSpace, null, null);
-        }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
-            return Host.Engine.CloneObject(original, null, true, position, rotation);
-        }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
-        {
-            return Host.Engine.CloneObject(original, parent, true, position, rotation);
-        }
-
         public static T Instantiate<T>(T original) where T : Object
         {
             return (T)Host.Engine.CloneObject(original, null, false, null, null);
@@ -120,19 +86,9 @@ namespace UnityEngine
             return (T)Host.Engine.CloneObject(original, parent, false, null, null);
         }
 
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
-        {
-            return (T)Host.Engine.CloneObject(original, parent, worldPositionStays, null, null);
-        }
-
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             return (T)Host.Engine.CloneObject(original, null, true, position, rotation);
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-        {
-            return (T)Host.Engine.CloneObject(original, parent, true, position, rotation);
         }
 
         // Called on a fresh clone of a non-GameObject object (Material, Texture...): copy own state.
@@ -161,11 +117,6 @@ namespace UnityEngine
             Host.Engine.DestroyNow(obj);
         }
 
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
-        {
-            DestroyImmediate(obj);
-        }
-
         public static void DontDestroyOnLoad(Object target)
         {
             if ((object)target == null || target.m_Destroyed) return;
@@ -191,11 +142,6 @@ namespace UnityEngine
             return (T)FindObjectOfType(typeof(T));
         }
 
-        public static T FindObjectOfType<T>(bool includeInactive) where T : Object
-        {
-            return (T)FindObjectOfType(typeof(T), includeInactive);
-        }
-
         public static Object FindObjectOfType(Type type)
         {
             return FindObjectOfType(type, false);
@@ -209,23 +155,6 @@ namespace UnityEngine
             }
             return null;
         }
-
-        public static T[] FindObjectsOfType<T>() where T : Object
-        {
-            return FindObjectsOfType<T>(false);
-        }
-
-        public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object
-        {
-            List<T> list = new List<T>();
-            foreach (Object o in Host.Engine.FindObjects(typeof(T), includeInactive)) list.Add((T)o);
-            return list.ToArray();
-        }
-
-        public static Object[] FindObjectsOfType(Type type)
-        {
-            return new List<Object>(Host.Engine.FindObjects(type, false)).ToArray();
-        }
     }
 
     public partial class UnityException : Exception
@@ -238,11 +167,5 @@ namespace UnityEngine
     {
         public MissingReferenceException() { }
         public MissingReferenceException(string message) : base(message) { }
-    }
-
-    public partial class MissingComponentException : Exception
-    {
-        public MissingComponentException() { }
-        public MissingComponentException(string message) : base(message) { }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine (not rebuilt): Physics.Raycast (plain ray math against collider shapes), Ray, RaycastHit, LayerMask, Collider family, Rigidbody, Bounds.
+// Stand-in for Unity's engine (not rebuilt): Physics.Raycast (plain ray math against collider shapes), Ray, RaycastHit, LayerMask, Collider family, Rigidbody.
 using System;
 using System.Collections.Generic;
 
@@ -29,8 +29,6 @@ namespace UnityEngine
         public Vector3 normal { get; set; }
         public float distance { get; set; }
         public Collider collider { get { return m_Collider; } }
-        public Transform transform { get { return (object)m_Collider == null ? null : m_Collider.transform; } }
-        public Rigidbody rigidbody { get { return (object)m_Collider == null ? null : m_Collider.attachedRigidbody; } }
     }
 
     public partial struct LayerMask
@@ -48,15 +46,8 @@ namespace UnityEngine
 
         int m_Mask;
 
-        public int value { get { return m_Mask; } set { m_Mask = value; } }
-
         public static implicit operator int(LayerMask mask) { return mask.m_Mask; }
         public static implicit operator LayerMask(int intVal) { LayerMask m; m.m_Mask = intVal; return m; }
-
-        public static string LayerToName(int layer)
-        {
-            return layer >= 0 && layer < 32 ? (s_Names[layer] ?? "") : "";
-        }
 
         // The project's layer settings are not in the repo: a user layer is given the first free slot (from 8) the first time its name is asked for.
         public static int NameToLayer(string layerName)
@@ -87,37 +78,6 @@ namespace UnityEngine
         }
     }
 
-    public partial struct Bounds
-    {
-        Vector3 m_Center;
-        Vector3 m_Extents;
-
-        public Bounds(Vector3 center, Vector3 size)
-        {
-            m_Center = center;
-            m_Extents = size * 0.5f;
-        }
-
-        public Vector3 center { get { return m_Center; } set { m_Center = value; } }
-        public Vector3 size { get { return m_Extents * 2f; } set { m_Extents = value * 0.5f; } }
-        public Vector3 extents { get { return m_Extents; } set { m_Extents = value; } }
-        public Vector3 min { get { return m_Center - m_Extents; } }
-        public Vector3 max { get { return m_Center + m_Extents; } }
-
-        public bool Contains(Vector3 point)
-        {
-            Vector3 mn = min, mx = max;
-            return point.x >= mn.x && point.x <= mx.x && point.y >= mn.y && point.y <= mx.y && point.z >= mn.z && point.z <= mx.z;
-        }
-
-        public void Encapsulate(Vector3 point)
-        {
-            Vector3 mn = Vector3.Min(min, point), mx = Vector3.Max(max, point);
-            m_Center = (mn + mx) * 0.5f;
-            m_Extents = (mx - mn) * 0.5f;
-        }
-    }
-
     // A collider's shape in its own space: a box (the base, MeshCollider and BoxCollider) or a sphere.
     public partial class Collider : Component
     {
@@ -131,29 +91,8 @@ namespace UnityEngine
 
         public bool isTrigger { get; set; }
 
-        public Rigidbody attachedRigidbody
-        {
-            get { return GetComponentInParent<Rigidbody>(); }
-        }
-
         internal virtual Vector3 LocalCenter { get { return Vector3.zero; } }
         internal virtual Vector3 LocalSize { get { return Vector3.one; } }
-
-        public Bounds bounds
-        {
-            get
-            {
-                Transform t = transform;
-                Vector3 half = LocalSize * 0.5f;
-                Bounds b = new Bounds(t.TransformPoint(LocalCenter), Vector3.zero);
-                for (int i = 0; i < 8; i++)
-                {
-                    Vector3 corner = LocalCenter + new Vector3((i & 1) == 0 ? -half.x : half.x, (i & 2) == 0 ? -half.y : half.y, (i & 4) == 0 ? -half.z : half.z);
-                    b.Encapsulate(t.TransformPoint(corner));
-                }
-                return b;
-            }
-        }
 
         // Distance along the (unit) world ray to the shape, or -1.
         internal virtual float Intersect(Ray ray, out Vector3 normal)
@@ -196,66 +135,17 @@ namespace UnityEngine
         internal override Vector3 LocalSize { get { return size; } }
     }
 
-    public partial class SphereCollider : Collider
-    {
-        public Vector3 center { get; set; } = Vector3.zero;
-        public float radius { get; set; } = 0.5f;
-
-        internal override Vector3 LocalCenter { get { return center; } }
-        internal override Vector3 LocalSize { get { return Vector3.one * radius * 2f; } }
-
-        internal override float Intersect(Ray ray, out Vector3 normal)
-        {
-            Transform t = transform;
-            Vector3 c = t.TransformPoint(center);
-            Vector3 s = t.lossyScale;
-            float r = radius * Math.Max(Math.Abs(s.x), Math.Max(Math.Abs(s.y), Math.Abs(s.z)));
-            Vector3 oc = ray.origin - c;
-            float b = Vector3.Dot(oc, ray.direction);
-            float cc = Vector3.Dot(oc, oc) - r * r;
-            float disc = b * b - cc;
-            normal = Vector3.zero;
-            if (disc < 0f) return -1f;
-            float sq = (float)Math.Sqrt(disc);
-            float dist = -b - sq;
-            if (dist < 0f) dist = -b + sq;
-            if (dist < 0f) return -1f;
-            if (cc <= 0f) dist = 0f;
-            normal = (ray.GetPoint(dist) - c).normalized;
-            return dist;
-        }
-    }
-
-    // No mesh data here: the shape is the unit box of the object's space.
-    public partial class MeshCollider : Collider
-    {
-        public bool convex { get; set; }
-    }
-
     public partial class Rigidbody : Component
     {
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
         public bool freezeRotation { get; set; }
-        public Vector3 velocity { get; set; }
-        public Vector3 angularVelocity { get; set; }
-        public float mass { get; set; } = 1f;
     }
 
     public static partial class Physics
     {
-        public const int IgnoreRaycastLayer = 4;
         public const int DefaultRaycastLayers = -5;
-        public const int AllLayers = -1;
-
-        public static bool Raycast(Ray ray) { RaycastHit hit; return Raycast(ray, out hit, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static bool Raycast(Ray ray, float maxDistance) { RaycastHit hit; return Raycast(ray, out hit, maxDistance, DefaultRaycastLayers); }
-        public static bool Raycast(Ray ray, float maxDistance, int layerMask) { RaycastHit hit; return Raycast(ray, out hit, maxDistance, layerMask); }
         public static bool Raycast(Ray ray, out RaycastHit hitInfo) { return Raycast(ray, out hitInfo, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { return Raycast(ray, out hitInfo, maxDistance, DefaultRaycastLayers); }
-        public static bool Raycast(Vector3 origin, Vector3 direction) { RaycastHit hit; return Raycast(new Ray(origin, direction), out hit, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) { RaycastHit hit; return Raycast(new Ray(origin, direction), out hit, maxDistance, DefaultRaycastLayers); }
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask) { return Raycast(new Ray(origin, direction), out hitInfo, maxDistance, layerMask); }
 
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
         {
@@ -268,9 +158,6 @@ namespace UnityEngine
             hitInfo = hits[0];
             return true;
         }
-
-        public static RaycastHit[] RaycastAll(Ray ray) { return RaycastAll(ray, float.PositiveInfinity, DefaultRaycastLayers); }
-        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance) { return RaycastAll(ray, maxDistance, DefaultRaycastLayers); }
 
         // Every enabled collider on an active object in the mask, nearest first.
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance, int layerMask)

@@ -7,11 +7,6 @@ using Newtonsoft.Json.Linq;
 
 namespace UnityEngine
 {
-    public partial class PlayerPrefsException : Exception
-    {
-        public PlayerPrefsException(string error) : base(error) { }
-    }
-
     public partial class PlayerPrefs
     {
         static Dictionary<string, object> s_Values;
@@ -80,7 +75,6 @@ namespace UnityEngine
         }
 
         public static void SetInt(string key, int value) { Set(key, value); }
-        public static void SetFloat(string key, float value) { Set(key, value); }
         public static void SetString(string key, string value) { Set(key, value ?? ""); }
 
         public static int GetInt(string key, int defaultValue)
@@ -93,17 +87,6 @@ namespace UnityEngine
         }
 
         public static int GetInt(string key) { return GetInt(key, 0); }
-
-        public static float GetFloat(string key, float defaultValue)
-        {
-            lock (s_Lock)
-            {
-                object v;
-                return Values.TryGetValue(key, out v) && v is float ? (float)v : defaultValue;
-            }
-        }
-
-        public static float GetFloat(string key) { return GetFloat(key, 0f); }
 
         public static string GetString(string key, string defaultValue)
         {
@@ -127,20 +110,6 @@ namespace UnityEngine
             {
                 if (Values.Remove(key)) Write();
             }
-        }
-
-        public static void DeleteAll()
-        {
-            lock (s_Lock)
-            {
-                Values.Clear();
-                Write();
-            }
-        }
-
-        public static void Save()
-        {
-            lock (s_Lock) Write();
         }
     }
 }

@@ -9,49 +9,26 @@ namespace UnityEngine
     public enum FilterMode
     {
         Point = 0,
-        Bilinear = 1,
-        Trilinear = 2
+        Bilinear = 1
     }
 
     public enum TextureWrapMode
     {
-        Repeat = 0,
-        Clamp = 1,
-        Mirror = 2,
-        MirrorOnce = 3
+        Repeat = 0
     }
 
     public enum TextureFormat
     {
-        Alpha8 = 1,
-        ARGB4444 = 2,
         RGB24 = 3,
         RGBA32 = 4,
-        ARGB32 = 5,
-        RGB565 = 7,
-        R16 = 9,
-        DXT1 = 10,
-        DXT5 = 12,
-        RGBA4444 = 13,
-        BGRA32 = 14,
-        ETC_RGB4 = 34,
-        ETC2_RGBA8 = 47
+        ARGB32 = 5
     }
 
     public partial class Renderer : Component
     {
-        bool m_Enabled = true;
         Material[] m_SharedMaterials = new Material[0];
         // The copies this renderer made for .material/.materials (a clone makes its own).
         [NonSerialized] HashSet<Material> m_OwnInstances = new HashSet<Material>();
-
-        public bool enabled
-        {
-            get { EnsureAlive(); return m_Enabled; }
-            set { EnsureAlive(); m_Enabled = value; }
-        }
-
-        public bool isVisible { get { return m_Enabled && gameObject.activeInHierarchy; } }
 
         public Material sharedMaterial
         {
@@ -114,14 +91,6 @@ namespace UnityEngine
     public partial class LineRenderer : Renderer
     {
         Vector3[] m_Positions = new Vector3[2];
-
-        public int positionCount
-        {
-            get { return m_Positions.Length; }
-            set { Array.Resize(ref m_Positions, Math.Max(0, value)); }
-        }
-
-        public bool useWorldSpace { get; set; } = true;
 
         public void SetPosition(int index, Vector3 position)
         {
@@ -201,33 +170,9 @@ namespace UnityEngine
 
         public int renderQueue { get; set; } = -1;
 
-        public Color color
-        {
-            get { return GetColor("_Color"); }
-            set { SetColor("_Color", value); }
-        }
-
-        public Texture mainTexture
-        {
-            get { return GetTexture("_MainTex"); }
-            set { SetTexture("_MainTex", value); }
-        }
-
-        public bool HasProperty(string name)
-        {
-            return m_Floats.ContainsKey(name) || m_Vectors.ContainsKey(name) || m_Textures.ContainsKey(name);
-        }
-
         public void SetFloat(string name, float value) { m_Floats[name] = value; }
-        public float GetFloat(string name) { float v; return m_Floats.TryGetValue(name, out v) ? v : 0f; }
-        public void SetInt(string name, int value) { m_Floats[name] = value; }
-        public int GetInt(string name) { return (int)GetFloat(name); }
         public void SetVector(string name, Vector4 value) { m_Vectors[name] = value; }
         public Vector4 GetVector(string name) { Vector4 v; return m_Vectors.TryGetValue(name, out v) ? v : Vector4.zero; }
-        public void SetColor(string name, Color value) { m_Vectors[name] = value; }
-        public Color GetColor(string name) { Vector4 v; return m_Vectors.TryGetValue(name, out v) ? (Color)v : (name == "_Color" ? Color.white : new Color(0f, 0f, 0f, 0f)); }
-        public void SetTexture(string name, Texture value) { m_Textures[name] = value; }
-        public Texture GetTexture(string name) { Texture t; return m_Textures.TryGetValue(name, out t) ? t : null; }
     }
 
     public partial class Texture : Object
@@ -250,8 +195,6 @@ namespace UnityEngine
         public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
 
         public TextureWrapMode wrapMode { get; set; }
-
-        public int anisoLevel { get; set; } = 1;
     }
 
     public partial class Texture2D : Texture
@@ -269,8 +212,6 @@ namespace UnityEngine
             m_Format = textureFormat;
             name = "";
         }
-
-        public TextureFormat format { get { return m_Format; } }
 
         internal override Object CloneAsset()
         {
@@ -305,17 +246,6 @@ namespace UnityEngine
 
         public void Apply() { }
 
-        public void Apply(bool updateMipmaps) { }
-
-        public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
-
-        public bool Resize(int width, int height)
-        {
-            m_Width = width;
-            m_Height = height;
-            return true;
-        }
-
         /// <summary>A real PNG of the texture's size (blank pixels).</summary>
         public byte[] EncodeToPNG()
         {
@@ -323,19 +253,9 @@ namespace UnityEngine
         }
     }
 
-    public enum RenderTextureFormat
-    {
-        ARGB32 = 0,
-        Depth = 1,
-        ARGBHalf = 2,
-        Default = 7,
-        RGB565 = 4
-    }
-
     public partial class RenderTexture : Texture
     {
         static RenderTexture s_Active;
-        bool m_Created;
 
         public RenderTexture(int width, int height, int depth)
         {
@@ -343,11 +263,6 @@ namespace UnityEngine
             m_Height = height;
             this.depth = depth;
             name = "";
-        }
-
-        public RenderTexture(int width, int height, int depth, RenderTextureFormat format) : this(width, height, depth)
-        {
-            this.format = format;
         }
 
         public static RenderTexture active
@@ -363,14 +278,6 @@ namespace UnityEngine
         public int depth { get; set; }
 
         public int antiAliasing { get; set; } = 1;
-
-        public RenderTextureFormat format { get; set; }
-
-        public bool Create() { m_Created = true; return true; }
-
-        public bool IsCreated() { return m_Created; }
-
-        public void Release() { m_Created = false; }
     }
 
     public partial class Sprite : Object
@@ -398,11 +305,6 @@ namespace UnityEngine
             s.name = texture.name;
             return s;
         }
-
-        public Texture2D texture { get { return m_Texture; } }
-        public Rect rect { get { return m_Rect; } }
-        public Vector2 pivot { get { return new Vector2(m_Pivot.x * m_Rect.width, m_Pivot.y * m_Rect.height); } }
-        public float pixelsPerUnit { get { return m_PixelsPerUnit; } }
     }
 
     // Reads the size from PNG/JPEG headers and writes blank PNGs.

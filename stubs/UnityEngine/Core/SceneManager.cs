@@ -9,9 +9,6 @@ namespace UnityEngine.SceneManagement
         internal Scene(string name, int buildIndex) { m_Name = name; m_BuildIndex = buildIndex; }
 
         public string name { get { return m_Name; } }
-        public int buildIndex { get { return m_BuildIndex; } }
-        public bool isLoaded { get { return m_Name != null; } }
-        public bool IsValid() { return m_Name != null; }
 
         public static bool operator ==(Scene lhs, Scene rhs) { return lhs.m_Name == rhs.m_Name; }
         public static bool operator !=(Scene lhs, Scene rhs) { return lhs.m_Name != rhs.m_Name; }
@@ -33,31 +30,9 @@ namespace UnityEngine.SceneManagement
             Host.Engine.RequestSceneLoad(sceneName);
         }
 
-        public static void LoadScene(int sceneBuildIndex)
-        {
-            string name = Host.Engine.SceneName(sceneBuildIndex);
-            if (name == null)
-            {
-                Debug.LogError("Scene with build index " + sceneBuildIndex + " couldn't be loaded because it has not been added to the build settings.");
-                return;
-            }
-            Host.Engine.RequestSceneLoad(name);
-        }
-
         public static AsyncOperation LoadSceneAsync(string sceneName)
         {
             return Host.Engine.RequestSceneLoadAsync(sceneName);
-        }
-
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
-        {
-            string name = Host.Engine.SceneName(sceneBuildIndex);
-            if (name == null)
-            {
-                Debug.LogError("Scene with build index " + sceneBuildIndex + " couldn't be loaded because it has not been added to the build settings.");
-                return null;
-            }
-            return Host.Engine.RequestSceneLoadAsync(name);
         }
     }
 }

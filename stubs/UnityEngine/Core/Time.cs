@@ -14,9 +14,7 @@ namespace UnityEngine
         public static float unscaledTime { get { return s_UnscaledTime; } }
         public static float deltaTime { get { return s_DeltaTime; } }
         public static float unscaledDeltaTime { get { return s_UnscaledDeltaTime; } }
-        public static float realtimeSinceStartup { get { return s_UnscaledTime; } }
         public static int frameCount { get { return s_FrameCount; } }
-        public static float timeSinceLevelLoad { get { return s_Time - Host.Engine.s_LevelLoadTime; } }
 
         public static float timeScale
         {

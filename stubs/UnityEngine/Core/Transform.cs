@@ -81,14 +81,6 @@ namespace UnityEngine
             return current;
         }
 
-        public Transform FindChild(string n) { return Find(n); }
-
-        public int GetSiblingIndex()
-        {
-            EnsureAlive();
-            return Host.Engine.GetSiblingIndex(this);
-        }
-
         public void SetSiblingIndex(int index)
         {
             EnsureAlive();
@@ -98,11 +90,6 @@ namespace UnityEngine
         public void SetAsFirstSibling() { SetSiblingIndex(0); }
 
         public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
-
-        public void DetachChildren()
-        {
-            foreach (Transform c in m_Children.ToArray()) c.SetParent(null, true);
-        }
 
         public IEnumerator GetEnumerator()
         {
@@ -183,12 +170,6 @@ namespace UnityEngine
             set { rotation = Quaternion.LookRotation(value); }
         }
 
-        public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-        {
-            this.position = position;
-            this.rotation = rotation;
-        }
-
         // ---- conversions -------------------------------------------------------------------
 
         public Vector3 TransformPoint(Vector3 position)
@@ -197,8 +178,6 @@ namespace UnityEngine
             return (object)m_Parent == null ? p : m_Parent.TransformPoint(p);
         }
 
-        public Vector3 TransformPoint(float x, float y, float z) { return TransformPoint(new Vector3(x, y, z)); }
-
         public Vector3 InverseTransformPoint(Vector3 position)
         {
             Vector3 local = (object)m_Parent == null ? position : m_Parent.InverseTransformPoint(position);
@@ -206,15 +185,7 @@ namespace UnityEngine
             return new Vector3(SafeDiv(p.x, m_LocalScale.x), SafeDiv(p.y, m_LocalScale.y), SafeDiv(p.z, m_LocalScale.z));
         }
 
-        public Vector3 InverseTransformPoint(float x, float y, float z) { return InverseTransformPoint(new Vector3(x, y, z)); }
-
         public Vector3 TransformDirection(Vector3 direction) { return rotation * direction; }
-
-        public Vector3 InverseTransformDirection(Vector3 direction) { return Quaternion.Inverse(rotation) * direction; }
-
-        public Vector3 TransformVector(Vector3 vector) { return TransformPoint(vector) - TransformPoint(Vector3.zero); }
-
-        public Vector3 InverseTransformVector(Vector3 vector) { return InverseTransformPoint(vector) - InverseTransformPoint(Vector3.zero); }
 
         static float SafeDiv(float a, float b) { return b == 0f ? 0f : a / b; }
 
@@ -228,16 +199,6 @@ namespace UnityEngine
             else position += TransformDirection(translation);
         }
 
-        public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z), Space.Self); }
-
-        public void Translate(float x, float y, float z, Space relativeTo) { Translate(new Vector3(x, y, z), relativeTo); }
-
-        public void Translate(Vector3 translation, Transform relativeTo)
-        {
-            if ((object)relativeTo != null) position += relativeTo.TransformDirection(translation);
-            else position += translation;
-        }
-
         public void Rotate(Vector3 eulers, Space relativeTo)
         {
             Quaternion q = Quaternion.Euler(eulers.x, eulers.y, eulers.z);
@@ -245,13 +206,7 @@ namespace UnityEngine
             else rotation = q * rotation;
         }
 
-        public void Rotate(Vector3 eulers) { Rotate(eulers, Space.Self); }
-
         public void Rotate(float xAngle, float yAngle, float zAngle) { Rotate(new Vector3(xAngle, yAngle, zAngle), Space.Self); }
-
-        public void Rotate(float xAngle, float yAngle, float zAngle, Space relativeTo) { Rotate(new Vector3(xAngle, yAngle, zAngle), relativeTo); }
-
-        public void Rotate(Vector3 axis, float angle) { Rotate(axis, angle, Space.Self); }
 
         public void Rotate(Vector3 axis, float angle, Space relativeTo)
         {
@@ -346,28 +301,10 @@ namespace UnityEngine
             set { EnsureAlive(); Vector2 r = AnchorReference; m_LocalPosition = new Vector3(value.x + r.x, value.y + r.y, m_LocalPosition.z); }
         }
 
-        public Vector3 anchoredPosition3D
-        {
-            get { Vector2 a = anchoredPosition; return new Vector3(a.x, a.y, m_LocalPosition.z); }
-            set { anchoredPosition = new Vector2(value.x, value.y); m_LocalPosition.z = value.z; }
-        }
-
         public Vector2 sizeDelta
         {
             get { EnsureAlive(); return m_SizeDelta; }
             set { EnsureAlive(); m_SizeDelta = value; }
-        }
-
-        public Vector2 anchorMin
-        {
-            get { EnsureAlive(); return m_AnchorMin; }
-            set { EnsureAlive(); m_AnchorMin = value; }
-        }
-
-        public Vector2 anchorMax
-        {
-            get { EnsureAlive(); return m_AnchorMax; }
-            set { EnsureAlive(); m_AnchorMax = value; }
         }
 
         public Vector2 pivot
@@ -398,32 +335,6 @@ namespace UnityEngine
                 sizeDelta += offset;
                 anchoredPosition = a + Vector2.Scale(offset, pivot);
             }
-        }
-
-        public enum Edge { Left = 0, Right = 1, Top = 2, Bottom = 3 }
-        public enum Axis { Horizontal = 0, Vertical = 1 }
-
-        public void SetSizeWithCurrentAnchors(Axis axis, float size)
-        {
-            int i = (int)axis;
-            Vector2 s = sizeDelta;
-            s[i] = size - ParentSize[i] * (m_AnchorMax[i] - m_AnchorMin[i]);
-            sizeDelta = s;
-        }
-
-        public void GetWorldCorners(Vector3[] fourCornersArray)
-        {
-            GetLocalCorners(fourCornersArray);
-            for (int i = 0; i < 4; i++) fourCornersArray[i] = TransformPoint(fourCornersArray[i]);
-        }
-
-        public void GetLocalCorners(Vector3[] fourCornersArray)
-        {
-            Rect r = rect;
-            fourCornersArray[0] = new Vector3(r.xMin, r.yMin, 0f);
-            fourCornersArray[1] = new Vector3(r.xMin, r.yMax, 0f);
-            fourCornersArray[2] = new Vector3(r.xMax, r.yMax, 0f);
-            fourCornersArray[3] = new Vector3(r.xMax, r.yMin, 0f);
         }
 
         internal override void CopyFrom(Transform source)

@@ -63,11 +63,6 @@ namespace UnityEngine
             return s_Down.Contains(key);
         }
 
-        public static bool GetKeyUp(KeyCode key)
-        {
-            return s_Up.Contains(key);
-        }
-
         // Button 0 is the pointer; the others are the mouse keys (KeyCode.Mouse1, Mouse2) the player holds.
         public static bool GetMouseButton(int button)
         {
@@ -77,11 +72,6 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button)
         {
             return button == 0 ? s_PointerDown : s_Down.Contains(MouseKey(button));
-        }
-
-        public static bool GetMouseButtonUp(int button)
-        {
-            return button == 0 ? s_PointerUp : s_Up.Contains(MouseKey(button));
         }
 
         private static KeyCode MouseKey(int button)

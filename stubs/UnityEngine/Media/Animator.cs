@@ -24,11 +24,5 @@ namespace UnityEngine
         {
             m_Bools[name] = value;
         }
-
-        public bool GetBool(string name)
-        {
-            bool value;
-            return m_Bools.TryGetValue(name, out value) && value;
-        }
     }
 }

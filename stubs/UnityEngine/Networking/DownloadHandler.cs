@@ -96,8 +96,6 @@ namespace UnityEngine.Networking
     public partial class DownloadHandlerTexture : DownloadHandler
     {
         readonly bool m_Readable;
-        Texture2D m_Texture;
-        bool m_Decoded;
 
         public DownloadHandlerTexture(bool readable)
         {
@@ -112,27 +110,6 @@ namespace UnityEngine.Networking
         protected override string GetText()
         {
             throw new NotSupportedException("String access is not supported for textures");
-        }
-
-        /// <summary>The downloaded picture as a Texture2D (null if nothing came or it is not a picture).</summary>
-        public Texture2D texture
-        {
-            get
-            {
-                if (!m_Decoded && m_Data != null && m_Data.Length > 0)
-                {
-                    m_Decoded = true;
-                    Texture2D t = new Texture2D(2, 2);
-                    if (t.LoadImage(m_Data))
-                        m_Texture = t;
-                }
-                return m_Texture;
-            }
-        }
-
-        public static Texture2D GetContent(UnityWebRequest www)
-        {
-            return UnityWebRequest.GetCheckedDownloader<DownloadHandlerTexture>(www).texture;
         }
     }
 

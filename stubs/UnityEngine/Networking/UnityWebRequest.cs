@@ -116,17 +116,6 @@ namespace UnityEngine.Networking
             }
         }
 
-        /// <summary>Seconds before the request is aborted; 0 = no timeout.</summary>
-        public int timeout
-        {
-            get { return m_Timeout; }
-            set
-            {
-                CheckNotSent("timeout");
-                m_Timeout = Math.Max(0, value);
-            }
-        }
-
         public void SetRequestHeader(string name, string value)
         {
             if (string.IsNullOrEmpty(name))
@@ -146,12 +135,6 @@ namespace UnityEngine.Networking
         public bool isNetworkError
         {
             get { return m_NetworkError; }
-        }
-
-        /// <summary>True when the answer's status is 400 or above; its body is still in downloadHandler.</summary>
-        public bool isHttpError
-        {
-            get { return m_Done && !m_NetworkError && m_ResponseCode >= 400; }
         }
 
         public string error

@@ -28,15 +28,6 @@ namespace UnityEngine
                 boundary[i] = (byte)chars[random.Next(chars.Length)];
         }
 
-        public void AddField(string fieldName, string value)
-        {
-            Encoding e = Encoding.UTF8;
-            fieldNames.Add(fieldName);
-            fileNames.Add(null);
-            formData.Add(e.GetBytes(value));
-            types.Add("text/plain; charset=\"" + e.WebName + "\"");
-        }
-
         public void AddBinaryData(string fieldName, byte[] contents, string fileName, string mimeType)
         {
             containsFiles = true;

@@ -38,11 +38,5 @@ namespace UnityEngine.UI
             get { return m_OnEndEdit; }
             set { m_OnEndEdit = value; }
         }
-
-        public OnChangeEvent onValueChanged
-        {
-            get { return m_OnValueChanged; }
-            set { m_OnValueChanged = value; }
-        }
     }
 }

@@ -49,12 +49,6 @@ namespace UnityEngine.UI
             set { m_Content = value; }
         }
 
-        public RectTransform viewport
-        {
-            get { return m_Viewport; }
-            set { m_Viewport = value; }
-        }
-
         public bool horizontal
         {
             get { return m_Horizontal; }
@@ -71,12 +65,6 @@ namespace UnityEngine.UI
         {
             get { return m_OnValueChanged; }
             set { m_OnValueChanged = value; }
-        }
-
-        public Vector2 velocity
-        {
-            get { return m_Velocity; }
-            set { m_Velocity = value; }
         }
 
         protected RectTransform viewRect
@@ -116,11 +104,6 @@ namespace UnityEngine.UI
         public override bool IsActive()
         {
             return base.IsActive() && m_Content != null;
-        }
-
-        public virtual void StopMovement()
-        {
-            m_Velocity = Vector2.zero;
         }
 
         public virtual void OnInitializePotentialDrag(PointerEventData eventData)

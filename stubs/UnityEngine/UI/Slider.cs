@@ -14,45 +14,11 @@ namespace UnityEngine.UI
         private float m_Value;
         private SliderEvent m_OnValueChanged = new SliderEvent();
 
-        public float minValue
-        {
-            get { return m_MinValue; }
-            set
-            {
-                if (m_MinValue == value)
-                {
-                    return;
-                }
-                m_MinValue = value;
-                Set(m_Value);
-            }
-        }
-
-        public float maxValue
-        {
-            get { return m_MaxValue; }
-            set
-            {
-                if (m_MaxValue == value)
-                {
-                    return;
-                }
-                m_MaxValue = value;
-                Set(m_Value);
-            }
-        }
-
         /// <summary>Kept within minValue..maxValue; a change sends onValueChanged.</summary>
         public virtual float value
         {
             get { return m_Value; }
             set { Set(value); }
-        }
-
-        public SliderEvent onValueChanged
-        {
-            get { return m_OnValueChanged; }
-            set { m_OnValueChanged = value; }
         }
 
         private void Set(float input)
