@@ -59,6 +59,19 @@ public sealed class App : IDisposable
 
     public string Screen() => Player.Execute("screen");
 
+    /// <summary>An order as the backend makes one: generatorPreOrder, then, when paid, updateSuccess. Returns its id.</summary>
+    public string Order(string userId, string bookId, bool paid)
+    {
+        using var http = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:" + ServerHost.Port(Server) + "/books-user-api/Order/") };
+        string pre = http.PostAsync("generatorPreOrder", new System.Net.Http.StringContent("{\"userId\":\"" + userId + "\",\"bookId\":\"" + bookId + "\"}")).Result.Content.ReadAsStringAsync().Result;
+        string id = System.Text.Json.JsonDocument.Parse(pre).RootElement.GetProperty("result").GetProperty("id").GetString();
+        if (paid)
+        {
+            http.PostAsync("updateSuccess", new System.Net.Http.StringContent("{\"id\":\"" + id + "\"}")).Wait();
+        }
+        return id;
+    }
+
     public GameObject Find(string path) => Engine.FindByPath(path);
 
     public T Get<T>(string path) where T : Component => Find(path)?.GetComponent<T>();

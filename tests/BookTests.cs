@@ -33,15 +33,6 @@ public class BookTests
         Assert.Equal(1, PlayerPrefs.GetInt("isLogin"));
     }
 
-    /// <summary>A paid order as the backend makes one: generatorPreOrder, then updateSuccess.</summary>
-    static void PayThroughTheBackend(App app, string userId, string bookId)
-    {
-        using var http = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:" + ServerHost.Port(app.Server) + "/books-user-api/Order/") };
-        string pre = http.PostAsync("generatorPreOrder", new System.Net.Http.StringContent("{\"userId\":\"" + userId + "\",\"bookId\":\"" + bookId + "\"}")).Result.Content.ReadAsStringAsync().Result;
-        string id = System.Text.Json.JsonDocument.Parse(pre).RootElement.GetProperty("result").GetProperty("id").GetString();
-        http.PostAsync("updateSuccess", new System.Net.Http.StringContent("{\"id\":\"" + id + "\"}")).Wait();
-    }
-
     static Action<Store> Seed(Action<Store> change) => s => { lock (s.Lock) { change(s); } };
 
     static string Text(App app, string path) => app.Get<Text>(path).text;
@@ -341,7 +332,7 @@ public class BookTests
         }));
         if (paid)
         {
-            PayThroughTheBackend(app, "10001", "10102");
+            app.Order("10001", "10102", paid: true);
             LogIn(app);
         }
         app.Do("tap " + AR + "ThreeGridLayout(Clone)/MoreBt", "wait 1");

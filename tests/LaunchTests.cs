@@ -140,16 +140,16 @@ public class LaunchTests
         {
             s.Config.DeviceLimit = limit;
             s.Collections.Add(new CollectionRow { UserId = "10001", BookId = "10101", CreateTime = 1 });
-            s.Orders.Add(new OrderRow { Id = "70001", UserId = "10001", BookId = "10102", Amount = "990", Status = "1" });
-            s.Orders.Add(new OrderRow { Id = "70002", UserId = "10001", BookId = "10103", Amount = "990", Status = "0" });
         });
+        string paid = app.Order("10001", "10102", paid: true);
+        app.Order("10001", "20102", paid: false);
         LogIn("10001");
 
         Relaunch(app);
 
         var game = GameManager.Instance();
         Assert.Equal(new[] { "10101" }, game.UserCollectBookDic.Keys.ToArray());
-        Assert.Equal(new[] { "70001" }, game.AllUserOrderList.Keys.ToArray());
+        Assert.Equal(new[] { paid }, game.AllUserOrderList.Keys.ToArray());
         lock (app.Store.Lock)
         {
             Assert.Equal(limit == 3 ? 2 : 1, app.Store.Devices.Count(d => d.UserId == "10001"));
