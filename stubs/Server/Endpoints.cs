@@ -710,43 +710,29 @@ namespace BooksServer
                 });
             });
 
-            Post(app, s, IP + "/Order/updateSuccess", body =>
+            // An order changes only from pending: updateSuccess pays it, updateClose closes it; the other end state refuses.
+            IResult Settle(Dictionary<string, string> body, string to, string refusedFrom, string refusal, Action<OrderRow> stamp)
             {
                 var order = s.Orders.FirstOrDefault(o => o.Id == B(body, "id"));
                 if (order == null)
                 {
                     return Env(NotFound, "订单不存在");
                 }
-                if (order.Status == "2")
+                if (order.Status == refusedFrom)
                 {
-                    return Env(BadRequest, "订单已关闭");
+                    return Env(BadRequest, refusal);
                 }
-                if (order.Status != "1")
+                if (order.Status != to)
                 {
-                    order.Status = "1";
-                    order.FinishTime = s.NowMs.ToString();
+                    order.Status = to;
+                    stamp(order);
                 }
                 return Ok(OrderJson(s, order));
-            });
+            }
 
-            Post(app, s, IP + "/Order/updateClose", body =>
-            {
-                var order = s.Orders.FirstOrDefault(o => o.Id == B(body, "id"));
-                if (order == null)
-                {
-                    return Env(NotFound, "订单不存在");
-                }
-                if (order.Status == "1")
-                {
-                    return Env(BadRequest, "订单已支付");
-                }
-                if (order.Status != "2")
-                {
-                    order.Status = "2";
-                    order.CloseTime = s.NowMs.ToString();
-                }
-                return Ok(OrderJson(s, order));
-            });
+            Post(app, s, IP + "/Order/updateSuccess", body => Settle(body, "1", "2", "订单已关闭", o => o.FinishTime = s.NowMs.ToString()));
+
+            Post(app, s, IP + "/Order/updateClose", body => Settle(body, "2", "1", "订单已支付", o => o.CloseTime = s.NowMs.ToString()));
 
             Get(app, s, IP + "/Order/list", ctx =>
             {
