@@ -27,13 +27,6 @@ public class AccountTests
         app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/CharacterInfoBt", "wait 1");
     }
 
-    static void PasswordLogin(App app, string mobile = Mobile, string password = "123456")
-    {
-        OpenLogin(app);
-        app.Do("tap " + Type + "PhoneBt", "wait 1", "tap " + Verify + "CodeBt", "wait 1", "tap " + Login + "ProtocalTg",
-            "type " + Code + "UsernameInput " + mobile, "type " + Code + "PasswordInput " + password, "tap " + Code + "LoginBt", "wait 1");
-    }
-
     static string LastCode(App app, string mobile) => ServerHost.LastCode(app.Server, mobile);
 
     static UserRow User(App app, string mobile) => app.Store.Users.FirstOrDefault(u => u.Mobile == mobile);
@@ -212,7 +205,7 @@ public class AccountTests
     public void ChangeBoundPhoneInTwoSteps()
     {
         using var app = new App();
-        PasswordLogin(app);
+        app.LogIn();
         app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1", "tap " + Account + "PhoneBt", "wait 1");
         Assert.Contains(Change + "GetVerificationWindow/PhoneNumInput: " + Mobile, app.Screen());
 
@@ -231,7 +224,7 @@ public class AccountTests
     public void PhoneCheckWindowLeadsToPhoneChangeWindow()
     {
         using var app = new App();
-        PasswordLogin(app);
+        app.LogIn();
         const string check = Account + "PhoneCheckWindow/", change = Account + "PhoneChangeWindow/";
         // Nothing in the code opens PhoneCheckWindow: the host's SendMessage stands in for what did.
         app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1",
@@ -252,7 +245,7 @@ public class AccountTests
     public void PasswordAndPhoneStubWindowsOnlyConfirm()
     {
         using var app = new App();
-        PasswordLogin(app);
+        app.LogIn();
         app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1", "tap " + Account + "PasswordBt", "wait 1",
             "send UIRoot/PasswordPanel/Root/PasswordPanel_Verification Show", "tap UIRoot/PasswordPanel/Root/PasswordPanel_Verification/ConfirmBt", "wait 1",
             "tap UIRoot/PasswordPanel/Root/PasswordPanel_Confirm/ConfirmBt");
@@ -281,7 +274,7 @@ public class AccountTests
         Assert.Contains(Account + "WechatText: 未绑定", screen);
 
         app.Do("tap " + Account + "ReturnBt", "wait 1", "tap UIRoot/PersonalPanel/Root/ReturnBt", "wait 1");
-        PasswordLogin(app);
+        app.LogIn();
         app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1");
         screen = app.Screen();
         Assert.Contains(Account + "IdText: 10001", screen);
@@ -293,7 +286,7 @@ public class AccountTests
     public void SettingsLogsOutToAVisitorAndLogsIn()
     {
         using var app = new App();
-        PasswordLogin(app);
+        app.LogIn();
         app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/SettingBt", "wait 1");
         Assert.Contains(Setting + "QuitBt/Text: 退 出 登 录", app.Screen());
 
@@ -397,7 +390,7 @@ public class AccountTests
                 s.ClockOffset = System.TimeSpan.Zero;
             }
         });
-        PasswordLogin(app);
+        app.LogIn();
         app.Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/AccountBt", "wait 1", "tap " + Account + "PhoneBt", "wait 1",
             "tap " + Change + "GetVerificationWindow/VerificationBt");
         app.Do("type " + Change + "GetVerificationWindow/VerificationInput " + LastCode(app, Mobile), "tap " + Change + "GetVerificationWindow/NextBt");

@@ -59,6 +59,16 @@ public sealed class App : IDisposable
 
     public string Screen() => Player.Execute("screen");
 
+    /// <summary>Logs in by mobile and password through the login windows, from the main screen (the seed's user by default).</summary>
+    public void LogIn(string mobile = "13800000001", string password = "123456")
+    {
+        const string L = "UIRoot/LoginPanel/Root/";
+        Do("tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/CharacterInfoBt", "wait 1",
+            "tap " + L + "LoginWindow_Type/PhoneBt", "wait 1", "tap " + L + "LoginWindow_Verification/CodeBt", "wait 1",
+            "tap " + L + "ProtocalTg", "type " + L + "LoginWindow_Code/UsernameInput " + mobile,
+            "type " + L + "LoginWindow_Code/PasswordInput " + password, "tap " + L + "LoginWindow_Code/LoginBt", "wait 1");
+    }
+
     /// <summary>An order as the backend makes one: generatorPreOrder, then, when paid, updateSuccess. Returns its id.</summary>
     public string Order(string userId, string bookId, bool paid)
     {

@@ -11,7 +11,6 @@ public class BookTests
     const string D = "UIRoot/BooklDetialPanel/Root/";
     const string S = "UIRoot/SearchPanel/Root/";
     const string C = "UIRoot/CollectionPanel/Root/";
-    const string L = "UIRoot/LoginPanel/Root/";
     const string Dialog = "UIRoot/HintPanel/Root/Hint/";
     const string Toast = "UIRoot/HintPanel/Root/ShotHint/ShotText";
     // Tiles on the AR tab: 热门推荐 (3 columns, named tiles) and 经典绘本 (book row).
@@ -26,10 +25,7 @@ public class BookTests
     /// <summary>Logs in user 13800000001 through the login windows, back on the main screen.</summary>
     static void LogIn(App app)
     {
-        app.Do("tap " + M + "PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/CharacterInfoBt", "wait 1",
-            "tap " + L + "LoginWindow_Type/PhoneBt", "wait 1", "tap " + L + "LoginWindow_Verification/CodeBt", "wait 1",
-            "type " + L + "LoginWindow_Code/UsernameInput 13800000001", "type " + L + "LoginWindow_Code/PasswordInput 123456",
-            "tap " + L + "ProtocalTg", "tap " + L + "LoginWindow_Code/LoginBt", "wait 1");
+        app.LogIn();
         Assert.Equal(1, PlayerPrefs.GetInt("isLogin"));
     }
 
