@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// 音频播放（改自 AVPro Video 的 VCR 示例）：打开网址播放，播放/暂停，
+/// 音频播放：打开网址播放，播放/暂停，
 /// 进度条 _videoSeekSlider 跟随播放时间（0..1），拖动或赋值时跳到对应时间。
 /// </summary>
 public class AudioPlayer : MonoBehaviour
@@ -13,9 +13,9 @@ public class AudioPlayer : MonoBehaviour
     public Slider _videoSeekSlider;
 
     /// <summary>
-    /// 上次由播放时间写入进度条的值，进度条与它不同说明被拖动或赋值了
+    /// 本类最近一次显示在进度条上的位置；每帧进度条若已不是它，就是别处（拖动、面板赋值）改过
     /// </summary>
-    private float _setVideoSeekSliderValue;
+    private float _shownPosition;
 
     public MediaPlayer PlayingPlayer
     {
@@ -25,8 +25,7 @@ public class AudioPlayer : MonoBehaviour
     public void OnOpenUrl(string url)
     {
         PlayingPlayer.OpenMedia(MediaPathType.AbsolutePathOrURL, url, true);
-        _setVideoSeekSliderValue = 0;
-        _videoSeekSlider.value = 0;
+        ShowPosition(0);
     }
 
     public void OnPlayButton()
@@ -45,24 +44,34 @@ public class AudioPlayer : MonoBehaviour
         }
     }
 
-    private void OnVideoSeekSlider()
+    /// <summary>
+    /// 把位置写到进度条上，并记下它，好与别处的改动区分
+    /// </summary>
+    private void ShowPosition(float position)
     {
-        if (PlayingPlayer && _videoSeekSlider && _videoSeekSlider.value != _setVideoSeekSliderValue)
-        {
-            PlayingPlayer.Control.Seek(_videoSeekSlider.value * PlayingPlayer.Info.GetDuration());
-        }
+        _shownPosition = position;
+        _videoSeekSlider.value = position;
     }
 
     private void Update()
     {
-        if (PlayingPlayer && PlayingPlayer.Info != null && PlayingPlayer.Info.GetDuration() > 0)
+        // 还没有可播的媒体（未打开或时长未知）时进度条不动
+        if (!PlayingPlayer || PlayingPlayer.Info == null)
         {
-            OnVideoSeekSlider();
-            double time = PlayingPlayer.Control.GetCurrentTime();
-            double duration = PlayingPlayer.Info.GetDuration();
-            float d = Mathf.Clamp((float)(time / duration), 0.0f, 1.0f);
-            _setVideoSeekSliderValue = d;
-            _videoSeekSlider.value = d;
+            return;
         }
+        double length = PlayingPlayer.Info.GetDuration();
+        if (length <= 0)
+        {
+            return;
+        }
+
+        // 进度条被别处移动过：先跳到它指的时间，再照常显示播放位置
+        float wanted = _videoSeekSlider.value;
+        if (wanted != _shownPosition)
+        {
+            PlayingPlayer.Control.Seek(wanted * length);
+        }
+        ShowPosition(Mathf.Clamp01((float)(PlayingPlayer.Control.GetCurrentTime() / length)));
     }
 }

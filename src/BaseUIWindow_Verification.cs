@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// <summary>
 /// 手机号 + 短信验证码窗口的基类（忘记密码、验证手机、更换手机）。
 /// 发送验证码按钮：检查号码，发送验证码，成功后 60 秒倒计时；
-/// SendVerificationCheck：以验证码登录核对号码与验证码，正确时调用 VerifySuccess。
+/// SendVerificationCheck：核对号码与验证码（已登录时只核对，未登录时以验证码登录），正确时调用 VerifySuccess。
 /// </summary>
 public class BaseUIWindow_Verification : BaseAnimUI
 {
@@ -121,7 +121,8 @@ public class BaseUIWindow_Verification : BaseAnimUI
     }
 
     /// <summary>
-    /// 以验证码登录核对（WWWManager.VerifyCheck 会设置 UserInfo，忘记密码时 UpdateUseInfo 修改的就是该用户），正确时执行 VerifySuccess
+    /// 已登录时只核对验证码（WWWManager.CheckVerify，不切换用户，更换手机号的新号码也能核对）；
+    /// 未登录时以验证码登录核对（WWWManager.VerifyCheck 会设置 UserInfo，忘记密码时 UpdateUseInfo 修改的就是该用户）。正确时执行 VerifySuccess
     /// </summary>
     public void SendVerificationCheck()
     {
@@ -134,7 +135,7 @@ public class BaseUIWindow_Verification : BaseAnimUI
             Hint.ShowHint("请输入验证码", 4);
             return;
         }
-        StartCoroutine(MonoSingleton<WWWManager>.Instance().VerifyCheck(PhoneNumInput.text, VerificationInput.text, (respond) =>
+        RequestCallBack callBack = (respond) =>
         {
             switch (respond)
             {
@@ -148,7 +149,11 @@ public class BaseUIWindow_Verification : BaseAnimUI
                     Hint.ShowHint(CheckVerificationMsg_Wrong, 4);
                     break;
             }
-        }));
+        };
+        var www = MonoSingleton<WWWManager>.Instance();
+        StartCoroutine(PlayerPrefs.GetInt("isLogin") == 1
+            ? www.CheckVerify(PhoneNumInput.text, VerificationInput.text, callBack)
+            : www.VerifyCheck(PhoneNumInput.text, VerificationInput.text, callBack));
     }
 
     /// <summary>

@@ -161,9 +161,8 @@ public class BindingMobilePanel : BasePanel
         {
             if (isAppleLogin)
             {
-                // Cleared before registering, so a later tap without a new Apple sign-in takes the
-                // WeChat path.
-                isAppleLogin = false;
+                // Cleared in RigisterCallBack once registering succeeded, so a retry after a wrong
+                // code stays on the Apple path.
 
                 string nickName = "";
 
@@ -322,6 +321,7 @@ public class BindingMobilePanel : BasePanel
         switch (respond)
         {
             case WebRespond.Success:
+                isAppleLogin = false;
                 // Must be saved before ClearData, which empties PhoneNumInput.
                 PlayerPrefs.SetString("Phone", PhoneNumInput.text);
                 // The user ID goes under "AppleUserId" for WeChat registrations as well.

@@ -30,6 +30,7 @@ public class UserDeviceItem : MonoBehaviour
         {
             DeviceType.text = "iOS设备";
         }
+        DeleteBt.onClick.RemoveAllListeners();
         DeleteBt.onClick.AddListener(delegate
         {
             MonoSingleton<GameManager>.Instance().HINTPANEL.ShowHint("确定删除该设备信息？", delegate

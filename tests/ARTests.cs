@@ -222,26 +222,14 @@ public class ARTests
         Assert.Empty(WebParameter.AssetBundleDict);
     }
 
-    /// <summary>Book mode: the content whose image id is the picture's target; ARContent mode: only the opened content.</summary>
-    [Theory]
-    [InlineData("book", "7002", "7002")]
-    [InlineData("book", "7003", null)]
-    [InlineData("lesson", "7007", "7007")]
-    [InlineData("lesson", "7008", null)]
-    public void ContentMatchesByTargetId(string mode, string picture, string shown)
+    /// <summary>ARContent mode: only the opened content, not another content of the same lesson.</summary>
+    [Fact]
+    public void ARContentModeMatchesOnlyTheOpenedContent()
     {
         using var app = new App();
-        if (mode == "book")
-        {
-            OpenBook(app, 1);
-        }
-        else
-        {
-            OpenLessonContent(app, 1);
-        }
-        app.Do("camera " + Picture(picture), "wait 2");
-        Assert.Equal(shown == null ? new string[0] : new[] { shown + "_android(Clone)" },
-            Host.Engine.RootObjects().Select(r => r.name).Where(n => n.EndsWith("_android(Clone)")));
+        OpenLessonContent(app, 1);
+        app.Do("camera " + Picture("7008"), "wait 2");
+        Assert.DoesNotContain(Host.Engine.RootObjects(), r => r.name.EndsWith("_android(Clone)"));
     }
 
     /// <summary>

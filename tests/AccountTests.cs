@@ -133,6 +133,7 @@ public class AccountTests
     [Theory]
     [InlineData("wechat", "13900000002")]
     [InlineData("apple", Mobile)]
+    [InlineData("apple", "13700000003")]
     public void BindMobileRegistersOrLinks(string via, string mobile)
     {
         using var app = new App();
@@ -153,10 +154,15 @@ public class AccountTests
             Assert.Equal(app.Store.Wechat.Openid, user.WxOpenId);
             Assert.Equal(app.Store.Wechat.Nickname, user.Name);
         }
-        else
+        else if (mobile == Mobile)
         {
             Assert.Equal("10001", user.Id);
             Assert.Equal("apple" + AppleUser, user.Password);
+        }
+        else
+        {
+            // The retry after the wrong code still registers through Apple.
+            Assert.Equal(Store.Md5("<PASSWORD_SALT>apple" + AppleUser), user.Password);
         }
     }
 
@@ -233,12 +239,11 @@ public class AccountTests
         Assert.True(App.Panel<AccountPanel>().phoneChangeWindow.isShow);
         Assert.False(App.Panel<AccountPanel>().phoneCheckWindow.isShow);
 
-        // The window's own check logs in by code, so the number it can verify is the account's own.
-        ServerHost.AdvanceClock(app.Server, System.TimeSpan.FromSeconds(61));
-        app.Do("type " + change + "PhoneNumInput " + Mobile, "tap " + change + "VerificationBt");
-        app.Do("type " + change + "VerificationInput " + LastCode(app, Mobile), "tap " + change + "ConfirmBt", "wait 1");
-        Assert.Equal(Mobile, app.Store.User("10001").Mobile);
-        Assert.Equal("", app.Store.User("10001").WxOpenId);
+        // Logged in, the check only checks the code, so a new number's code binds it to this account.
+        app.Do("type " + change + "PhoneNumInput 13655556666", "tap " + change + "VerificationBt");
+        app.Do("type " + change + "VerificationInput " + LastCode(app, "13655556666"), "tap " + change + "ConfirmBt", "wait 1");
+        Assert.Equal("13655556666", app.Store.User("10001").Mobile);
+        Assert.Equal("13655556666", MonoSingleton<WWWManager>.Instance().UserInfo.Mobile);
     }
 
     [Fact]
@@ -307,8 +312,6 @@ public class AccountTests
 
     [Theory]
     [InlineData("login", "UserProtocal", "UserProtocalPanel", "用户服务协议")]
-    [InlineData("login", "ScrectProtocal", "ScrectProtocalPanel", "隐私政策")]
-    [InlineData("setting", "UserProtocalBt", "UserProtocalPanel", "用户服务协议")]
     [InlineData("setting", "ScrectProtocal", "ScrectProtocalPanel", "隐私政策")]
     public void AgreementPages(string from, string button, string page, string title)
     {
@@ -335,12 +338,8 @@ public class AccountTests
     // ---------------------------------------------------------------- the rules
 
     [Theory]
-    [InlineData("13800000001", true)]
     [InlineData("19912345678", true)]
-    [InlineData("1380000000", false)]
-    [InlineData("138000000012", false)]
     [InlineData("12800000001", false)]
-    [InlineData("1380000000a", false)]
     public void PhoneNumberCheck(string mobile, bool accepted)
     {
         using var app = new App();

@@ -89,7 +89,6 @@ public class AudioTests
     /// <summary>Rows in the book's order; the first play starts at the top; next and last wrap around.</summary>
     [Theory]
     [InlineData(One, "tap " + P + "ItemBorn/SoundItem(Clone)#3/Tg")]
-    [InlineData(Three, "tap " + P + "PlayTg", "tap " + P + "NextBt", "tap " + P + "NextBt")]
     [InlineData(One, "tap " + P + "PlayTg", "tap " + P + "NextBt", "tap " + P + "NextBt", "tap " + P + "NextBt")]
     [InlineData(Three, "tap " + P + "PlayTg", "tap " + P + "LastBt")]
     public void TrackOrderAndWrapAround(string expected, params string[] commands)

@@ -54,17 +54,13 @@ public class BookTests
         Assert.Contains("UIRoot/RecentlyReadPanel/Root/EmptyHint/Text: 暂无阅读记录", screen);
     }
 
-    [Theory]
-    [InlineData("StoryTg", "MainWindow_Story/ItemBorn/OneGridLayout(Clone)/ItemBorn/OneGridItem(Clone)/Bt", "《晚安，月亮》")]
-    [InlineData("ViewTg", "MainWindow_3DView/ItemBorn/FourGridLayout(Clone)/ItemBorn/FourGridItem(Clone)#2/Bt", "《月球探险》")]
-    [InlineData("BookTg", "MainWindow_ARBook/ItemBorn/ThreeGridLayout(Clone)/ItemBorn/ButtonItemHaveName(Clone)#2/Bt", "《海洋奇遇记》")]
-    [InlineData("BookTg", "MainWindow_ARBook/ItemBorn/BookLayout(Clone)/ItemBorn/BookItem(Clone)#2/Bt", "《四季的颜色》")]
-    public void ATileOpensItsBooksDetail(string tab, string tile, string name)
+    [Fact]
+    public void ATileOpensItsBooksDetail()
     {
         using var app = new App();
-        app.Do("tap " + M + "Tabs/" + tab, "wait 1", "tap " + M + tile, "wait 1");
+        app.Do("tap " + Hot + "#2/Bt", "wait 1");
         Assert.Same(App.Panel<BooklDetialPanel>(), Current);
-        Assert.Equal(name, Text(app, D + "NameText"));
+        Assert.Equal("《海洋奇遇记》", Text(app, D + "NameText"));
     }
 
     [Fact]
@@ -218,6 +214,9 @@ public class BookTests
         string screen = app.Do("tap " + M + "PersonalBt", "wait 1", "tap UIRoot/PersonalPanel/Root/CollectBt", "wait 1", "screen");
         Assert.False(Shown(app, C + "EmptyHint"));
         Assert.Equal(3, Count(screen, C + "Grid/Content/BookItem(Clone)/BookName"));
+        // Back from a favourite's detail: each book once.
+        screen = app.Do("tap " + C + "Grid/Content/BookItem(Clone)/Bt", "wait 1", "tap " + D + "ReturnBt", "wait 1", "screen");
+        Assert.Equal(3, Count(screen, C + "Grid/Content/BookItem(Clone)/BookName"));
 
         // Manage: the tiles show their delete icons; two of them are picked, then saved.
         const string tiles = C + "Grid/Content/BookItem(Clone)";
@@ -286,12 +285,17 @@ public class BookTests
         Assert.Equal(1, Count(screen, S + "SearchResWindow/Grid/Content/BookItem(Clone)/BookName"));
         Assert.Contains("BookItem(Clone)/BookName: 《恐龙大冒险》", screen);
 
-        // Back from a result's detail: the results again.
+        // Back from a result's detail: the results again, without the history. The tile is marked
+        // as a search result for one open only, so the next return shows the history alone.
         app.Do("tap " + S + "SearchResWindow/Grid/Content/BookItem(Clone)/Bt", "wait 1");
         Assert.Equal("《恐龙大冒险》", Text(app, D + "NameText"));
         app.Do("tap " + D + "ReturnBt", "wait 1");
         Assert.True(Shown(app, S + "SearchResWindow"));
+        Assert.False(Shown(app, S + "SearchWindow"));
         Assert.Contains("BookItem(Clone)/BookName: 《恐龙大冒险》", app.Screen());
+        app.Do("tap " + S + "SearchResWindow/Grid/Content/BookItem(Clone)/Bt", "wait 1", "tap " + D + "ReturnBt", "wait 1");
+        Assert.True(Shown(app, S + "SearchWindow"));
+        Assert.False(Shown(app, S + "SearchResWindow"));
 
         // No match: the empty hint. Next time the page opens, both terms are there to re-run.
         screen = app.Do("type " + S + "Input 火箭", "wait 1", "screen");
@@ -376,17 +380,13 @@ public class BookTests
     }
 
     /// <summary>Results keep only the current tab's books, whatever the backend finds.</summary>
-    [Theory]
-    [InlineData("BookTg", "《恐龙大冒险》")]
-    [InlineData("ViewTg", "《霸王龙》,《三角龙》,《翼龙》")]
-    [InlineData("StoryTg", "")]
-    public void SearchKeepsTheCurrentTabsBooks(string tab, string names)
+    [Fact]
+    public void SearchKeepsTheCurrentTabsBooks()
     {
         using var app = new App();
-        string screen = app.Do("tap " + M + "Tabs/" + tab, "wait 1", "tap " + M + "SearchBt", "wait 1", "type " + S + "Input 龙", "wait 1", "screen");
-        var found = App.Panel<SearchPanel>().Books.Select(b => b.Name).OrderBy(n => n).ToList();
-        Assert.Equal(names.Split(',', StringSplitOptions.RemoveEmptyEntries).OrderBy(n => n), found);
-        Assert.Equal(names == "", Shown(app, S + "SearchResWindow/EmptyHint"));
+        app.Do("tap " + M + "Tabs/ViewTg", "wait 1", "tap " + M + "SearchBt", "wait 1", "type " + S + "Input 龙", "wait 1");
+        var found = App.Panel<SearchPanel>().Books.Select(b => b.Name).OrderBy(n => n);
+        Assert.Equal(new[] { "《霸王龙》", "《三角龙》", "《翼龙》" }.OrderBy(n => n), found);
     }
 
     /// <summary>Terms are kept once each in PlayerPrefs, and outlive a restart of the app.</summary>

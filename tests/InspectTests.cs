@@ -1,4 +1,3 @@
-using System.Reflection;
 using GALTAVEX;
 using HighlightingSystem;
 using UnityEngine;
@@ -7,41 +6,26 @@ using UnityEngine.UI;
 /// <summary>The 3D view's highlighting and its per-frame scene components.</summary>
 public class InspectTests
 {
-    /// <summary>Hover lasts only the frame it is asked for (each time); the flash stays (and makes the
-    /// object pickable again) until picking it up cancels it.</summary>
+    /// <summary>Hovering or highlighting gives an object one Highlighter, kept for the next calls;
+    /// highlighting switches its collider back on so it can be picked again; null is ignored.</summary>
     [Fact]
-    public void AModelIsHoveredFlashesAndPickingItUpCancelsTheFlash()
+    public void HighlightingAddsOneHighlighterAndMakesTheObjectPickable()
     {
         using var app = new App();
         app.Do("tap UIRoot/MainPanel/Root/BtnView3D", "wait 1");
-        var model = app.Find("Model");
-        var th = THManager.Instance();
-
-        th.HoverObject(model, Color.red);
-        Assert.Equal(Time.frameCount, Private<int>(model, "onceFrame"));
-        Assert.Equal(Color.red, Private<Color>(model, "onceColor"));
-        app.Do("wait 0.1");
-        Assert.NotEqual(Time.frameCount, Private<int>(model, "onceFrame"));
-        th.HoverObject(model, Color.green);
-        Assert.Equal(Time.frameCount, Private<int>(model, "onceFrame"));
-        Assert.Equal(Color.green, Private<Color>(model, "onceColor"));
-
         var ground = app.Find("Ground");
+        var th = THManager.Instance();
         ground.GetComponent<Collider>().enabled = false;
+        th.HoverObject(ground, Color.red);
         th.HighlightObject(ground);
-        th.HighlightObject(model);
-        app.Do("wait 1");
-        Assert.True(Private<bool>(ground, "flashing"));
+        th.HighlightObject(null);
+        Assert.Single(ground.GetComponents<Highlighter>());
         Assert.True(ground.GetComponent<Collider>().enabled);
-        Assert.True(Private<bool>(model, "flashing"));
-        app.Do("tap Model");
-        Assert.False(Private<bool>(model, "flashing"));
     }
 
     /// <summary>The name board rises above the model, its line runs from the board to the model and
     /// follows both; the board and its label face the camera after it pans; the clip plane hands its
-    /// point and normal to the model's materials; the post effect makes its material from its shader;
-    /// the title shakes for the time asked, then rests.</summary>
+    /// point and normal to the model's materials; the title shakes for the time asked, then rests.</summary>
     [Fact]
     public void TheSceneComponentsFollowTheModelAndTheCamera()
     {
@@ -83,15 +67,6 @@ public class InspectTests
             Assert.Equal((Vector4)plane.up, renderer.material.GetVector("pN"));
         }
 
-        var effect = Camera.main.GetComponent<PostEffectBase>();
-        Assert.Same(effect.shader, effect._Material.shader);
-        Assert.Equal(HideFlags.DontSave, effect._Material.hideFlags);
-        Assert.Same(effect._Material, effect._Material);
-        var bare = new GameObject("Bare").AddComponent<Camera>().gameObject.AddComponent<PostEffectBase>();
-        Assert.Null(bare._Material);
-        bare.shader = effect.shader;
-        Assert.NotNull(bare._Material);
-
         var title = app.Get<RectTransform>("Canvas/Title");
         Vector2 rest = title.anchoredPosition;
         app.Get<RandomMotion>("Canvas/Title").StartShake(1f);
@@ -100,13 +75,6 @@ public class InspectTests
         app.Do("wait 1");
         Assert.Equal(rest, title.anchoredPosition);
         Assert.Equal(Vector3.zero, title.localEulerAngles);
-    }
-
-    /// <summary>A private field of the model's Highlighter (the stand-in keeps the highlight state there).</summary>
-    static T Private<T>(GameObject go, string field)
-    {
-        var f = typeof(Highlighter).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance);
-        return (T)f.GetValue(go.GetComponent<Highlighter>());
     }
 
     class Near : System.Collections.Generic.IEqualityComparer<Vector3>

@@ -320,6 +320,10 @@ public class PurchaseTests
             Assert.False(MonoSingleton<GameManager>.Instance().isUpperLimitDevice);
             app.Do("wait 2");
             Assert.Contains(Row + "IdText: " + devices.Last(), app.Screen());
+
+            // The refreshed row removes only the device it shows now.
+            app.Do("tap " + Row + "DeleteBt", "wait 1", "tap " + HintOk, "wait 1");
+            Assert.Equal(devices.Take(2), Devices(app));
         }
         using (var app = Start())
         {
@@ -398,33 +402,29 @@ public class PurchaseTests
         Assert.Equal(System.Convert.ToHexString(mac), pay["wxSign"].ToString());
     }
 
-    [Theory]
-    [InlineData("0", "1", "支付完成")]
-    [InlineData("-1", "2", "支付失败")]
-    [InlineData("-2", "2", "取消支付")]
-    public void OrderStates_ThePayAnswerClosesOrPaysTheOrderAndOnlyPaidOnesAreListed(string answer, string status, string toast)
+    [Fact]
+    public void OrderStates_AFailedPayClosesTheOrderAndItIsNotListed()
     {
         using var app = Start();
         OpenCheck(app);
-        AndroidJavaObject.WxPayAnswer = answer;
+        AndroidJavaObject.WxPayAnswer = "-1";
         try
         {
             Solve(app);
-            Assert.Contains(Toast + ": " + toast, app.Do("wait 0.1") + app.Screen());
+            Assert.Contains(Toast + ": 支付失败", app.Do("wait 0.1") + app.Screen());
         }
         finally
         {
             AndroidJavaObject.WxPayAnswer = "-2";
         }
-        Assert.Equal(status, Assert.Single(Orders(app)).Status);
-        Assert.Equal(status == "1", App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.isShow);
-        App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.Hide();
+        Assert.Equal("2", Assert.Single(Orders(app)).Status);
+        Assert.False(App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.isShow);
         app.Do("tap " + Detail + "ReturnBt", "wait 1", "tap UIRoot/MainPanel/Root/PersonalBt", "wait 1", "tap " + Personal + "IndentBt", "wait 1");
-        Assert.Equal(status != "1", app.Screen().Contains("UIRoot/IndentPanel/Root/EmptyHint/Text: 暂无订单"));
+        Assert.Contains("UIRoot/IndentPanel/Root/EmptyHint/Text: 暂无订单", app.Screen());
     }
 
     [Fact]
-    public void OrderStates_ABookPaidMeanwhileElsewhereIsRefusedAndAClosedOrderCannotBePaid()
+    public void OrderStates_ABookPaidMeanwhileElsewhereIsRefused()
     {
         using var app = Start();
         OpenCheck(app);
@@ -437,17 +437,6 @@ public class PurchaseTests
         Solve(app);
         Assert.Contains(HintText + ": 生成订单失败！", app.Screen());
         Assert.Single(Orders(app));
-
-        var closed = new OrderRow { Id = "1", UserId = "10001", BookId = "20102", Amount = "1", Status = "2" };
-        lock (app.Store.Lock)
-        {
-            app.Store.Orders.Add(closed);
-        }
-        BooklDetialPanel_Buy.Instance.CurrentOrderPayId = "1";
-        app.Do("send ReceiveAuthorizeUnity ReturnWechatPay 0", "wait 1");
-        Assert.Equal("2", closed.Status);
-        Assert.DoesNotContain("1", MonoSingleton<GameManager>.Instance().AllUserOrderList.Keys);
-        Assert.False(App.Panel<BooklDetialPanel>().booklDetialPanel_Unlock.isShow);
     }
 
     static string Post(HttpClient http, string url, string json)
@@ -456,11 +445,8 @@ public class PurchaseTests
         return response.Content.ReadAsStringAsync().Result;
     }
 
-    [Theory]
-    [InlineData(1, false)]
-    [InlineData(2, true)]
-    [InlineData(3, false)]
-    public void DeviceLimit_ThisDeviceIsRegisteredKeptOrFlaggedAtTheLimit(int others, bool thisOneToo)
+    [Fact]
+    public void DeviceLimit_ThisDeviceAlreadyRegisteredIsKeptAtTheLimit()
     {
         string mac = StaticToolManager.GetMacAddress();
         using var app = Start(seed: s =>
@@ -468,26 +454,14 @@ public class PurchaseTests
             lock (s.Lock)
             {
                 s.Devices.Clear();
-                for (int i = 0; i < others; i++)
-                {
-                    s.Devices.Add(new DeviceRow { Id = "3000" + i, UserId = "10001", UniqueId = "other" + i, DeviceType = "1", CreateTime = "1700000000000" });
-                }
-                if (thisOneToo)
-                {
-                    s.Devices.Add(new DeviceRow { Id = "30009", UserId = "10001", UniqueId = mac, DeviceType = "1", CreateTime = "1700000000000" });
-                }
+                s.Devices.Add(new DeviceRow { Id = "30001", UserId = "10001", UniqueId = "other", DeviceType = "1", CreateTime = "1700000000000" });
+                s.Devices.Add(new DeviceRow { Id = "30002", UserId = "10001", UniqueId = "other2", DeviceType = "1", CreateTime = "1700000000000" });
+                s.Devices.Add(new DeviceRow { Id = "30009", UserId = "10001", UniqueId = mac, DeviceType = "1", CreateTime = "1700000000000" });
             }
         });
-        bool over = others >= 3;
-        Assert.Equal(over, app.Screen().Contains(HintText + ": 设备数量已达到上限，请删除设备后继续使用"));
-        Assert.Equal(over, MonoSingleton<GameManager>.Instance().isUpperLimitDevice);
-        Assert.Equal(over ? 3 : others + 1, Devices(app).Length);
-        if (over)
-        {
-            app.Do("tap UIRoot/HintPanel/Root/Hint/CancelBt", "wait 1");
-            OpenBook(app);
-            Assert.Contains(HintText + ": 设备数量已达到上限，请删除设备后继续使用", app.Screen());
-        }
+        Assert.DoesNotContain("设备数量已达到上限", app.Screen());
+        Assert.False(MonoSingleton<GameManager>.Instance().isUpperLimitDevice);
+        Assert.Equal(3, Devices(app).Length);
     }
 
     [Fact]

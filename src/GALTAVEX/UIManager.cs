@@ -6,7 +6,7 @@ namespace GALTAVEX
     /// <summary>
     /// 界面管理，挂在 UI 根物体上。每个 BasePanel 在 Awake 时登记到 BasePanels。
     /// 面板栈：PushPanel 把面板盖在当前面板之上（当前面板记入栈中，不隐藏），
-    /// PopPanel 关闭栈顶面板并回到下面的面板，ClearPanelStack(root) 让 root 成为栈底。
+    /// PopPanel 关闭栈顶面板，下面的面板先 Hide 再 Show，ClearPanelStack(root) 让 root 成为栈底。
     /// 被代码直接 Hide 掉的面板（如登录成功后的 LoginPanel）在出栈时跳过。
     /// </summary>
     public class UIManager : MonoSingleton<UIManager>
@@ -81,7 +81,10 @@ namespace GALTAVEX
             top.Hide();
             if (panelStack.Count > 0)
             {
-                panelStack[panelStack.Count - 1].Show();
+                // 下面的面板入栈时没有隐藏：先按它自己的 Hide 复位，再 Show，内容只显示一次
+                BasePanel under = panelStack[panelStack.Count - 1];
+                under.Hide();
+                under.Show();
             }
         }
 

@@ -20,7 +20,7 @@ public static partial class GameStart
     static void BuildPanels(Transform ui)
     {
         // The overlays are built first, since other panels keep references to them, and are moved
-        // to the end, so that they draw over the rest.
+        // to the end, over the rest.
         var overlays = BuildOverlayPanels(ui);
 
         BuildMainPanel(ui);
@@ -34,26 +34,11 @@ public static partial class GameStart
         BuildCheckPanels(ui);
         BuildRestWidgets(ui);
 
-        // Drawing order: a panel opened from another lies above it; the terms, the update prompt
-        // and the overlays above everything.
-        foreach (var name in DrawOrder)
-        {
-            ui.Find(name).SetAsLastSibling();
-        }
         foreach (var overlay in overlays)
         {
             overlay.transform.SetAsLastSibling();
         }
     }
-
-    static readonly string[] DrawOrder =
-    {
-        "MainPanel", "SearchPanel", "MoreInfoPanel", "RecentlyReadPanel", "AIDetailPanel", "BooklDetialPanel",
-        "PersonalPanel", "CollectionPanel", "IndentPanel", "AccountPanel", "FeedbackPanel", "SettingPanel",
-        "PersonalSettingPanel", "AppInfoPanel", "LoginPanel", "BindingMobilePanel", "PasswordPanel", "PhoneChangePanel",
-        "ScanPanel", "SoundPanel", "View3DPanel", "ParentCheckPanel", "ExamPanel", "CountDownPanel", "CheckPanel",
-        "ScreenShotPanel", "StartLoadingPanel", "ProcotolPanel", "UpdatePanel", "UserProtocalPanel", "ScrectProtocalPanel"
-    };
 
     #region 提示与遮罩
 

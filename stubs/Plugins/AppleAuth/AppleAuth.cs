@@ -84,13 +84,12 @@ namespace AppleAuth
     }
 
     /// <summary>
-    /// Signs in the stand-in identity (StandInUser, StandInEmail, StandInNickname). As on the
+    /// Signs in the stand-in identity (StandInUser, StandInNickname). As on the
     /// device, the answer is queued and handed to the callback by the next Update().
     /// </summary>
     public partial class AppleAuthManager : IAppleAuthManager
     {
         public const string StandInUser = "apple-standin-user";
-        public const string StandInEmail = "apple-standin-user@example.com";
         public const string StandInNickname = "Apple Stand-in";
 
         public static bool IsCurrentPlatformSupported
@@ -98,20 +97,17 @@ namespace AppleAuth
             get { return true; }
         }
 
-        readonly IPayloadDeserializer payloadDeserializer;
         readonly Queue<Action> pending = new Queue<Action>();
 
         public AppleAuthManager(IPayloadDeserializer payloadDeserializer)
         {
-            this.payloadDeserializer = payloadDeserializer;
         }
 
         public void LoginWithAppleId(AppleAuthLoginArgs loginArgs, Action<ICredential> successCallback, Action<IAppleError> errorCallback)
         {
             var credential = new StandInCredential(
                 StandInUser,
-                (loginArgs.Options & LoginOptions.IncludeFullName) != 0 ? new StandInPersonName(StandInNickname) : null,
-                (loginArgs.Options & LoginOptions.IncludeEmail) != 0 ? StandInEmail : null);
+                (loginArgs.Options & LoginOptions.IncludeFullName) != 0 ? new StandInPersonName(StandInNickname) : null);
             pending.Enqueue(() =>
             {
                 if (successCallback != null) successCallback(credential);
@@ -138,16 +134,14 @@ namespace AppleAuth
 
         sealed class StandInCredential : IAppleIDCredential
         {
-            public StandInCredential(string user, IPersonName fullName, string email)
+            public StandInCredential(string user, IPersonName fullName)
             {
                 User = user;
                 FullName = fullName;
-                Email = email;
             }
 
             public string User { get; private set; }
             public IPersonName FullName { get; private set; }
-            public string Email { get; private set; }
 
             public override string ToString()
             {

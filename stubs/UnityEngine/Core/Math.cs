@@ -25,17 +25,13 @@ namespace UnityEngine
                 lhs.w * rhs.w - lhs.x * rhs.x - lhs.y * rhs.y - lhs.z * rhs.z);
         }
 
+        // Turns the point: with u the rotation's vector part and t = 2 (u x p),
+        // the turned point is p + w t + u x t.
         public static Vector3 operator *(Quaternion rotation, Vector3 point)
         {
-            float num = rotation.x * 2f, num2 = rotation.y * 2f, num3 = rotation.z * 2f;
-            float num4 = rotation.x * num, num5 = rotation.y * num2, num6 = rotation.z * num3;
-            float num7 = rotation.x * num2, num8 = rotation.x * num3, num9 = rotation.y * num3;
-            float num10 = rotation.w * num, num11 = rotation.w * num2, num12 = rotation.w * num3;
-            Vector3 result;
-            result.x = (1f - (num5 + num6)) * point.x + (num7 - num12) * point.y + (num8 + num11) * point.z;
-            result.y = (num7 + num12) * point.x + (1f - (num4 + num6)) * point.y + (num9 - num10) * point.z;
-            result.z = (num8 - num11) * point.x + (num9 + num10) * point.y + (1f - (num4 + num5)) * point.z;
-            return result;
+            Vector3 u = new Vector3(rotation.x, rotation.y, rotation.z);
+            Vector3 t = Vector3.Cross(u, point) * 2f;
+            return point + t * rotation.w + Vector3.Cross(u, t);
         }
 
         public static bool operator ==(Quaternion lhs, Quaternion rhs) { return Dot(lhs, rhs) > 0.999999f; }

@@ -12,12 +12,6 @@ namespace UnityEngine
 
         public Vector2(float x, float y) { this.x = x; this.y = y; }
 
-        public float this[int index]
-        {
-            get { switch (index) { case 0: return x; case 1: return y; default: throw new IndexOutOfRangeException("Invalid Vector2 index!"); } }
-            set { switch (index) { case 0: x = value; break; case 1: y = value; break; default: throw new IndexOutOfRangeException("Invalid Vector2 index!"); } }
-        }
-
         public static Vector2 zero { get { return new Vector2(0f, 0f); } }
         public static Vector2 one { get { return new Vector2(1f, 1f); } }
 
@@ -32,7 +26,7 @@ namespace UnityEngine
         public static Vector2 operator +(Vector2 a, Vector2 b) { return new Vector2(a.x + b.x, a.y + b.y); }
         public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
         public static Vector2 operator /(Vector2 a, float d) { return new Vector2(a.x / d, a.y / d); }
-        public static bool operator ==(Vector2 lhs, Vector2 rhs) { return (lhs - rhs).sqrMagnitude < 9.99999944E-11f; }
+        public static bool operator ==(Vector2 lhs, Vector2 rhs) { return (lhs - rhs).magnitude < Vector3.Near; }
         public static bool operator !=(Vector2 lhs, Vector2 rhs) { return !(lhs == rhs); }
 
         public static implicit operator Vector2(Vector3 v) { return new Vector2(v.x, v.y); }
@@ -47,7 +41,8 @@ namespace UnityEngine
     [Serializable]
     public partial struct Vector3 : IEquatable<Vector3>
     {
-        public const float kEpsilon = 1E-05f;
+        // Vectors closer than this are equal; shorter ones have no direction.
+        internal const float Near = 1E-05f;
         public float x;
         public float y;
         public float z;
@@ -55,10 +50,11 @@ namespace UnityEngine
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
         public Vector3(float x, float y) { this.x = x; this.y = y; z = 0f; }
 
-        public float this[int index]
+        // Axis 0 is x, 1 is y, any other z.
+        public float this[int axis]
         {
-            get { switch (index) { case 0: return x; case 1: return y; case 2: return z; default: throw new IndexOutOfRangeException("Invalid Vector3 index!"); } }
-            set { switch (index) { case 0: x = value; break; case 1: y = value; break; case 2: z = value; break; default: throw new IndexOutOfRangeException("Invalid Vector3 index!"); } }
+            get { return axis == 0 ? x : axis == 1 ? y : z; }
+            set { if (axis == 0) x = value; else if (axis == 1) y = value; else z = value; }
         }
 
         public static Vector3 zero { get { return new Vector3(0f, 0f, 0f); } }
@@ -74,8 +70,7 @@ namespace UnityEngine
         public static Vector3 Normalize(Vector3 value)
         {
             float m = value.magnitude;
-            if (m > kEpsilon) return value / m;
-            return zero;
+            return m > Near ? value / m : zero;
         }
 
         public static float Dot(Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
@@ -89,7 +84,7 @@ namespace UnityEngine
         public static Vector3 operator -(Vector3 a) { return new Vector3(-a.x, -a.y, -a.z); }
         public static Vector3 operator *(Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
         public static Vector3 operator /(Vector3 a, float d) { return new Vector3(a.x / d, a.y / d, a.z / d); }
-        public static bool operator ==(Vector3 lhs, Vector3 rhs) { return (lhs - rhs).sqrMagnitude < 9.99999944E-11f; }
+        public static bool operator ==(Vector3 lhs, Vector3 rhs) { return (lhs - rhs).magnitude < Near; }
         public static bool operator !=(Vector3 lhs, Vector3 rhs) { return !(lhs == rhs); }
 
         public override bool Equals(object other) { return other is Vector3 && Equals((Vector3)other); }
@@ -110,7 +105,7 @@ namespace UnityEngine
 
         public static Vector4 zero { get { return new Vector4(0f, 0f, 0f, 0f); } }
         public static Vector4 operator -(Vector4 a, Vector4 b) { return new Vector4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w); }
-        public static bool operator ==(Vector4 lhs, Vector4 rhs) { Vector4 d = lhs - rhs; return d.x * d.x + d.y * d.y + d.z * d.z + d.w * d.w < 9.99999944E-11f; }
+        public static bool operator ==(Vector4 lhs, Vector4 rhs) { Vector4 d = lhs - rhs; return Math.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z + d.w * d.w) < Vector3.Near; }
         public static bool operator !=(Vector4 lhs, Vector4 rhs) { return !(lhs == rhs); }
 
         public static implicit operator Vector4(Vector3 v) { return new Vector4(v.x, v.y, v.z, 0f); }

@@ -73,14 +73,14 @@ namespace UnityEngine.Networking
             return request;
         }
 
-        /// <summary>The address as Unity keeps it: made absolute and escaped as System.Uri does (left as given if it holds '%').</summary>
+        /// <summary>The address, escaped (see Escaped).</summary>
         public string url
         {
             get { return m_Url; }
             set
             {
                 CheckNotSent("URL");
-                m_Url = MakeInitialUrl(value);
+                m_Url = Escaped(value);
             }
         }
 
@@ -261,7 +261,7 @@ namespace UnityEngine.Networking
                         MediaTypeHeaderValue type = response.Content.Headers.ContentType;
                         m_ResponseCode = status;
                         if (status >= 400)
-                            m_Error = "HTTP/1.1 " + status + " " + (string.IsNullOrEmpty(response.ReasonPhrase) ? ReasonPhrase(status) : response.ReasonPhrase);
+                            m_Error = "HTTP/1.1 " + status + " " + response.ReasonPhrase;
                         if (m_DownloadHandler != null)
                             m_DownloadHandler.Complete(m_Url, data, type != null ? type.ToString() : null, status >= 400);
                         return;
@@ -348,41 +348,14 @@ namespace UnityEngine.Networking
                 m_DownloadHandler.Complete(m_Url, null, null, true);
         }
 
-        static string ReasonPhrase(int status)
+        // The address as the request keeps it: an absolute one with its spaces and non-ASCII letters
+        // %-escaped, unless it already holds a '%'; any other text as given (sending it then fails).
+        static string Escaped(string address)
         {
-            switch (status)
-            {
-                case 400: return "Bad Request";
-                case 401: return "Unauthorized";
-                case 403: return "Forbidden";
-                case 404: return "Not Found";
-                case 405: return "Method Not Allowed";
-                case 500: return "Internal Server Error";
-                case 502: return "Bad Gateway";
-                case 503: return "Service Unavailable";
-                default: return ((HttpStatusCode)status).ToString();
-            }
-        }
-
-        // Unity's WebRequestUtils.MakeInitialUrl: absolute (relative ones against http://localhost/); escaped as
-        // System.Uri escapes (non-ASCII, spaces), unless the text holds '%' (then taken as already escaped).
-        static string MakeInitialUrl(string targetUrl)
-        {
-            if (string.IsNullOrEmpty(targetUrl))
-                return "";
-            Uri localUri = new Uri("http://localhost/");
-            Uri targetUri;
-            if (targetUrl[0] == '/' || !Uri.TryCreate(targetUrl, UriKind.Absolute, out targetUri))
-            {
-                if (!Uri.TryCreate(localUri, targetUrl, out targetUri))
-                    throw new UriFormatException("Invalid URI: " + targetUrl);
-                return targetUri.AbsoluteUri;
-            }
-            if (targetUri.IsFile)
-                return targetUri.OriginalString;
-            if (targetUrl.Contains("%"))
-                return targetUri.OriginalString;
-            return targetUri.AbsoluteUri;
+            Uri absolute;
+            if (string.IsNullOrEmpty(address) || address.Contains("%") || !Uri.TryCreate(address, UriKind.Absolute, out absolute))
+                return address ?? "";
+            return absolute.AbsoluteUri;
         }
     }
 
