@@ -472,7 +472,7 @@ namespace Host
         private static bool s_Dragging;
         private static bool s_EligibleForClick;
 
-        /// <summary>The frame the finger goes down: enter, pointer down, the potential drag.</summary>
+        /// <summary>The frame the finger goes down: enter, pointer down, and which object a drag would move.</summary>
         private static PointerEventData Press(GameObject target, Vector2 point)
         {
             Input.HostSetFrame(true, point, s_MouseKeys);
@@ -500,10 +500,6 @@ namespace Host
             }
             s_Pressed = pressed;
             s_Drag = ExecuteEvents.GetEventHandler<IDragHandler>(target);
-            if (s_Drag != null)
-            {
-                ExecuteEvents.Execute(s_Drag, pointer, ExecuteEvents.initializePotentialDrag);
-            }
             RunFrame();
             return pointer;
         }

@@ -5,21 +5,14 @@ using Object = UnityEngine.Object;
 
 namespace SuperScrollView
 {
-    public partial class ItemData
-    {
-        public int mId;
-        public string mName;
-        public bool mChecked;
-    }
-
-    /// <summary>The demo's data: mTotalDataCount items made on first use; lives on a hidden "DataSourceMgr" object.</summary>
+    /// <summary>The demo's data: ItemCount items made on first use, each of which can be checked; lives on a hidden "DataSourceMgr" object.</summary>
     public partial class DataSourceMgr : MonoBehaviour
     {
+        const int ItemCount = 100;
         static DataSourceMgr instance;
 
-        public int mTotalDataCount = 100;
-
-        readonly List<ItemData> mItemDataList = new List<ItemData>();
+        // One entry an item: whether it is checked.
+        readonly List<bool> items = new List<bool>();
         bool made;
 
         public static DataSourceMgr Get
@@ -41,30 +34,27 @@ namespace SuperScrollView
         {
             if (made) return;
             made = true;
-            for (int i = 0; i < mTotalDataCount; i++)
-            {
-                mItemDataList.Add(new ItemData { mId = i, mName = "Item" + i });
-            }
+            for (int i = 0; i < ItemCount; i++) items.Add(false);
         }
 
         public int TotalItemCount
         {
-            get { return mItemDataList.Count; }
+            get { return items.Count; }
         }
 
         public void CheckAllItem()
         {
-            foreach (var data in mItemDataList) data.mChecked = true;
+            for (int i = 0; i < items.Count; i++) items[i] = true;
         }
 
         public void UnCheckAllItem()
         {
-            foreach (var data in mItemDataList) data.mChecked = false;
+            for (int i = 0; i < items.Count; i++) items[i] = false;
         }
 
         public void DeleteAllCheckedItem()
         {
-            mItemDataList.RemoveAll(data => data.mChecked);
+            items.RemoveAll(isChecked => isChecked);
         }
     }
 }

@@ -63,7 +63,7 @@ namespace UnityEngine
             EnsureAlive();
             if (!m_GameObject.IsActiveInHierarchy)
             {
-                Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
+                Debug.LogError("StartCoroutine on " + name + ", which is not active: nothing runs");
                 return null;
             }
             return Host.Engine.StartCoroutine(this, routine, null);

@@ -64,14 +64,14 @@ namespace UnityEngine
         {
             if (string.IsNullOrEmpty(json)) return null;
             if (type == null) throw new ArgumentNullException("type");
-            if (type.IsAbstract || typeof(Object).IsAssignableFrom(type)) throw new ArgumentException("Cannot deserialize JSON to new instances of type '" + type.Name + ".'");
+            if (type.IsAbstract || typeof(Object).IsAssignableFrom(type)) throw new ArgumentException("FromJson can't make a " + type.Name);
             try
             {
                 return JsonConvert.DeserializeObject(json, type, s_Settings);
             }
             catch (JsonException e)
             {
-                throw new ArgumentException("JSON parse error: " + e.Message, e);
+                throw new ArgumentException("bad JSON: " + e.Message, e);
             }
         }
     }

@@ -41,7 +41,7 @@ namespace UnityEngine
         {
             if (m_Destroyed)
             {
-                throw new MissingReferenceException("The object of type '" + GetType().Name + "' has been destroyed but you are still trying to access it.");
+                throw new MissingReferenceException(GetType().Name + " used after Destroy");
             }
         }
 
@@ -129,7 +129,7 @@ namespace UnityEngine
             if ((object)go == null) return;
             if ((object)go.transform.parent != null)
             {
-                Debug.LogWarning("DontDestroyOnLoad only works for root GameObjects or components on root GameObjects.");
+                Debug.LogWarning("DontDestroyOnLoad: " + go.name + " is not a root object; nothing kept");
                 return;
             }
             go.m_DontDestroyOnLoad = true;

@@ -94,13 +94,13 @@ namespace UnityEngine
 
         public void SetPosition(int index, Vector3 position)
         {
-            if (index < 0 || index >= m_Positions.Length) throw new UnityException("LineRenderer.SetPosition index out of bounds!");
+            if (index < 0 || index >= m_Positions.Length) throw new UnityException("the line has no point " + index);
             m_Positions[index] = position;
         }
 
         public Vector3 GetPosition(int index)
         {
-            if (index < 0 || index >= m_Positions.Length) throw new UnityException("LineRenderer.GetPosition index out of bounds!");
+            if (index < 0 || index >= m_Positions.Length) throw new UnityException("the line has no point " + index);
             return m_Positions[index];
         }
     }
@@ -183,13 +183,13 @@ namespace UnityEngine
         public virtual int width
         {
             get { return m_Width; }
-            set { throw new NotSupportedException("Setting the width of this texture is not supported."); }
+            set { throw new NotSupportedException("this texture's size is fixed"); }
         }
 
         public virtual int height
         {
             get { return m_Height; }
-            set { throw new NotSupportedException("Setting the height of this texture is not supported."); }
+            set { throw new NotSupportedException("this texture's size is fixed"); }
         }
 
         public FilterMode filterMode { get; set; } = FilterMode.Bilinear;

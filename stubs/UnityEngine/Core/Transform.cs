@@ -39,7 +39,7 @@ namespace UnityEngine
         public Transform GetChild(int index)
         {
             EnsureAlive();
-            if (index < 0 || index >= m_Children.Count) throw new UnityException("Transform child out of bounds");
+            if (index < 0 || index >= m_Children.Count) throw new UnityException("no child " + index + " under " + name);
             return m_Children[index];
         }
 

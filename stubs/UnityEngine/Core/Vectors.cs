@@ -34,7 +34,7 @@ namespace UnityEngine
 
         public override bool Equals(object other) { return other is Vector2 && Equals((Vector2)other); }
         public bool Equals(Vector2 other) { return x == other.x && y == other.y; }
-        public override int GetHashCode() { return x.GetHashCode() ^ (y.GetHashCode() << 2); }
+        public override int GetHashCode() { return HashCode.Combine(x, y); }
         public override string ToString() { return string.Format(CultureInfo.InvariantCulture, "({0:F2}, {1:F2})", x, y); }
     }
 
@@ -89,7 +89,7 @@ namespace UnityEngine
 
         public override bool Equals(object other) { return other is Vector3 && Equals((Vector3)other); }
         public bool Equals(Vector3 other) { return x == other.x && y == other.y && z == other.z; }
-        public override int GetHashCode() { return x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2); }
+        public override int GetHashCode() { return HashCode.Combine(x, y, z); }
         public override string ToString() { return string.Format(CultureInfo.InvariantCulture, "({0:F2}, {1:F2}, {2:F2})", x, y, z); }
     }
 
@@ -112,7 +112,7 @@ namespace UnityEngine
 
         public override bool Equals(object other) { return other is Vector4 && Equals((Vector4)other); }
         public bool Equals(Vector4 other) { return x == other.x && y == other.y && z == other.z && w == other.w; }
-        public override int GetHashCode() { return x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2) ^ (w.GetHashCode() >> 1); }
+        public override int GetHashCode() { return HashCode.Combine(x, y, z, w); }
         public override string ToString() { return string.Format(CultureInfo.InvariantCulture, "({0:F2}, {1:F2}, {2:F2}, {3:F2})", x, y, z, w); }
     }
 }

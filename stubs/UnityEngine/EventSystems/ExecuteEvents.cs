@@ -1,125 +1,68 @@
 // Stand-in for Unity's engine (not rebuilt): UnityEngine.EventSystems.ExecuteEvents, the event routing.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine.EventSystems
 {
     /// <summary>
-    /// As Unity routes events: Execute calls each active and enabled component on the target that
-    /// implements the handler (an exception is logged and the rest go on); ExecuteHierarchy goes to
-    /// the first object up the hierarchy from the given one that has such a handler.
+    /// Hands pointer events to components. Execute gives the event to every live component of the
+    /// object that takes it (one that throws is logged and the others still get it); ExecuteHierarchy
+    /// and GetEventHandler go up from the object to the first one that has a taker.
     /// </summary>
-    public static partial class ExecuteEvents
+    public static class ExecuteEvents
     {
-        public delegate void EventFunction<T1>(T1 handler, BaseEventData eventData);
+        public static Action<IPointerEnterHandler, BaseEventData> pointerEnterHandler { get; } = (h, e) => h.OnPointerEnter((PointerEventData)e);
+        public static Action<IPointerExitHandler, BaseEventData> pointerExitHandler { get; } = (h, e) => h.OnPointerExit((PointerEventData)e);
+        public static Action<IPointerDownHandler, BaseEventData> pointerDownHandler { get; } = (h, e) => h.OnPointerDown((PointerEventData)e);
+        public static Action<IPointerUpHandler, BaseEventData> pointerUpHandler { get; } = (h, e) => h.OnPointerUp((PointerEventData)e);
+        public static Action<IPointerClickHandler, BaseEventData> pointerClickHandler { get; } = (h, e) => h.OnPointerClick((PointerEventData)e);
+        public static Action<IBeginDragHandler, BaseEventData> beginDragHandler { get; } = (h, e) => h.OnBeginDrag((PointerEventData)e);
+        public static Action<IDragHandler, BaseEventData> dragHandler { get; } = (h, e) => h.OnDrag((PointerEventData)e);
+        public static Action<IEndDragHandler, BaseEventData> endDragHandler { get; } = (h, e) => h.OnEndDrag((PointerEventData)e);
 
-        public static T ValidateEventData<T>(BaseEventData data) where T : class
+        // The components of an active object that are T and, if they can be switched off, are on.
+        private static List<T> Takers<T>(GameObject go) where T : IEventSystemHandler
         {
-            T result = data as T;
-            if (result == null)
+            List<T> takers = new List<T>();
+            if (go != null && go.activeInHierarchy)
             {
-                throw new System.ArgumentException(string.Format("Invalid type: {0} passed to event expecting {1}", data.GetType(), typeof(T)));
-            }
-            return result;
-        }
-
-        private static readonly EventFunction<IPointerEnterHandler> s_PointerEnterHandler = (h, e) => h.OnPointerEnter(ValidateEventData<PointerEventData>(e));
-        private static readonly EventFunction<IPointerExitHandler> s_PointerExitHandler = (h, e) => h.OnPointerExit(ValidateEventData<PointerEventData>(e));
-        private static readonly EventFunction<IPointerDownHandler> s_PointerDownHandler = (h, e) => h.OnPointerDown(ValidateEventData<PointerEventData>(e));
-        private static readonly EventFunction<IPointerUpHandler> s_PointerUpHandler = (h, e) => h.OnPointerUp(ValidateEventData<PointerEventData>(e));
-        private static readonly EventFunction<IPointerClickHandler> s_PointerClickHandler = (h, e) => h.OnPointerClick(ValidateEventData<PointerEventData>(e));
-        private static readonly EventFunction<IInitializePotentialDragHandler> s_InitializePotentialDragHandler = (h, e) => h.OnInitializePotentialDrag(ValidateEventData<PointerEventData>(e));
-        private static readonly EventFunction<IBeginDragHandler> s_BeginDragHandler = (h, e) => h.OnBeginDrag(ValidateEventData<PointerEventData>(e));
-        private static readonly EventFunction<IDragHandler> s_DragHandler = (h, e) => h.OnDrag(ValidateEventData<PointerEventData>(e));
-        private static readonly EventFunction<IEndDragHandler> s_EndDragHandler = (h, e) => h.OnEndDrag(ValidateEventData<PointerEventData>(e));
-
-        public static EventFunction<IPointerEnterHandler> pointerEnterHandler { get { return s_PointerEnterHandler; } }
-        public static EventFunction<IPointerExitHandler> pointerExitHandler { get { return s_PointerExitHandler; } }
-        public static EventFunction<IPointerDownHandler> pointerDownHandler { get { return s_PointerDownHandler; } }
-        public static EventFunction<IPointerUpHandler> pointerUpHandler { get { return s_PointerUpHandler; } }
-        public static EventFunction<IPointerClickHandler> pointerClickHandler { get { return s_PointerClickHandler; } }
-        public static EventFunction<IInitializePotentialDragHandler> initializePotentialDrag { get { return s_InitializePotentialDragHandler; } }
-        public static EventFunction<IBeginDragHandler> beginDragHandler { get { return s_BeginDragHandler; } }
-        public static EventFunction<IDragHandler> dragHandler { get { return s_DragHandler; } }
-        public static EventFunction<IEndDragHandler> endDragHandler { get { return s_EndDragHandler; } }
-
-        private static bool ShouldSendToComponent<T>(Component component) where T : IEventSystemHandler
-        {
-            if (!(component is T))
-            {
-                return false;
-            }
-            Behaviour behaviour = component as Behaviour;
-            if (behaviour != null)
-            {
-                return behaviour.isActiveAndEnabled;
-            }
-            return true;
-        }
-
-        private static List<IEventSystemHandler> GetEventList<T>(GameObject go) where T : IEventSystemHandler
-        {
-            List<IEventSystemHandler> results = new List<IEventSystemHandler>();
-            if (go == null || !go.activeInHierarchy)
-            {
-                return results;
-            }
-            foreach (Component component in go.GetComponents<Component>())
-            {
-                if (ShouldSendToComponent<T>(component))
+                foreach (Component c in go.GetComponents<Component>())
                 {
-                    results.Add(component as IEventSystemHandler);
+                    if (c is T taker && (!(c is Behaviour b) || b.isActiveAndEnabled))
+                    {
+                        takers.Add(taker);
+                    }
                 }
             }
-            return results;
+            return takers;
         }
 
-        public static bool Execute<T>(GameObject target, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
+        public static bool Execute<T>(GameObject target, BaseEventData eventData, Action<T, BaseEventData> send) where T : IEventSystemHandler
         {
-            List<IEventSystemHandler> handlers = GetEventList<T>(target);
-            foreach (IEventSystemHandler handler in handlers)
+            List<T> takers = Takers<T>(target);
+            foreach (T taker in takers)
             {
-                try
-                {
-                    functor((T)handler, eventData);
-                }
-                catch (System.Exception e)
-                {
-                    Debug.LogException(e);
-                }
+                try { send(taker, eventData); }
+                catch (Exception e) { Debug.LogException(e); }
             }
-            return handlers.Count > 0;
+            return takers.Count > 0;
         }
 
-        public static GameObject ExecuteHierarchy<T>(GameObject root, BaseEventData eventData, EventFunction<T> callbackFunction) where T : IEventSystemHandler
+        public static GameObject ExecuteHierarchy<T>(GameObject start, BaseEventData eventData, Action<T, BaseEventData> send) where T : IEventSystemHandler
         {
-            if (root == null)
+            GameObject found = GetEventHandler<T>(start);
+            if (found != null)
             {
-                return null;
+                Execute(found, eventData, send);
             }
-            for (Transform t = root.transform; t != null; t = t.parent)
-            {
-                if (Execute(t.gameObject, eventData, callbackFunction))
-                {
-                    return t.gameObject;
-                }
-            }
-            return null;
+            return found;
         }
 
-        public static bool CanHandleEvent<T>(GameObject go) where T : IEventSystemHandler
+        public static GameObject GetEventHandler<T>(GameObject start) where T : IEventSystemHandler
         {
-            return GetEventList<T>(go).Count != 0;
-        }
-
-        public static GameObject GetEventHandler<T>(GameObject root) where T : IEventSystemHandler
-        {
-            if (root == null)
+            for (Transform t = start == null ? null : start.transform; t != null; t = t.parent)
             {
-                return null;
-            }
-            for (Transform t = root.transform; t != null; t = t.parent)
-            {
-                if (CanHandleEvent<T>(t.gameObject))
+                if (Takers<T>(t.gameObject).Count > 0)
                 {
                     return t.gameObject;
                 }

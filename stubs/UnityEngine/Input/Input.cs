@@ -48,7 +48,7 @@ namespace UnityEngine
         {
             if (index < 0 || index >= touchCount)
             {
-                throw new System.ArgumentException("Index out of bounds.");
+                throw new System.ArgumentException("no touch " + index);
             }
             return s_Touches != null ? s_Touches[index] : s_Touch;
         }
@@ -94,7 +94,7 @@ namespace UnityEngine
                 case "Vertical":
                     return s_Vertical;
                 default:
-                    throw new System.ArgumentException("Input Axis " + axisName + " is not setup.\n To change the input settings use: Edit -> Settings -> Input");
+                    throw new System.ArgumentException("no input axis named " + axisName);
             }
         }
 

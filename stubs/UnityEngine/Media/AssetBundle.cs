@@ -32,7 +32,7 @@ namespace UnityEngine
         {
             if (m_Unloaded)
             {
-                Debug.LogError("AssetBundle '" + name + "' has been unloaded.");
+                Debug.LogError("bundle " + name + " was unloaded");
                 return new Object[0];
             }
             if (m_Assets == null)
@@ -70,7 +70,7 @@ namespace UnityEngine
         {
             if (string.IsNullOrEmpty(path) || !File.Exists(path))
             {
-                Debug.LogError("Unable to open archive file: " + path);
+                Debug.LogError("no bundle file at " + path);
                 return null;
             }
             return Open(Path.GetFileName(path));
@@ -83,7 +83,7 @@ namespace UnityEngine
             {
                 if (string.Equals(loaded.name, fileName, StringComparison.OrdinalIgnoreCase))
                 {
-                    Debug.LogError("The AssetBundle '" + fileName + "' can't be loaded because another AssetBundle with the same files is already loaded.");
+                    Debug.LogError("bundle " + fileName + " is loaded already; unload it first");
                     return null;
                 }
             }

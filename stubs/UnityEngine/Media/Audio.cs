@@ -25,11 +25,11 @@ namespace UnityEngine
             if (name == null)
                 throw new NullReferenceException();
             if (lengthSamples <= 0)
-                throw new ArgumentException("Length of created clip must be larger than 0");
+                throw new ArgumentException("a clip needs a length");
             if (channels <= 0)
-                throw new ArgumentException("Number of channels in created clip must be greater than 0");
+                throw new ArgumentException("a clip needs a channel");
             if (frequency <= 0)
-                throw new ArgumentException("Frequency in created clip must be greater than 0");
+                throw new ArgumentException("a clip needs a frequency");
             AudioClip clip = new AudioClip();
             clip.name = name;
             clip.m_Samples = lengthSamples;
@@ -74,7 +74,7 @@ namespace UnityEngine
         {
             if (!isActiveAndEnabled)
             {
-                Debug.LogWarning("Can not play a disabled audio source");
+                Debug.LogWarning("Play on " + name + ", which is switched off: nothing plays");
                 return;
             }
             if (m_Clip == null)
@@ -94,12 +94,12 @@ namespace UnityEngine
         {
             if (clip == null)
             {
-                Debug.LogWarning("PlayOneShot was called with a null AudioClip.");
+                Debug.LogWarning("PlayOneShot without a clip");
                 return;
             }
             if (!isActiveAndEnabled)
             {
-                Debug.LogWarning("Can not play a disabled audio source");
+                Debug.LogWarning("Play on " + name + ", which is switched off: nothing plays");
                 return;
             }
             m_OneShotEnd = Math.Max(m_OneShotEnd, Time.unscaledTime + clip.length);

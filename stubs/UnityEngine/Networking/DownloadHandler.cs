@@ -1,5 +1,6 @@
 // Stand-in for Unity's engine (not rebuilt): DownloadHandler and its Buffer, Texture and AssetBundle kinds.
 using System;
+using System.Net.Http.Headers;
 using System.Text;
 
 namespace UnityEngine.Networking
@@ -34,34 +35,22 @@ namespace UnityEngine.Networking
         protected virtual string GetText()
         {
             byte[] bytes = GetData();
-            return bytes != null && bytes.Length > 0 ? GetTextEncoder().GetString(bytes, 0, bytes.Length) : "";
+            return bytes != null && bytes.Length > 0 ? TextEncoding().GetString(bytes, 0, bytes.Length) : "";
         }
 
-        // The charset of the answer's Content-Type, else UTF-8 (as Unity).
-        Encoding GetTextEncoder()
+        // The charset the answer names, else UTF-8.
+        Encoding TextEncoding()
         {
-            string contentType = m_ContentType;
-            if (!string.IsNullOrEmpty(contentType))
+            MediaTypeHeaderValue type;
+            if (m_ContentType != null && MediaTypeHeaderValue.TryParse(m_ContentType, out type) && !string.IsNullOrEmpty(type.CharSet))
             {
-                int key = contentType.IndexOf("charset", StringComparison.OrdinalIgnoreCase);
-                if (key > -1)
+                try
                 {
-                    int eq = contentType.IndexOf('=', key);
-                    if (eq > -1)
-                    {
-                        string encoding = contentType.Substring(eq + 1).Trim().Trim(new[] { '\'', '"' }).Trim();
-                        int semicolon = encoding.IndexOf(';');
-                        if (semicolon > -1)
-                            encoding = encoding.Substring(0, semicolon);
-                        try
-                        {
-                            return Encoding.GetEncoding(encoding);
-                        }
-                        catch (ArgumentException e)
-                        {
-                            Debug.LogWarning("Unsupported encoding '" + encoding + "': " + e.Message);
-                        }
-                    }
+                    return Encoding.GetEncoding(type.CharSet.Trim('"', '\''));
+                }
+                catch (ArgumentException)
+                {
+                    Debug.LogWarning("charset " + type.CharSet + " is not known here; the text is read as UTF-8");
                 }
             }
             return Encoding.UTF8;
@@ -109,7 +98,7 @@ namespace UnityEngine.Networking
 
         protected override string GetText()
         {
-            throw new NotSupportedException("String access is not supported for textures");
+            throw new NotSupportedException("a texture download gives no text");
         }
     }
 
@@ -125,12 +114,12 @@ namespace UnityEngine.Networking
 
         protected override byte[] GetData()
         {
-            throw new NotSupportedException("Raw data access is not supported for asset bundles");
+            throw new NotSupportedException("a bundle download gives no bytes");
         }
 
         protected override string GetText()
         {
-            throw new NotSupportedException("String access is not supported for asset bundles");
+            throw new NotSupportedException("a bundle download gives no text");
         }
 
         /// <summary>The bundle made of the downloaded file (placeholder bundles: any bytes); null if the download failed.</summary>
@@ -151,7 +140,7 @@ namespace UnityEngine.Networking
 
         public static AssetBundle GetContent(UnityWebRequest www)
         {
-            return UnityWebRequest.GetCheckedDownloader<DownloadHandlerAssetBundle>(www).assetBundle;
+            return ((DownloadHandlerAssetBundle)www.downloadHandler).assetBundle;
         }
     }
 }

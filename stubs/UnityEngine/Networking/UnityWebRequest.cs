@@ -91,7 +91,7 @@ namespace UnityEngine.Networking
             {
                 CheckNotSent("method");
                 if (string.IsNullOrEmpty(value))
-                    throw new ArgumentException("Cannot set a UnityWebRequest's method to an empty or null string");
+                    throw new ArgumentException("A request needs a method.");
                 m_Method = value.ToUpperInvariant();
             }
         }
@@ -119,9 +119,9 @@ namespace UnityEngine.Networking
         public void SetRequestHeader(string name, string value)
         {
             if (string.IsNullOrEmpty(name))
-                throw new ArgumentException("Cannot set a Request Header with a null or empty name");
+                throw new ArgumentException("A header needs a name.");
             if (value == null)
-                throw new ArgumentException("Cannot set a Request header with a null");
+                throw new ArgumentException("Header " + name + " has no value.");
             CheckNotSent("request header");
             m_Headers[name] = value;
         }
@@ -157,7 +157,7 @@ namespace UnityEngine.Networking
             }
         }
 
-        [Obsolete("Use SendWebRequest.  It returns a UnityWebRequestAsyncOperation which contains a reference to the WebRequest object.", false)]
+        [Obsolete("Old name of SendWebRequest.", false)]
         public AsyncOperation Send()
         {
             return SendWebRequest();
@@ -168,7 +168,7 @@ namespace UnityEngine.Networking
             if (m_Disposed)
                 throw new ObjectDisposedException(nameof(UnityWebRequest));
             if (m_Sent)
-                throw new InvalidOperationException("UnityWebRequest has already been sent; cannot begin sending the request again");
+                throw new InvalidOperationException("This request was sent already.");
             m_Sent = true;
             Perform();
             m_Done = true;
@@ -186,21 +186,10 @@ namespace UnityEngine.Networking
                 m_UploadHandler.Dispose();
         }
 
-        internal static T GetCheckedDownloader<T>(UnityWebRequest www) where T : DownloadHandler
-        {
-            if (www == null)
-                throw new NullReferenceException("Cannot get content from a null UnityWebRequest object");
-            if (!www.isDone)
-                throw new InvalidOperationException("Cannot get content from an unfinished UnityWebRequest object");
-            if (www.isNetworkError)
-                throw new InvalidOperationException(www.error);
-            return (T)www.downloadHandler;
-        }
-
         void CheckNotSent(string what)
         {
             if (m_Sent)
-                throw new InvalidOperationException("UnityWebRequest has already been sent; cannot modify the " + what);
+                throw new InvalidOperationException("The request was sent; its " + what + " can no longer change.");
         }
 
         // ---- the exchange ------------------------------------------------------------------
@@ -235,7 +224,7 @@ namespace UnityEngine.Networking
                         {
                             if (redirects >= RedirectLimit)
                             {
-                                Fail("Redirect limit exceeded");
+                                Fail("too many redirects");
                                 return;
                             }
                             // libcurl's default: 301/302/303 turn a POST into a GET without body; 307/308 resend as is.
@@ -261,7 +250,7 @@ namespace UnityEngine.Networking
                         MediaTypeHeaderValue type = response.Content.Headers.ContentType;
                         m_ResponseCode = status;
                         if (status >= 400)
-                            m_Error = "HTTP/1.1 " + status + " " + response.ReasonPhrase;
+                            m_Error = "the server answered " + status;
                         if (m_DownloadHandler != null)
                             m_DownloadHandler.Complete(m_Url, data, type != null ? type.ToString() : null, status >= 400);
                         return;
@@ -270,21 +259,21 @@ namespace UnityEngine.Networking
             }
             catch (OperationCanceledException)
             {
-                Fail("Request timeout");
+                Fail("no answer in time");
             }
             catch (HttpRequestException e)
             {
                 SocketException socket = e.InnerException as SocketException;
                 if (socket != null && socket.SocketErrorCode == SocketError.HostNotFound)
-                    Fail("Cannot resolve destination host");
+                    Fail("unknown host");
                 else if (e.HttpRequestError == HttpRequestError.ConnectionError || socket != null)
-                    Fail("Cannot connect to destination host");
+                    Fail("could not connect");
                 else
-                    Fail("Unknown Error");
+                    Fail("request failed");
             }
             catch (IOException)
             {
-                Fail("Failed to receive data");
+                Fail("the answer broke off");
             }
             finally
             {
@@ -318,22 +307,22 @@ namespace UnityEngine.Networking
             target = null;
             if (string.IsNullOrEmpty(address))
             {
-                Fail("Malformed URL");
+                Fail("not a valid address");
                 return false;
             }
             if (!Uri.TryCreate(Host.AddressMap.Map(address), UriKind.Absolute, out target))
             {
-                Fail("Malformed URL");
+                Fail("not a valid address");
                 return false;
             }
             if (target.Scheme != Uri.UriSchemeHttp && target.Scheme != Uri.UriSchemeHttps)
             {
-                Fail("Unsupported Protocol");
+                Fail("not an http(s) address");
                 return false;
             }
             if (!target.IsLoopback)
             {
-                Fail("Cannot resolve destination host");
+                Fail("unknown host");
                 return false;
             }
             return true;

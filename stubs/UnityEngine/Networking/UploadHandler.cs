@@ -34,7 +34,7 @@ namespace UnityEngine.Networking
         public UploadHandlerRaw(byte[] data)
         {
             if (data != null && data.Length == 0)
-                throw new ArgumentException("Cannot create a data handler without payload data");
+                throw new ArgumentException("an empty body: pass null for none");
             m_Data = data;
         }
     }

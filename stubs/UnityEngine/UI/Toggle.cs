@@ -28,81 +28,76 @@ namespace UnityEngine.UI
         public ToggleGroup group
         {
             get { return m_Group; }
-            set { SetToggleGroup(value, true); }
+            set
+            {
+                if (m_Group != null)
+                {
+                    m_Group.Leave(this);
+                }
+                m_Group = value;
+                EnterGroup();
+            }
         }
 
         public bool isOn
         {
             get { return m_IsOn; }
-            set { Set(value); }
+            set
+            {
+                if (m_IsOn == value)
+                {
+                    return;
+                }
+                m_IsOn = value;
+                bool grouped = m_Group != null && m_Group.isActiveAndEnabled && IsActive();
+                // A group that may not be all off keeps its last one on.
+                if (grouped && !m_IsOn && !m_Group.allowSwitchOff && !m_Group.AnyOn())
+                {
+                    m_IsOn = true;
+                }
+                if (grouped && m_IsOn)
+                {
+                    m_Group.TurnOthersOff(this);
+                }
+                m_OnValueChanged.Invoke(m_IsOn);
+            }
         }
 
         protected override void OnEnable()
         {
             base.OnEnable();
-            SetToggleGroup(m_Group, false);
+            EnterGroup();
         }
 
         protected override void OnDisable()
         {
-            SetToggleGroup(null, false);
+            if (m_Group != null)
+            {
+                m_Group.Leave(this);
+            }
             base.OnDisable();
         }
 
-        private void SetToggleGroup(ToggleGroup newGroup, bool setMemberValue)
+        // An active toggle is a member of its group; if it is on, the others go off.
+        private void EnterGroup()
         {
-            if (m_Group != null)
-            {
-                m_Group.UnregisterToggle(this);
-            }
-            if (setMemberValue)
-            {
-                m_Group = newGroup;
-            }
-            if (newGroup != null && IsActive())
-            {
-                newGroup.RegisterToggle(this);
-            }
-            if (newGroup != null && m_IsOn && IsActive())
-            {
-                newGroup.NotifyToggleOn(this);
-            }
-        }
-
-        private void Set(bool value)
-        {
-            if (m_IsOn == value)
+            if (m_Group == null || !IsActive())
             {
                 return;
             }
-            m_IsOn = value;
-            if (m_Group != null && m_Group.isActiveAndEnabled && IsActive())
+            m_Group.Join(this);
+            if (m_IsOn)
             {
-                if (m_IsOn || (!m_Group.AnyTogglesOn() && !m_Group.allowSwitchOff))
-                {
-                    m_IsOn = true;
-                    m_Group.NotifyToggleOn(this);
-                }
+                m_Group.TurnOthersOff(this);
             }
-            m_OnValueChanged.Invoke(m_IsOn);
-        }
-
-        private void InternalToggle()
-        {
-            if (!IsActive() || !IsInteractable())
-            {
-                return;
-            }
-            isOn = !isOn;
         }
 
         public virtual void OnPointerClick(PointerEventData eventData)
         {
-            if (eventData.button != PointerEventData.InputButton.Left)
+            if (eventData.button == PointerEventData.InputButton.Left && IsActive() && IsInteractable())
             {
-                return;
+                isOn = !isOn;
             }
-            InternalToggle();
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for Unity's engine (not rebuilt): UnityEngine.UI.ToggleGroup.
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
@@ -10,108 +9,92 @@ namespace UnityEngine.UI
     /// </summary>
     public partial class ToggleGroup : UIBehaviour
     {
-        private bool m_AllowSwitchOff;
+        private bool switchOff;
 
-        // Runtime only, made on first use. Unity does not copy it to a clone; the stand-in's
-        // Instantiate copies every field of engine components, so a toggle that no longer names
-        // this group (or is gone) is dropped when the list is read.
+        // Made on first use. Unity does not copy it to a clone; the stand-in's Instantiate copies
+        // every field of engine components, so a toggle that no longer names this group (or is gone)
+        // is dropped whenever the list is read.
         [System.NonSerialized]
-        private List<Toggle> m_TogglesList;
+        private List<Toggle> members;
 
-        private List<Toggle> m_Toggles
+        private List<Toggle> Members
         {
             get
             {
-                if (m_TogglesList == null)
+                if (members == null)
                 {
-                    m_TogglesList = new List<Toggle>();
+                    members = new List<Toggle>();
                 }
-                m_TogglesList.RemoveAll(t => t == null || t.group != this);
-                return m_TogglesList;
+                members.RemoveAll(t => t == null || t.group != this);
+                return members;
             }
         }
 
         public bool allowSwitchOff
         {
-            get { return m_AllowSwitchOff; }
-            set { m_AllowSwitchOff = value; }
+            get { return switchOff; }
+            set { switchOff = value; }
         }
 
         protected override void Start()
         {
-            EnsureValidState();
+            Settle();
             base.Start();
         }
 
         protected override void OnEnable()
         {
-            EnsureValidState();
+            Settle();
             base.OnEnable();
         }
 
-        private void ValidateToggleIsInGroup(Toggle toggle)
+        internal void Join(Toggle toggle)
         {
-            if (toggle == null || !m_Toggles.Contains(toggle))
+            if (!Members.Contains(toggle))
             {
-                throw new System.ArgumentException(string.Format("Toggle {0} is not part of ToggleGroup {1}", new object[] { toggle, this }));
+                Members.Add(toggle);
             }
         }
 
-        public void NotifyToggleOn(Toggle toggle)
+        internal void Leave(Toggle toggle)
         {
-            ValidateToggleIsInGroup(toggle);
-            // The others are turned off through isOn, so each sends its onValueChanged(false).
-            for (int i = 0; i < m_Toggles.Count; i++)
+            Members.Remove(toggle);
+        }
+
+        internal bool AnyOn()
+        {
+            return Members.Exists(t => t.isOn);
+        }
+
+        // The toggle came on: every other member goes off through isOn, so each sends onValueChanged(false).
+        internal void TurnOthersOff(Toggle toggle)
+        {
+            if (toggle == null || !Members.Contains(toggle))
             {
-                if (m_Toggles[i] == toggle)
+                throw new System.ArgumentException(toggle + " is no member of the group " + name);
+            }
+            foreach (Toggle other in Members.ToArray())
+            {
+                if (other != toggle)
                 {
-                    continue;
-                }
-                m_Toggles[i].isOn = false;
-            }
-        }
-
-        public void UnregisterToggle(Toggle toggle)
-        {
-            if (m_Toggles.Contains(toggle))
-            {
-                m_Toggles.Remove(toggle);
-            }
-        }
-
-        public void RegisterToggle(Toggle toggle)
-        {
-            if (!m_Toggles.Contains(toggle))
-            {
-                m_Toggles.Add(toggle);
-            }
-        }
-
-        public void EnsureValidState()
-        {
-            if (!allowSwitchOff && !AnyTogglesOn() && m_Toggles.Count != 0)
-            {
-                m_Toggles[0].isOn = true;
-                NotifyToggleOn(m_Toggles[0]);
-            }
-            List<Toggle> activeToggles = m_Toggles.Where(x => x.isOn).ToList();
-            if (activeToggles.Count > 1)
-            {
-                Toggle firstActive = activeToggles[0];
-                foreach (Toggle toggle in activeToggles)
-                {
-                    if (toggle == firstActive)
-                    {
-                        continue;
-                    }
-                    toggle.isOn = false;
+                    other.isOn = false;
                 }
             }
         }
 
-        public bool AnyTogglesOn()
+        // When the group starts or comes on: one member on if none may be off, and never more than one.
+        private void Settle()
         {
-            return m_Toggles.Find(x => x.isOn) != null;
+            List<Toggle> on = Members.FindAll(t => t.isOn);
+            if (on.Count == 0 && !allowSwitchOff && Members.Count > 0)
+            {
+                Members[0].isOn = true;
+                TurnOthersOff(Members[0]);
+            }
+            for (int i = 1; i < on.Count; i++)
+            {
+                on[i].isOn = false;
+            }
         }
     }
 }
