@@ -21,9 +21,8 @@ public sealed class App : IDisposable
     {
         Server = ServerHost.Start(0);
         seed?.Invoke(ServerHost.Store(Server));
-        string backend = "http://127.0.0.1:" + ServerHost.Port(Server) + "/";
-        Host.AddressMap.Set("https://books.example/", backend);
-        Host.AddressMap.Set("https://api.weixin.qq.com/", backend);
+        Host.AddressMap.Set("https://books.example/", Backend);
+        Host.AddressMap.Set("https://api.weixin.qq.com/", Backend);
         Engine.Reset();
         // The app's static caches start empty, as in a new process.
         WebParameter.AssetBundleIDDict.Clear();
@@ -45,6 +44,9 @@ public sealed class App : IDisposable
     }
 
     public Store Store => ServerHost.Store(Server);
+
+    /// <summary>The backend stand-in's address on this machine.</summary>
+    public string Backend => "http://127.0.0.1:" + ServerHost.Port(Server) + "/";
 
     /// <summary>Plays the commands; returns what they printed.</summary>
     public string Do(params string[] commands)
@@ -72,7 +74,7 @@ public sealed class App : IDisposable
     /// <summary>An order as the backend makes one: generatorPreOrder, then, when paid, updateSuccess. Returns its id.</summary>
     public string Order(string userId, string bookId, bool paid)
     {
-        using var http = new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:" + ServerHost.Port(Server) + "/books-user-api/Order/") };
+        using var http = new System.Net.Http.HttpClient { BaseAddress = new Uri(Backend + "books-user-api/Order/") };
         string pre = http.PostAsync("generatorPreOrder", new System.Net.Http.StringContent("{\"userId\":\"" + userId + "\",\"bookId\":\"" + bookId + "\"}")).Result.Content.ReadAsStringAsync().Result;
         string id = System.Text.Json.JsonDocument.Parse(pre).RootElement.GetProperty("result").GetProperty("id").GetString();
         if (paid)

@@ -36,7 +36,6 @@ public class LaunchTests
         Engine.RunFrames(10);
     }
 
-    static string Backend(App app) => "http://127.0.0.1:" + ServerHost.Port(app.Server) + "/";
 
     static void LogIn(string userId)
     {
@@ -188,7 +187,7 @@ public class LaunchTests
         Relaunch(app);
         Assert.Contains("UIRoot/MainPanel/NetNot/Text: 网络异常，点击重试", app.Screen());
 
-        Host.AddressMap.Set("https://books.example/", Backend(app));
+        Host.AddressMap.Set("https://books.example/", app.Backend);
         app.Do("tap UIRoot/MainPanel/NetNot", "wait 1");
 
         Assert.False(app.Find("UIRoot/MainPanel/NetNot").activeSelf);

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Security.Cryptography;
 using System.Text;
 using BooksServer;
@@ -428,21 +427,10 @@ public class PurchaseTests
     {
         using var app = Start();
         OpenCheck(app);
-        using (var http = new HttpClient())
-        {
-            string api = "http://127.0.0.1:" + ServerHost.Port(app.Server) + "/books-user-api/Order/";
-            var made = LitJson.JsonMapper.ToObject(Post(http, api + "generatorPreOrder", "{\"bookId\":\"10102\",\"userId\":\"10001\"}"));
-            Post(http, api + "updateSuccess", "{\"id\":\"" + made["result"]["id"] + "\"}");
-        }
+        app.Order("10001", "10102", paid: true);
         Solve(app);
         Assert.Contains(HintText + ": 生成订单失败！", app.Screen());
         Assert.Single(Orders(app));
-    }
-
-    static string Post(HttpClient http, string url, string json)
-    {
-        var response = http.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json")).Result;
-        return response.Content.ReadAsStringAsync().Result;
     }
 
     [Fact]

@@ -48,6 +48,12 @@ namespace BooksServer
 
         static IResult Ok(JsonNode result = null) => Env(200, "success", result);
 
+        /// <summary>The refusal when the user or the book is unknown (the user is checked first); null when both exist.</summary>
+        static IResult NoUserOrBook(Store s, string userId, string bookId)
+        {
+            return s.User(userId) == null ? Env(208, "用户不存在") : s.Book(bookId) == null ? Env(NotFound, "书籍不存在") : null;
+        }
+
         static string S(string s) => s ?? "";
 
         static string Q(HttpContext ctx, string name) => ctx.Request.Query.TryGetValue(name, out var v) ? S(v.ToString()) : "";
@@ -579,13 +585,9 @@ namespace BooksServer
             Post(app, s, IP + "/UserCollection/save", body =>
             {
                 string userId = B(body, "userId"), bookId = B(body, "bookId");
-                if (s.User(userId) == null)
+                if (NoUserOrBook(s, userId, bookId) is IResult refused)
                 {
-                    return Env(208, "用户不存在");
-                }
-                if (s.Book(bookId) == null)
-                {
-                    return Env(NotFound, "书籍不存在");
+                    return refused;
                 }
                 if (!s.Collections.Any(c => c.UserId == userId && c.BookId == bookId))
                 {
@@ -612,15 +614,11 @@ namespace BooksServer
             Post(app, s, IP + "/ReadHistory/save", body =>
             {
                 string userId = B(body, "userId"), bookId = B(body, "bookId");
+                if (NoUserOrBook(s, userId, bookId) is IResult refused)
+                {
+                    return refused;
+                }
                 var book = s.Book(bookId);
-                if (s.User(userId) == null)
-                {
-                    return Env(208, "用户不存在");
-                }
-                if (book == null)
-                {
-                    return Env(NotFound, "书籍不存在");
-                }
                 long time = long.TryParse(B(body, "createTime"), out long t) ? t : s.NowMs;
                 string typeName = B(body, "typeName");
                 if (typeName == "")
@@ -677,15 +675,11 @@ namespace BooksServer
             Post(app, s, IP + "/Order/generatorPreOrder", body =>
             {
                 string userId = B(body, "userId"), bookId = B(body, "bookId");
+                if (NoUserOrBook(s, userId, bookId) is IResult refused)
+                {
+                    return refused;
+                }
                 var book = s.Book(bookId);
-                if (s.User(userId) == null)
-                {
-                    return Env(208, "用户不存在");
-                }
-                if (book == null)
-                {
-                    return Env(NotFound, "书籍不存在");
-                }
                 if (book.Price <= 0)
                 {
                     return Env(BadRequest, "免费书籍无需购买");

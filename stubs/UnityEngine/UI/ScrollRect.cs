@@ -23,40 +23,19 @@ namespace UnityEngine.UI
         // Gaps below this (in units) count as none.
         private const float Snug = 0.01f;
 
-        private RectTransform movingPart;
-        private bool alongX = true;
-        private bool alongY = true;
-        private ScrollRectEvent changed = new ScrollRectEvent();
-
         private bool held;
         private Vector2 heldAt;      // the pointer, in the view's space, when the drag began
         private Vector2 heldFrom;    // the content's anchoredPosition then
         private Vector2 sentAt;      // the content's anchoredPosition and the normalized
         private Vector2 sentValue;   // position last sent to onValueChanged
 
-        public RectTransform content
-        {
-            get { return movingPart; }
-            set { movingPart = value; }
-        }
+        public RectTransform content { get; set; }
 
-        public bool horizontal
-        {
-            get { return alongX; }
-            set { alongX = value; }
-        }
+        public bool horizontal { get; set; } = true;
 
-        public bool vertical
-        {
-            get { return alongY; }
-            set { alongY = value; }
-        }
+        public bool vertical { get; set; } = true;
 
-        public ScrollRectEvent onValueChanged
-        {
-            get { return changed; }
-            set { changed = value; }
-        }
+        public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
 
         protected override void OnDisable()
         {
@@ -66,7 +45,7 @@ namespace UnityEngine.UI
 
         private bool Usable(PointerEventData eventData)
         {
-            return eventData.button == PointerEventData.InputButton.Left && isActiveAndEnabled && movingPart != null;
+            return eventData.button == PointerEventData.InputButton.Left && isActiveAndEnabled && content != null;
         }
 
         public virtual void OnBeginDrag(PointerEventData eventData)
@@ -76,7 +55,7 @@ namespace UnityEngine.UI
                 return;
             }
             heldAt = InView(eventData.position);
-            heldFrom = movingPart.anchoredPosition;
+            heldFrom = content.anchoredPosition;
             held = true;
         }
 
@@ -87,7 +66,7 @@ namespace UnityEngine.UI
                 return;
             }
             Vector2 wanted = heldFrom + (InView(eventData.position) - heldAt);
-            Vector2 gap = Gap(wanted - movingPart.anchoredPosition);
+            Vector2 gap = Gap(wanted - content.anchoredPosition);
             MoveTo(new Vector2(wanted.x + gap.x / 2f, wanted.y + gap.y / 2f));
         }
 
@@ -101,7 +80,7 @@ namespace UnityEngine.UI
 
         private void LateUpdate()
         {
-            if (movingPart == null)
+            if (content == null)
             {
                 return;
             }
@@ -109,16 +88,16 @@ namespace UnityEngine.UI
             if (!held && gap != Vector2.zero)
             {
                 float left = (float)System.Math.Exp(-Time.unscaledDeltaTime / EaseTime);
-                Vector2 at = movingPart.anchoredPosition;
+                Vector2 at = content.anchoredPosition;
                 MoveTo(new Vector2(at.x + Closing(gap.x, left), at.y + Closing(gap.y, left)));
             }
-            Vector2 now = movingPart.anchoredPosition;
+            Vector2 now = content.anchoredPosition;
             Vector2 value = Normalized();
             if (now != sentAt || value != sentValue)
             {
                 sentAt = now;
                 sentValue = value;
-                changed.Invoke(value);
+                onValueChanged.Invoke(value);
             }
         }
 
@@ -130,11 +109,11 @@ namespace UnityEngine.UI
 
         private void MoveTo(Vector2 position)
         {
-            Vector2 at = movingPart.anchoredPosition;
-            Vector2 next = new Vector2(alongX ? position.x : at.x, alongY ? position.y : at.y);
+            Vector2 at = content.anchoredPosition;
+            Vector2 next = new Vector2(horizontal ? position.x : at.x, vertical ? position.y : at.y);
             if (next != at)
             {
-                movingPart.anchoredPosition = next;
+                content.anchoredPosition = next;
             }
         }
 
@@ -150,9 +129,9 @@ namespace UnityEngine.UI
         {
             var viewTransform = (RectTransform)transform;
             view = viewTransform.rect;
-            Rect own = movingPart.rect;
-            Vector2 a = viewTransform.InverseTransformPoint(movingPart.TransformPoint(new Vector3(own.xMin, own.yMin, 0f)));
-            Vector2 b = viewTransform.InverseTransformPoint(movingPart.TransformPoint(new Vector3(own.xMax, own.yMax, 0f)));
+            Rect own = content.rect;
+            Vector2 a = viewTransform.InverseTransformPoint(content.TransformPoint(new Vector3(own.xMin, own.yMin, 0f)));
+            Vector2 b = viewTransform.InverseTransformPoint(content.TransformPoint(new Vector3(own.xMax, own.yMax, 0f)));
             Vector2 low = Vector2.Min(a, b) + shift;
             Vector2 size = Vector2.Max(a, b) - Vector2.Min(a, b);
             inside = new Rect(low.x, low.y, size.x, size.y);
@@ -164,8 +143,8 @@ namespace UnityEngine.UI
             Rect view, inside;
             Measure(shift, out view, out inside);
             return new Vector2(
-                alongX ? Gap(view.xMin, view.width, inside.xMin, inside.width, movingPart.pivot.x) : 0f,
-                alongY ? Gap(view.yMin, view.height, inside.yMin, inside.height, movingPart.pivot.y) : 0f);
+                horizontal ? Gap(view.xMin, view.width, inside.xMin, inside.width, content.pivot.x) : 0f,
+                vertical ? Gap(view.yMin, view.height, inside.yMin, inside.height, content.pivot.y) : 0f);
         }
 
         private static float Gap(float viewLow, float viewSize, float low, float size, float pivot)
@@ -192,8 +171,8 @@ namespace UnityEngine.UI
             Rect view, inside;
             Measure(Vector2.zero, out view, out inside);
             return new Vector2(
-                Normalized(view.xMin, view.width, inside.xMin, inside.width, movingPart.pivot.x),
-                Normalized(view.yMin, view.height, inside.yMin, inside.height, movingPart.pivot.y));
+                Normalized(view.xMin, view.width, inside.xMin, inside.width, content.pivot.x),
+                Normalized(view.yMin, view.height, inside.yMin, inside.height, content.pivot.y));
         }
 
         // How far the view has travelled over the content, as a share of the content's extra length.
