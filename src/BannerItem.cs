@@ -26,6 +26,10 @@ public class BannerItem : MonoBehaviour
     /// </summary>
     protected virtual void BtClickEvent()
     {
+        if (Info == null)
+        {
+            return;
+        }
         ARInfoManager.Instance().SetCurrentBook(Info);
         switch (Info.Type)
         {
