@@ -60,6 +60,6 @@ public class BaseAIorView : MonoBehaviour, IBeginDragHandler, IDragHandler, IEnd
     {
         isPointDown = false;
         Debug.Log("UP:" + timer);
-        transform.DOScale(new Vector3(1,1,1),0.3f);
+        transform.DOScale(new Vector3(scale, scale, scale),0.3f);
     }
 }
