@@ -20,10 +20,12 @@ public class BaseAnimUI_Extend : BaseAnimUI
     public List<float> DelayList = new List<float>();
 
     /// <summary>
-    /// Scale and position share one handle, so starting one stops the other. Show starts Pos, then
-    /// Scale.
+    /// Scale and position each keep their own handle, so both chains can run together. Show
+    /// starts Pos, then Scale.
     /// </summary>
     private Coroutine coroutine;
+
+    private Coroutine scaleCoroutine;
 
     IEnumerator scale()
     {
@@ -37,14 +39,14 @@ public class BaseAnimUI_Extend : BaseAnimUI
 
     protected override void Scale()
     {
-        if (coroutine != null)
+        if (scaleCoroutine != null)
         {
-            StopCoroutine(coroutine);
+            StopCoroutine(scaleCoroutine);
         }
         // A coroutine can't start on an inactive object, so the chain is skipped then.
         if (gameObject.activeInHierarchy)
         {
-            coroutine =  StartCoroutine(scale());
+            scaleCoroutine =  StartCoroutine(scale());
         }
     }
 
@@ -77,6 +79,10 @@ public class BaseAnimUI_Extend : BaseAnimUI
         if (coroutine != null)
         {
             StopCoroutine(coroutine);
+        }
+        if (scaleCoroutine != null)
+        {
+            StopCoroutine(scaleCoroutine);
         }
     }
 
