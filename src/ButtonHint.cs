@@ -39,6 +39,7 @@ public class ButtonHint : MonoBehaviour, IPointerEnterHandler, IPointerExitHandl
                 Hint = Instantiate(Resources.Load("UI/Hint_Down") as GameObject, transform).GetComponent<RectTransform>();
                 break;
         }
+        if (Hint == null) return;
         // Starts collapsed at the anchor, the same state Hide tweens back to.
         Hint.localScale = Vector3.zero;
         Hint.anchoredPosition = Vector2.zero;
@@ -48,12 +49,14 @@ public class ButtonHint : MonoBehaviour, IPointerEnterHandler, IPointerExitHandl
     {
         // Scale and position tween together over Speed seconds, so the tip grows out toward
         // OffsetPos.
+        if (Hint == null) return;
         Hint.DOScale(ShowScale, Speed);
         Hint.DOAnchorPos(OffsetPos, Speed);
     }
 
     private void Hide()
     {
+        if (Hint == null) return;
         Hint.DOScale(Vector3.zero, Speed);
         Hint.DOAnchorPos(Vector3.zero, Speed);
     }
