@@ -362,6 +362,11 @@ public class CloudRecognizerManager : MonoSingleton<CloudRecognizerManager>
             GameObject.Destroy(obj);
         }
         this.targetObjs.Clear();
+        if (currentARObject)
+        {
+            GameObject.Destroy(currentARObject);
+        }
+        currentARObject = null;
         loadedCloudTargetUids.Clear();
         this.cachedTargetCount = 0;
     }
