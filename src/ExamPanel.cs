@@ -136,6 +136,11 @@ public class ExamPanel : BasePanel
         JsonStr = File.ReadAllText(Application.streamingAssetsPath + "/Question.txt");
 
         JsonData data = JsonMapper.ToObject(JsonStr);
+        foreach (QuestionItem q in questionItems)
+        {
+            Destroy(q.gameObject);
+        }
+        questionItems.Clear();
         for (int i = 0; i < data.Count; i++)
         {
             JsonData temData = data[i];
