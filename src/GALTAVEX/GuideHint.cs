@@ -15,6 +15,8 @@ namespace GALTAVEX
 
         Tween tween;
 
+        Coroutine hideRoutine;
+
         private void Awake()
         {
             t = GetComponentInChildren<Text>();
@@ -30,6 +32,11 @@ namespace GALTAVEX
         {
             Show(true);
             tween.Kill();
+            if (hideRoutine != null)
+            {
+                StopCoroutine(hideRoutine);
+                hideRoutine = null;
+            }
             t.text = "";
             // A 20 character hint takes 2 seconds to type; with isHide the box then stays 3 more
             // seconds before hiding.
@@ -37,7 +44,7 @@ namespace GALTAVEX
             {
                 if (isHide)
                 {
-                    StartCoroutine(HideHint());
+                    hideRoutine = StartCoroutine(HideHint());
                 }
             }).SetEase(Ease.Linear);
         }
