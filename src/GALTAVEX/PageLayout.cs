@@ -77,8 +77,9 @@ namespace GALTAVEX
             {
                 CurrentIndex = CurrentTotalCount - 1;
             }
-            if(PageItemList.Count < 0)
+            if(CurrentIndex < 0)
             {
+                CurrentIndex = 0;
                 return;
             }
             if (!PageItemList[CurrentIndex].gameObject.activeInHierarchy)
