@@ -20,6 +20,8 @@ namespace GALTAVEX
 
         TweenMaskPanel tweenMaskPanel;
 
+        Coroutine showCoroutine;
+
         /// <summary>
         /// 初始化
         /// </summary>
@@ -40,7 +42,7 @@ namespace GALTAVEX
             // The callback is cleared first and set only after the coroutine has started, so an
             // earlier callback is never paired with the new message.
             this.timeoutCallback = null;
-            StartCoroutine(ShowDelay(delay));
+            showCoroutine = StartCoroutine(ShowDelay(delay));
             DesText.text = Des;
             this.timeoutCallback = timeoutCallback;
         }
@@ -105,6 +107,11 @@ namespace GALTAVEX
         IEnumerator HideDelay(float time, EventDelegate.Callback callback)
         {
             yield return new WaitForSeconds(time);
+            if (showCoroutine != null)
+            {
+                StopCoroutine(showCoroutine);
+                showCoroutine = null;
+            }
             base.Hide();
             // The icon is switched back on so the next Show starts with the spinner visible.
             LoadingIcon.SetActive(true);
