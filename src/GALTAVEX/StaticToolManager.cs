@@ -94,8 +94,8 @@ namespace GALTAVEX
                 // SetParent keeps the world pose here, and the tweens then run in the new parent's
                 // local space.
                 self.SetParent(target);
-                self.DOLocalRotate(target.localEulerAngles, duration);
-                tween = self.DOLocalMove(target.localPosition, duration).OnComplete(delegate
+                self.DOLocalRotate(Vector3.zero, duration);
+                tween = self.DOLocalMove(Vector3.zero, duration).OnComplete(delegate
                 {
                     if (callback!=null)
                     {
@@ -193,6 +193,7 @@ namespace GALTAVEX
             // would keep rendering into rt.
             camera.targetTexture = null;
             RenderTexture.active = null;
+            Object.Destroy(rt);
             return texture2D;
         }
         /// <summary>
