@@ -37,6 +37,11 @@ namespace GALTAVEX
         /// </summary>
         public RawImage MaskPic;
 
+        /// <summary>
+        /// 当前截图
+        /// </summary>
+        private Texture2D capturedShot;
+
 
         public void ShowMask(BasePanel close, BasePanel open, bool setReturn = false, MaskEffectType type = MaskEffectType.Fade)
         {
@@ -102,6 +107,7 @@ namespace GALTAVEX
                 yield return new WaitForSeconds(UIEffect._player.duration);
             }
             MaskPic.texture = null;
+            if (capturedShot != null) Destroy(capturedShot);
             Hide();
         }
 
@@ -143,16 +149,19 @@ namespace GALTAVEX
                 yield return new WaitForSeconds(UIEffect._player.duration);
             }
             MaskPic.texture = null;
+            if (capturedShot != null) Destroy(capturedShot);
             Hide();
         }
 
         Texture2D CaptureScreenshot(Rect rect)
         {
+            if (capturedShot != null) Destroy(capturedShot);
             // Size is the full screen in pixels, e.g. 1920 by 1080 gives a 1920x1080 RGB24 texture
             // without mipmaps.
             Texture2D screenShot = new Texture2D((int)rect.width, (int)rect.height, TextureFormat.RGB24, false);
             screenShot.ReadPixels(rect, 0, 0);
             screenShot.Apply();
+            capturedShot = screenShot;
             return screenShot;
         }
     }
