@@ -398,21 +398,20 @@ public class GameManager : MonoSingleton<GameManager>
     }
 
     /// <summary>
-    /// Models load before images. An exception from the model file is logged and rethrown, whereas
-    /// image errors are swallowed inside LocalImageFileInit().
+    /// Models load before images. An exception from the model file is logged and the images still
+    /// load, whereas image errors are swallowed inside LocalImageFileInit().
     /// </summary>
     public void LoadLocalData()
     {
         try
         {
             LocalDataFileInit();
-            LocalImageFileInit();
         }
         catch (Exception e)
         {
             Debug.Log("ZALVOTEC  "+e);
-            throw;
         }
+        LocalImageFileInit();
     }
     
 
@@ -490,8 +489,8 @@ public class GameManager : MonoSingleton<GameManager>
 
     /// <summary>
     /// Does the same read, delete and rewrite as the image cache, but the file name comes from the
-    /// stored FilePath rather than the ID. Unlike the image version, any exception reaches the
-    /// caller.
+    /// stored FilePath rather than the ID. A line that is not JSON is logged and skipped; any other
+    /// exception reaches the caller.
     /// </summary>
     public void LocalDataFileInit()
     {
@@ -527,7 +526,16 @@ public class GameManager : MonoSingleton<GameManager>
 
             for (int i = 0; i < contentList.Count; i++)
             {
-                var fileData = LitJson.JsonMapper.ToObject(contentList[i]);
+                LitJson.JsonData fileData;
+                try
+                {
+                    fileData = LitJson.JsonMapper.ToObject(contentList[i]);
+                }
+                catch (Exception e)
+                {
+                    Debug.Log("ZALVOTEC LocalDataFileInit " + e);
+                    continue;
+                }
 
                 if (!WebParameter.AssetBundleFilePathDict.ContainsKey(fileData["ID"].ToString()))
                 {
