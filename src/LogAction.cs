@@ -88,7 +88,7 @@ public class PushMessage
         isRead = read;
         isLocal = local;
         Timestamp = jsonData["timestamp"].ToString();
-        string[] days = TimeStamp.StampToDateTime(jsonData["timestamp"].ToString()).ToString().Split('/');
+        string[] days = TimeStamp.StampToDateTime(jsonData["timestamp"].ToString()).ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).Split('/');
         string[] hmsStr = days[2].Split(' ');
         string value = hmsStr[0] + "-" + days[0] + "-" + days[1] + "    " + hmsStr[1];
         Time = value;
@@ -122,7 +122,7 @@ public class ARContentInfo
                 LocalModelPath = filePath;
                 DownLoadValue = 1;
                 isDone = true;
-                if (!WebParameter.AssetBundleDict.ContainsKey(this.ID))
+                if (go != null && !WebParameter.AssetBundleDict.ContainsKey(this.ID))
                 {
                     WebParameter.AssetBundleIDDict.Add(this.ID);
                     WebParameter.AssetBundleDict.Add(this.ID, go);
@@ -780,10 +780,27 @@ public static class TimeStamp
             }
             else
             {
-                Debug.Log("AssetBundle下载失败：" + request.url);
-                callBack(DownLoadResponds.Fail, 1, null, filePath, fileName);
+                SaveModelPath(arContent.ID, filePath);
+                Debug.Log("AssetBundle下载成功：" + request.url);
+                callBack(DownLoadResponds.Success, 1, null, filePath, fileName);
             }
         }
+    }
+
+    private static void SaveModelPath(string id, string filePath)
+    {
+        if (AssetBundleFilePathDict.ContainsKey(id))
+            return;
+        AssetBundleFilePathDict.Add(id, filePath);
+        JsonData js = new JsonData();
+        js["ID"] = id;
+        js["FilePath"] = filePath;
+        FileInfo fi = new FileInfo(Application.persistentDataPath + "/LocalModelInfo.txt");
+        StreamWriter sw = fi.Exists ? fi.AppendText() : fi.CreateText();
+        sw.WriteLine(js.ToJson());
+        sw.Flush();
+        sw.Close();
+        sw.Dispose();
     }
 
 
