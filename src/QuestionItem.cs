@@ -91,6 +91,7 @@ public class QuestionItem : MonoBehaviour
             SelectTg[i].GetComponentInChildren<Text>().text = question.Select[i].Index + "、" + question.Select[i].Content;
             // Copied so each listener keeps its own option index.
             var index2 = question.Select[i].Index;
+            SelectTg[i].onValueChanged.RemoveAllListeners();
             SelectTg[i].onValueChanged.AddListener((arg0) =>
             {
                 if (arg0)
