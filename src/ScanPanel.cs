@@ -34,6 +34,7 @@ public class ScanPanel : BasePanel
     public Book currentARBook;
     public ARContentInfo currentARContent;
     public ARContentType CurrentArContentType;
+    private ARContentInfo scanARContent;
 
     public GameObject ScanLine;
 
@@ -139,6 +140,7 @@ public class ScanPanel : BasePanel
                 break;
             case ARContentType.ARContent:
                 currentARContent = arContentInfo;
+                scanARContent = arContentInfo;
                 GenerateSlamItem(arContentInfo);
                 break;
         }
@@ -249,7 +251,7 @@ public class ScanPanel : BasePanel
                 MonoSingleton<CloudRecognizerManager>.Instance().SetImageCloudTarget(currentARBook, null, CurrentArContentType);
                 break;
             case ARContentType.ARContent:
-                MonoSingleton<CloudRecognizerManager>.Instance().SetImageCloudTarget(null, currentARContent, CurrentArContentType);
+                MonoSingleton<CloudRecognizerManager>.Instance().SetImageCloudTarget(null, scanARContent, CurrentArContentType);
                 break;
         }
 
