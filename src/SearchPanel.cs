@@ -69,6 +69,7 @@ public class SearchPanel : BasePanel
                 ClearData();
                 ClearBook();
                 PlayerPrefs.DeleteKey("SearchHistroy");
+                searchHistroy.content = new List<string>();
             });
         });
 
