@@ -318,7 +318,7 @@ public class SlamControl : GALTAVEX.MonoSingleton<SlamControl>
                 if (Input.GetTouch(0).phase == TouchPhase.Began)
                 {
                     // Touches over UI don't fix the plane.
-                    if (!UnityEngine.EventSystems.EventSystem.current.IsPointerOverGameObject())
+                    if (!UnityEngine.EventSystems.EventSystem.current.IsPointerOverGameObject(Input.GetTouch(0).fingerId))
                     {
                         SetPlane(hit.point);
                         MapFilter.mapRoot.SetActive(false);
