@@ -18,6 +18,7 @@ public class HintPanel : BasePanel
 
     public void ShowHint(string des,EventDelegate.Callback callback = null,EventDelegate.Callback callback2 = null,bool isHide = true,bool isNotCancelBt = false)
     {
+        StopAllCoroutines();
         Hint.SetActive(true);
         ShotHint.SetActive(false);
         MaskPanel.SetActive(true);
@@ -57,7 +58,9 @@ public class HintPanel : BasePanel
 
     public void ShowShotHint(string des)
     {
-        // Hide stops all coroutines, so any Hide cancels a pending auto-hide.
+        // Hide and each new hint stop all coroutines, so a pending auto-hide never hides a newer
+        // hint.
+        StopAllCoroutines();
         StartCoroutine(ShowShotHints(des));
     }
     public IEnumerator ShowShotHints(string des)
@@ -75,6 +78,7 @@ public class HintPanel : BasePanel
     /// </summary>
     public void ShowShotHintforTime(string des)
     {
+        StopAllCoroutines();
         Hint.SetActive(true);
         ShotHint.SetActive(false);
         DesText.text = des;
