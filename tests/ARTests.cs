@@ -149,6 +149,12 @@ public class ARTests
 
         app.Do("camera " + Picture("7008"), "wait 2");
         Assert.True(Model("7008").activeInHierarchy);
+
+        // Back from surface mode, image mode still scans the opened content.
+        app.Do("camera " + Picture("7001"), "wait 2", "tap " + Scan + "SlamBt", "wait 1", "tap " + Scan + "CardBt", "wait 1");
+        Assert.Null(Model("7008"));
+        app.Do("camera " + Picture("7008"), "wait 2");
+        Assert.True(Model("7008").activeInHierarchy);
     }
 
     [Fact]

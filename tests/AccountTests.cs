@@ -57,7 +57,8 @@ public class AccountTests
     [Fact]
     public void PhoneAndCodeLogin()
     {
-        using var app = new App();
+        // At the device limit, the limit dialog follows the short "登陆成功" hint and stays.
+        using var app = new App(seed: s => s.Config.DeviceLimit = 1);
         OpenLogin(app);
         app.Do("tap " + Type + "PhoneBt", "wait 1", "tap " + Login + "ProtocalTg",
             "type " + Verify + "PhoneNumInput " + Mobile, "tap " + Verify + "VerificationBt",
@@ -67,6 +68,10 @@ public class AccountTests
         app.Do("type " + Verify + "VerificationInput " + LastCode(app, Mobile), "tap " + Verify + "LoginBt", "wait 1");
         Assert.True(LoggedIn("10001"));
         Assert.False(App.Panel<LoginPanel>().isShow);
+        app.Do("wait 1");
+        Assert.Contains(Dialog + "DesText: 设备数量已达到上限，请删除设备后继续使用", app.Screen());
+        app.Do("tap " + Dialog + "ConfirmBt", "wait 1");
+        Assert.Same(App.Panel<FeedbackPanel>(), MonoSingleton<UIManager>.Instance().CurrentPanel);
     }
 
     [Theory]

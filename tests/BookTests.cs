@@ -312,6 +312,11 @@ public class BookTests
         screen = app.Do("tap " + Dialog + "ConfirmBt", "wait 1", "screen");
         Assert.False(PlayerPrefs.HasKey("SearchHistroy"));
         Assert.DoesNotContain("HistoryItem(Clone)", screen);
+        // The next search stores only its own term.
+        app.Do("type " + S + "Input 熊", "wait 1");
+        var terms = LitJson.JsonMapper.ToObject(PlayerPrefs.GetString("SearchHistroy"))["content"];
+        Assert.Equal(1, terms.Count);
+        Assert.Equal("熊", terms[0].ToString());
     }
 
     // ---------------------------------------------------------------- rules

@@ -247,6 +247,26 @@ public class LaunchTests
         Assert.Contains("UIRoot/BooklDetialPanel/Root/NameText: 《恐龙大冒险》", screen);
     }
 
+    // A banner whose book is gone opens nothing.
+    [Fact]
+    public void BannerWithoutItsBookOpensNothing()
+    {
+        using var app = new App(seed: s => s.Banners[0].BooksId = "99999");
+        var log = new StringWriter();
+        var console = System.Console.Out;
+        System.Console.SetOut(log);
+        try
+        {
+            app.Do("tap " + Main + "MainWindow_ARBook/HorizontalScrollSnap/BannerItemBorn/BannerItem(Clone)/Bt", "wait 1");
+        }
+        finally
+        {
+            System.Console.SetOut(console);
+        }
+        Assert.DoesNotContain("NullReferenceException", log.ToString());
+        Assert.Same(App.Panel<MainPanel>(), Ui.CurrentPanel);
+    }
+
     // Job 11: the personal-centre and search buttons push their panels.
     [Theory]
     [InlineData("PersonalBt", typeof(PersonalPanel))]
@@ -349,6 +369,8 @@ public class LaunchTests
         });
         File.WriteAllLines(Path.Combine(dir, "LocalModelInfo.txt"), new[]
         {
+            // A line cut short when the app was killed mid-write is skipped.
+            "{\"ID\":\"model-0\",\"FilePa",
             "{\"ID\":\"model-1\",\"FilePath\":\"/old/x/m b.ab\"}",
         });
         WebParameter.TexturefileDict.Clear();

@@ -92,6 +92,11 @@ public class RestTests
 
         app.Do("tap UIRoot/ExamPanel/Root/ResultWindow/ReturnBt2", "wait 1");
         Assert.DoesNotContain("ScoreText", app.Screen());
+
+        // Opened again, the quiz holds its three questions once.
+        app.Do("send UIRoot/ExamPanel Hide", "wait 1", "send UIRoot/ExamPanel Show", "wait 1",
+            "tap UIRoot/ExamPanel/Root/QuestionWindow/HandInBt", "wait 1");
+        Assert.Contains("CountText: 3", app.Screen());
     }
 
     [Fact]
