@@ -5,7 +5,7 @@ using GALTAVEX;
 using UnityEngine;
 
 /// <summary>
-/// AR scanning (issue 8): the scan screen of an AR book or an AI lesson's content, picture
+/// AR scanning: the scan screen of an AR book or an AI lesson's content, picture
 /// recognition with its models, surface mode, the content list, share and leaving.
 /// </summary>
 public class ARTests

@@ -4,8 +4,8 @@ using GALTAVEX;
 using UnityEngine;
 
 /// <summary>
-/// Accounts (issue 5): log in by password, code, WeChat and Apple; bind a mobile; forgotten and changed
-/// passwords; the bound phone; account info; logout; the agreement pages. Then the rules the jobs rest on.
+/// Accounts: log in by password, code, WeChat and Apple; bind a mobile; forgotten and changed
+/// passwords; the bound phone; account info; logout; the agreement pages. Then the rules these rest on.
 /// </summary>
 public class AccountTests
 {
@@ -33,7 +33,7 @@ public class AccountTests
 
     static bool LoggedIn(string userId) => PlayerPrefs.GetInt("isLogin") == 1 && PlayerPrefs.GetString("UserID") == userId;
 
-    // ---------------------------------------------------------------- the jobs
+    // ---------------------------------------------------------------- what the user does
 
     [Fact]
     public void PasswordLoginStartsTheSessionBehindTheAgreement()

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityStandardAssets.Utility;
 
-/// <summary>Audio stories (jobs.md §9): the sound panel of book 20101 (tracks of 3, 4 and 5 s).</summary>
+/// <summary>Audio stories: the sound panel of book 20101 (tracks of 3, 4 and 5 s).</summary>
 public class AudioTests
 {
     const string P = "UIRoot/SoundPanel/Root/";

@@ -3,7 +3,7 @@ using GALTAVEX;
 using UnityEngine;
 using UnityEngine.UI;
 
-/// <summary>Books: shelves, tiles, detail, reading, favourites, history, search and AI lessons (issue 6).</summary>
+/// <summary>Books: shelves, tiles, detail, reading, favourites, history, search and AI lessons.</summary>
 public class BookTests
 {
     const string M = "UIRoot/MainPanel/Root/";
@@ -35,7 +35,7 @@ public class BookTests
 
     static bool Shown(App app, string path) => app.Find(path).activeInHierarchy;
 
-    // ---------------------------------------------------------------- jobs
+    // ---------------------------------------------------------------- what the user does
 
     [Fact]
     public void MoreListsTheShelfsBooksAndTheHistoryShelfOpensRecentlyRead()

@@ -11,7 +11,7 @@ using UnityEngine;
 using Engine = Host.Engine;
 
 /// <summary>
-/// The launch and the main screen (issue 4): terms, version check, the saved login, the session,
+/// The launch and the main screen: terms, version check, the saved login, the session,
 /// review mode, the retry without network, the tabs and their content, and the buttons of the main
 /// screen; then the rules they rest on.
 /// </summary>
@@ -43,7 +43,7 @@ public class LaunchTests
         PlayerPrefs.SetString("UserID", userId);
     }
 
-    // Job 1: a first run wipes the app's files and stops at the terms; nothing else starts.
+    // A first run wipes the app's files and stops at the terms; nothing else starts.
     [Fact]
     public void FirstRunWipesTheCacheAndShowsOnlyTheTerms()
     {
@@ -62,7 +62,7 @@ public class LaunchTests
         Assert.False(App.Panel<UpdatePanel>().isShow);
     }
 
-    // Job 2: a page opens and closes over the terms; agreeing goes on, refusing quits.
+    // A page opens and closes over the terms; agreeing goes on, refusing quits.
     [Theory]
     [InlineData(true)]
     [InlineData(false)]
@@ -80,7 +80,7 @@ public class LaunchTests
         Assert.Equal(agree, app.Screen().Contains("ThreeGridLayout(Clone)/Title: 热门推荐"));
     }
 
-    // Job 3: a newer version on the server asks to update; update marks the cache for wiping and
+    // A newer version on the server asks to update; update marks the cache for wiping and
     // opens the download page, skip goes on to the main screen.
     [Fact]
     public void NewerVersionPromptsToUpdate()
@@ -98,7 +98,7 @@ public class LaunchTests
         Assert.Contains("热门推荐", app.Screen());
     }
 
-    // Job 4: a saved login is restored at launch; an account the server no longer knows is dropped
+    // A saved login is restored at launch; an account the server no longer knows is dropped
     // and the user is sent to log in.
     [Theory]
     [InlineData("10001", null)]
@@ -126,7 +126,7 @@ public class LaunchTests
         Assert.True(App.Panel<MainPanel>().isShow);
     }
 
-    // Job 5: the session loads favourites and paid orders and registers this device, or, with the
+    // The session loads favourites and paid orders and registers this device, or, with the
     // account's devices at the limit, warns and leads to the device list.
     [Theory]
     [InlineData(3)]
@@ -165,7 +165,7 @@ public class LaunchTests
         }
     }
 
-    // Job 6: the review marker in the publisher's description hides the 3D and AI tabs.
+    // The review marker in the publisher's description hides the 3D and AI tabs.
     [Fact]
     public void ReviewModeHidesThe3DAndAITabs()
     {
@@ -177,7 +177,7 @@ public class LaunchTests
         Assert.True(GameManager.Instance().IsIOSCheck);
     }
 
-    // Job 7: without the backend the version check shows the retry button; once the backend
+    // Without the backend the version check shows the retry button; once the backend
     // answers, tapping it runs the check again and opens the main screen.
     [Fact]
     public void NoNetworkShowsRetryThatWorksOnceTheBackendAnswers()
@@ -195,7 +195,7 @@ public class LaunchTests
         Assert.Equal(2, app.Find(Main + "MainWindow_ARBook/HorizontalScrollSnap/BannerItemBorn").transform.childCount);
     }
 
-    // Job 8: a tab shows its window only and sets the current type.
+    // A tab shows its window only and sets the current type.
     [Fact]
     public void TabsSwitchTheWindows()
     {
@@ -209,7 +209,7 @@ public class LaunchTests
         }
     }
 
-    // Job 9: banners, the shelves laid out by horizontalNum with their tiles, and the recently-read
+    // Banners, the shelves laid out by horizontalNum with their tiles, and the recently-read
     // shelf; the AI tab has neither banners nor history.
     [Fact]
     public void TabContentIsLaidOutByHorizontalNum()
@@ -237,7 +237,7 @@ public class LaunchTests
         Assert.Equal(0, app.Find(ai + "HorizontalScrollSnap/BannerItemBorn").transform.childCount);
     }
 
-    // Job 10: a banner opens its book's detail page.
+    // A banner opens its book's detail page.
     [Fact]
     public void BannerOpensTheBook()
     {
@@ -267,7 +267,7 @@ public class LaunchTests
         Assert.Same(App.Panel<MainPanel>(), Ui.CurrentPanel);
     }
 
-    // Job 11: the personal-centre and search buttons push their panels.
+    // The personal-centre and search buttons push their panels.
     [Theory]
     [InlineData("PersonalBt", typeof(PersonalPanel))]
     [InlineData("SearchBt", typeof(SearchPanel))]

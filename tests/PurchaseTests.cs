@@ -85,10 +85,10 @@ public class PurchaseTests
         }
     }
 
-    // ---------------------------------------------------------------- jobs
+    // ---------------------------------------------------------------- what the user does
 
     [Fact]
-    public void Job1_BuyAsksLoggedOutUserToLogInAndLoggedInUserForTheParentalCheck()
+    public void BuyAsksLoggedOutUserToLogInAndLoggedInUserForTheParentalCheck()
     {
         using (var app = Start(login: false))
         {
@@ -110,7 +110,7 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void Job2_TheRightOrderStartsTheWeChatOrderAndAWrongOneResets()
+    public void TheRightOrderStartsTheWeChatOrderAndAWrongOneResets()
     {
         using var app = Start();
         OpenCheck(app);
@@ -128,7 +128,7 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void Job3_UnpaidClosesTheOrderAndPaidUnlocksTheBook()
+    public void UnpaidClosesTheOrderAndPaidUnlocksTheBook()
     {
         using var app = Start();
         OpenCheck(app);
@@ -159,7 +159,7 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void Job4_OrdersListThePaidOrdersAndNothingWhenLoggedOutOrInReview()
+    public void OrdersListThePaidOrdersAndNothingWhenLoggedOutOrInReview()
     {
         using (var app = Start())
         {
@@ -193,7 +193,7 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void Job5_PersonalCentreShowsTheUserOrNotLoggedIn()
+    public void PersonalCentreShowsTheUserOrNotLoggedIn()
     {
         using (var app = Start())
         {
@@ -229,7 +229,7 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void Job6_ProfileSavesNameSexAndBirthdayOrAsksForASex()
+    public void ProfileSavesNameSexAndBirthdayOrAsksForASex()
     {
         const string Form = "UIRoot/PersonalSettingPanel/Root/";
         using var app = Start();
@@ -256,7 +256,7 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void Job7_SettingsShowAndClearTheCacheAndTheVersion()
+    public void SettingsShowAndClearTheCacheAndTheVersion()
     {
         const string Setting = "UIRoot/SettingPanel/Root/";
         using var app = Start();
@@ -297,7 +297,7 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void Job8_DevicesListedDeletedAndOverTheLimitThisOneRegistered()
+    public void DevicesListedDeletedAndOverTheLimitThisOneRegistered()
     {
         const string Row = "UIRoot/FeedbackPanel/Root/MLoopListView2/IndentItem 1/";
         using (var app = Start(seed: TwoMoreDevices))
