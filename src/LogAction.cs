@@ -520,8 +520,7 @@ public static class TimeStamp
         parametersStr = parametersStr.Substring(0, parametersStr.Length - 1);
         string adresss = url + parametersStr;
         Debug.Log("DDS "+adresss);
-        UnityWebRequest pullRequest = UnityWebRequest.Get(adresss);
-        return pullRequest;
+        return UnityWebRequest.Get(adresss);
     }
     public static IEnumerator DownLoadTexture(string adress, DownLoadTextureCallBack callBack)
     {

@@ -94,8 +94,7 @@ namespace UnityEngine
         // Called on a fresh clone of a non-GameObject object (Material, Texture...): copy own state.
         internal virtual Object CloneAsset()
         {
-            Object copy = (Object)MemberwiseClone();
-            return copy;
+            return (Object)MemberwiseClone();
         }
 
         // ---- Destroy -----------------------------------------------------------------------
