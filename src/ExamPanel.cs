@@ -144,8 +144,8 @@ public class ExamPanel : BasePanel
         for (int i = 0; i < data.Count; i++)
         {
             JsonData temData = data[i];
-            Question dd = JsonMapper.ToObject<Question>(temData.ToJson());
-            GenerateItem(dd, i + 1);
+            Question question = JsonMapper.ToObject<Question>(temData.ToJson());
+            GenerateItem(question, i + 1);
         }
         totalCount = questionItems.Count;
     }

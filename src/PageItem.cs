@@ -27,12 +27,12 @@ public class PageItem : MonoBehaviour
     /// </summary>
     private Item CreateItem(int data)
     {
-        Item temp = GameObject.Instantiate<Item>(prefabItem);
-        temp.gameObject.SetActive(true);
-        temp.transform.SetParent(prefabItem.transform.parent);
-        temp.transform.localScale = Vector3.one;
-        temp.transform.localPosition = Vector3.zero;
-        temp.Init(data);
-        return temp;
+        Item item = GameObject.Instantiate<Item>(prefabItem);
+        item.gameObject.SetActive(true);
+        item.transform.SetParent(prefabItem.transform.parent);
+        item.transform.localScale = Vector3.one;
+        item.transform.localPosition = Vector3.zero;
+        item.Init(data);
+        return item;
     }
 }

@@ -291,36 +291,36 @@ namespace GALTAVEX
             string str = string.Empty;
 
             // 音节
-            string[] array = "a,a,a,a,a,e,e,e,e,e,e,e,e,e,e,e,i,i,i,o,o,o,u,y,ee,ee,ea,ea,ey,eau,eigh,oa,oo,ou,ough,ay".Split(new char[]
+            string[] vowels = "a,a,a,a,a,e,e,e,e,e,e,e,e,e,e,e,i,i,i,o,o,o,u,y,ee,ee,ea,ea,ey,eau,eigh,oa,oo,ou,ough,ay".Split(new char[]
             {
     ','
             });
 
-            string[] collection = "s,s,s,s,t,t,t,t,t,n,n,r,l,d,sm,sl,sh,sh,th,th,th".Split(new char[]
+            string[] commonConsonants = "s,s,s,s,t,t,t,t,t,n,n,r,l,d,sm,sl,sh,sh,th,th,th".Split(new char[]
             {
     ','
             });
-            string[] collection2 = "sh,sh,st,st,b,c,f,g,h,k,l,m,p,p,ph,wh".Split(new char[]
-            {
-    ','
-            });
-
-            string[] collection3 = "x,ss,ss,ch,ch,ck,ck,dd,kn,rt,gh,mm,nd,nd,nn,pp,ps,tt,ff,rr,rk,mp,ll".Split(new char[]
-            {
-    ','
-            });
-            string[] collection4 = "j,j,j,v,v,w,w,w,z,qu,qu".Split(new char[]
+            string[] otherConsonants = "sh,sh,st,st,b,c,f,g,h,k,l,m,p,p,ph,wh".Split(new char[]
             {
     ','
             });
 
-            string[] array2;
+            string[] doubleConsonants = "x,ss,ss,ch,ch,ck,ck,dd,kn,rt,gh,mm,nd,nd,nn,pp,ps,tt,ff,rr,rk,mp,ll".Split(new char[]
+            {
+    ','
+            });
+            string[] rareConsonants = "j,j,j,v,v,w,w,w,z,qu,qu".Split(new char[]
+            {
+    ','
+            });
+
+            string[] consonants;
 
             // Seeding from a fresh Guid keeps names from repeating when several are generated
             // within the same clock tick.
             System.Random random = new System.Random(System.Guid.NewGuid().GetHashCode());
 
-            int[] array3 = new int[]
+            int[] syllableCounts = new int[]
             {
     2,
     2,
@@ -335,36 +335,36 @@ namespace GALTAVEX
             };
 
             // 获取随机
-            int num = array3[random.Next(array3.Length)];
-            for (int i = 0; i < num; i++)
+            int syllableCount = syllableCounts[random.Next(syllableCounts.Length)];
+            for (int i = 0; i < syllableCount; i++)
             {
-                int num2 = random.Next(1000);
-                if (num2 < 775)
+                int consonantRoll = random.Next(1000);
+                if (consonantRoll < 775)
                 {
-                    array2 = collection;
+                    consonants = commonConsonants;
                 }
                 else
                 {
-                    // Double-consonant clusters (collection3) are never used for the first
+                    // Double-consonant clusters are never used for the first
                     // syllable, since they need i > 0.
-                    if (num2 < 875 && i > 0)
+                    if (consonantRoll < 875 && i > 0)
                     {
-                        array2 = collection3;
+                        consonants = doubleConsonants;
                     }
                     else
                     {
-                        if (num2 < 985)
+                        if (consonantRoll < 985)
                         {
-                            array2 = collection2;
+                            consonants = otherConsonants;
                         }
                         else
                         {
-                            array2 = collection4;
+                            consonants = rareConsonants;
                         }
                     }
                 }
-                str += array2[random.Next(array2.Length)];
-                str += array[random.Next(array.Length)];
+                str += consonants[random.Next(consonants.Length)];
+                str += vowels[random.Next(vowels.Length)];
                 // Longer names stop early: past 4 letters 80% of the time, past 6 letters 95%, and
                 // always past 7.
                 if ((str.Length > 4 && random.Next(1000) < 800) || (str.Length > 6 && random.Next(1000) < 950) || str.Length > 7)
@@ -374,36 +374,36 @@ namespace GALTAVEX
             }
             // Names over 6 letters lose 25 per letter from the ending roll and shorter ones gain
             // 10 per letter. Below 400 no ending is added.
-            int num3 = random.Next(1000);
+            int endingRoll = random.Next(1000);
             if (str.Length > 6)
             {
-                num3 -= str.Length * 25;
+                endingRoll -= str.Length * 25;
             }
             else
             {
-                num3 += str.Length * 10;
+                endingRoll += str.Length * 10;
             }
-            if (num3 >= 400)
+            if (endingRoll >= 400)
             {
-                if (num3 < 775)
+                if (endingRoll < 775)
                 {
-                    str += collection[random.Next(collection.Length)];
+                    str += commonConsonants[random.Next(commonConsonants.Length)];
                 }
                 else
                 {
-                    if (num3 < 825)
+                    if (endingRoll < 825)
                     {
-                        str += collection2[random.Next(collection2.Length)];
+                        str += otherConsonants[random.Next(otherConsonants.Length)];
                     }
                     else
                     {
-                        if (num3 < 840)
+                        if (endingRoll < 840)
                         {
                             str += "ski";
                         }
                         else
                         {
-                            if (num3 < 860)
+                            if (endingRoll < 860)
                             {
                                 str += "son";
                             }
@@ -425,13 +425,13 @@ namespace GALTAVEX
 
             // Seven digits, each 0-9, drawn from UnityEngine.Random rather than the seeded
             // generator above.
-            string num4 = "";
+            string digits = "";
             for (int i = 0; i < 7; i++)
             {
-                num4 += Random.Range(0, 10);
+                digits += Random.Range(0, 10);
             }
 
-            return str + num4;
+            return str + digits;
         }
         /// <summary>
         /// Reads x as digits in groups of four from the right, each followed by 万, 亿 or 万亿.
