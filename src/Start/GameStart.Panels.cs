@@ -73,7 +73,7 @@ public static partial class GameStart
     {
         main = Panel<MainPanel>(ui);
         main.OnStart = true;
-        var root = R(main);
+        var root = RootOf(main);
 
         // The four tabs form one group: switching one on switches the others off.
         var tabs = Node(root, "Tabs");
@@ -105,7 +105,7 @@ public static partial class GameStart
         TabWindow(Window<MainWindow_3DView>(main, false), BookContentType.View3D, true);
         TabWindow(Window<MainWindow_AILession>(main, false), BookContentType.AILession, true);
         TabWindow(Window<MainWindow_Story>(main, false), BookContentType.Sound, false);
-        Tidy(main);
+        MoveUnderRoot(main);
 
         // The retry button, shown when the version check fails: outside Root, so that it shows
         // whether or not the main screen does; off at start.
@@ -149,11 +149,11 @@ public static partial class GameStart
         Label(update.CancelBt, "取消");
 
         var userProtocal = Panel<UserProtocalPanel>(ui);
-        Add<Text>(R(userProtocal), "Title").text = "用户服务协议";
+        Add<Text>(RootOf(userProtocal), "Title").text = "用户服务协议";
         Label(userProtocal.Close, "关闭");
 
         var screctProtocal = Panel<ScrectProtocalPanel>(ui);
-        Add<Text>(R(screctProtocal), "Title").text = "隐私政策";
+        Add<Text>(RootOf(screctProtocal), "Title").text = "隐私政策";
         Label(screctProtocal.Close, "关闭");
 
         Panel<StartLoadingPanel>(ui);
@@ -178,7 +178,7 @@ public static partial class GameStart
 
         var binding = Panel<BindingMobilePanel>(ui);
         Hint(binding, "Hint");
-        Tidy(binding);
+        MoveUnderRoot(binding);
     }
 
     #endregion
@@ -188,7 +188,7 @@ public static partial class GameStart
     static void BuildBookPanels(Transform ui)
     {
         var detail = Panel<BooklDetialPanel>(ui);
-        var root = R(detail);
+        var root = RootOf(detail);
         // SetBookInfo hides and shows the publisher's row (the text's parent).
         Into(Node(root, "Publisher"), detail.PublisherText);
         Into(detail.PriceGame, detail.PriceText);
@@ -210,7 +210,7 @@ public static partial class GameStart
 
         var aiDetail = Panel<AIDetailPanel>(ui);
         Grid(aiDetail);
-        Tidy(aiDetail);
+        MoveUnderRoot(aiDetail);
     }
 
     /// <summary>
@@ -232,14 +232,14 @@ public static partial class GameStart
         var more = Panel<MoreInfoPanel>(ui);
         Part<ScrollRectRef>(more, "ScrollRect");
         Grid(more);
-        Tidy(more);
+        MoveUnderRoot(more);
 
         var recently = Panel<RecentlyReadPanel>(ui);
         recently.LOADINGPANEL = loading;
         // The empty hints are pictures with a caption.
         Add<Text>(recently.EmptyHint.transform, "Text").text = "暂无阅读记录";
         Grid(recently);
-        Tidy(recently);
+        MoveUnderRoot(recently);
 
         var search = Panel<SearchPanel>(ui);
         search.LodingPanel = loading;
@@ -256,7 +256,7 @@ public static partial class GameStart
         search.SearchResWindow.SetActive(false);
         search.EmptyHint.SetActive(false);
         Add<Text>(search.EmptyHint.transform, "Text").text = "暂无搜索结果";
-        Tidy(search);
+        MoveUnderRoot(search);
 
         var collection = Panel<CollectionPanel>(ui);
         collection.LOADINGPANEL = loading;
@@ -265,7 +265,7 @@ public static partial class GameStart
         Label(collection.SaveBt, "保存");
         Add<Text>(collection.EmptyHint.transform, "Text").text = "暂无收藏";
         Grid(collection);
-        Tidy(collection);
+        MoveUnderRoot(collection);
     }
 
     #endregion
@@ -277,7 +277,7 @@ public static partial class GameStart
         Panel<PersonalPanel>(ui);
 
         var personalSetting = Panel<PersonalSettingPanel>(ui);
-        var sex = Node(R(personalSetting), "Sex").AddComponent<ToggleGroup>();
+        var sex = Node(RootOf(personalSetting), "Sex").AddComponent<ToggleGroup>();
         // Both may be off: saving then asks for a sex ("请选择一个性别").
         sex.allowSwitchOff = true;
         foreach (var tg in new[] { personalSetting.Man, personalSetting.Women })
@@ -296,12 +296,12 @@ public static partial class GameStart
         var feedback = Panel<FeedbackPanel>(ui);
         Wire(feedback, "MLoopListView2", LoopList(feedback, "MLoopListView2", "IndentItem 1", userDeviceItem));
         Add<Text>(feedback.EmptyHint.transform, "Text").text = "暂无设备";
-        Tidy(feedback);
+        MoveUnderRoot(feedback);
 
         var indent = Panel<IndentPanel>(ui);
         Wire(indent, "mLoopListView", LoopList(indent, "mLoopListView", "IndentItem", indentItem));
         Add<Text>(indent.EmptyHint.transform, "Text").text = "暂无订单";
-        Tidy(indent);
+        MoveUnderRoot(indent);
     }
 
     #endregion
@@ -355,30 +355,30 @@ public static partial class GameStart
         // One content toggle on at most, and none while scanning: the group lets all be off.
         scan.SlamUIBorn.gameObject.AddComponent<ToggleGroup>().allowSwitchOff = true;
         // The hint fades (AlphaLerp on a CanvasGroup) and its text is on the same object.
-        var controlHint = Node(R(scan), "ControlHint");
+        var controlHint = Node(RootOf(scan), "ControlHint");
         controlHint.AddComponent<CanvasGroup>();
         controlHint.AddComponent<Text>();
         Wire(scan, "ControlHint", controlHint.AddComponent<AlphaLerp>());
         // The content list of surface mode slides in from the left (its show and hide buttons go
         // with it); it holds the content toggles, parked off-screen in image mode.
-        var slamList = Add<ScanPanel_Slam>(R(scan), "ScanPanel_Slam");
+        var slamList = Add<ScanPanel_Slam>(RootOf(scan), "ScanPanel_Slam");
         slamList.IsPos = true;
         slamList.ShowPos = Vector2.zero;
         slamList.HidePos = new Vector2(-400, 0);
         slamList.GetComponent<RectTransform>().anchoredPosition = slamList.HidePos;
         Into(slamList, scan.SlamUIBorn);
-        Tidy(scan);
+        MoveUnderRoot(scan);
 
         var sound = Panel<SoundPanel>(ui);
         BuildSoundPanel(sound);
-        Tidy(sound);
+        MoveUnderRoot(sound);
 
         Panel<View3DPanel>(ui);
     }
 
     static void BuildSoundPanel(SoundPanel sound)
     {
-        var root = R(sound);
+        var root = RootOf(sound);
         Wire(sound, "Item", soundItem);
         // One track selected at most; none until the first play.
         sound.ItemBorn.gameObject.AddComponent<ToggleGroup>().allowSwitchOff = true;
@@ -407,7 +407,7 @@ public static partial class GameStart
     static void BuildCheckPanels(Transform ui)
     {
         var parent = Panel<ParentCheckPanel>(ui);
-        var root = R(parent);
+        var root = RootOf(parent);
         // Four slots and four character buttons; each button shows its character in its first
         // child, which is also the ShowText entry the panel writes to.
         var slots = Node(root, "Grid").transform;
@@ -427,23 +427,23 @@ public static partial class GameStart
         // The exam page itself plays the show/hide chain that ExamPanel asks for.
         var examAnim = exam.gameObject.AddComponent<BaseAnimUI_Extend>();
         ScaleAnim(examAnim, false);
-        var question = Window<BaseAnimUI>(R(exam), true);
+        var question = Window<BaseAnimUI>(RootOf(exam), true);
         question.gameObject.name = "QuestionWindow";
         Wire(exam, "QuestionWindow", question);
-        var result = Window<BaseAnimUI>(R(exam), false);
+        var result = Window<BaseAnimUI>(RootOf(exam), false);
         result.gameObject.name = "ResultWindow";
         Wire(exam, "ResultWindow", result);
         Into(question, exam.QuestionLayout, exam.NumText, exam.HandInBt);
         Into(result, exam.ScoreText, exam.CountText, exam.RightText, exam.WrongText, exam.ScoreBt, exam.ReturnBt2);
         Wire(exam, "Item", questionItem);
-        Tidy(exam);
+        MoveUnderRoot(exam);
 
         var countDown = Panel<CountDownPanel>(ui);
         countDown.gameObject.AddComponent<Animator>();
-        Tidy(countDown);
+        MoveUnderRoot(countDown);
 
         var check = Panel<CheckPanel>(ui);
-        var anim = Window<BaseAnimUI_Extend>(R(check), false);
+        var anim = Window<BaseAnimUI_Extend>(RootOf(check), false);
         anim.gameObject.name = "Anim";
         Wire(check, "Anim", anim);
         Into(anim, check.Bt1, check.Bt2, check.ContentText, check.TitleText);
