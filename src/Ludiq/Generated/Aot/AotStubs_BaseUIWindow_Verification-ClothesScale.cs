@@ -9,7 +9,7 @@ namespace Ludiq.Generated.Aot
 	/// attribute as well.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Without this attribute, a stub that no code calls would be stripped together with the

@@ -6,7 +6,7 @@ namespace Ludiq.Generated.Aot
 	/// on every method keeps the stubs themselves from being stripped, since nothing calls them.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_LookAtConstraint_roll()

@@ -10,7 +10,7 @@ namespace Ludiq.Generated.Aot
     /// references they exist to create.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub is compiled but not run. Every local stays at its default, and the lines only

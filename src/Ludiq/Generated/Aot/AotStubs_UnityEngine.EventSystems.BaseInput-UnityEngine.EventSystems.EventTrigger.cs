@@ -14,7 +14,7 @@ namespace Ludiq.Generated.Aot
 	/// Running any stub would throw, since every receiver is null.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The pattern here repeats in every stub. A direct member access roots the member itself,

@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot
 {
 	// Start of stubs
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The [Preserve] attribute keeps this method through managed code stripping. Its body

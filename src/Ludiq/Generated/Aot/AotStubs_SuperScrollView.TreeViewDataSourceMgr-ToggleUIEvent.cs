@@ -12,7 +12,7 @@ namespace Ludiq.Generated.Aot
 	/// their targets in the build.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every method carries its own Preserve, so each body, and everything it names, survives

@@ -14,7 +14,7 @@ namespace Ludiq.Generated.Aot
 	/// default and would throw at its first member access.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 /// <summary>
 /// Operators inherited from UnityEngine.Object are declared on the base type, so this TrailRenderer

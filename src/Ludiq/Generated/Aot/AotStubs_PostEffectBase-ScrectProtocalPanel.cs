@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
     /// drop the instantiations the stubs exist to keep.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub keeps one operator reachable for the type in its name. The operator is
