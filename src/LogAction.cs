@@ -752,27 +752,7 @@ public static class TimeStamp
                 else
                 {
                     callBack(DownLoadResponds.Success, 1, assetBundle.LoadAllAssets()[0] as GameObject, filePath, fileName);
-                    if (!WebParameter.AssetBundleFilePathDict.ContainsKey(arContent.ID))
-                    {
-                        WebParameter.AssetBundleFilePathDict.Add(arContent.ID, filePath);
-                        JsonData js = new JsonData();
-                        js["ID"] = arContent.ID;
-                        js["FilePath"] = filePath;
-                        StreamWriter sw;
-                        FileInfo fi = new FileInfo(Application.persistentDataPath + "/LocalModelInfo.txt");
-                        if (!fi.Exists)
-                        {
-                            sw = fi.CreateText();
-                        }
-                        else
-                        {
-                            sw = fi.AppendText();   //如果文件已存在就按追加形式写入数据  
-                        }
-                        sw.WriteLine(js.ToJson());   //以行的形式写入信息  
-                        sw.Flush();  //将缓冲区的数据写入文件  
-                        sw.Close();  //关闭StreamWriter对象  
-                        sw.Dispose();   //销毁 释放资源  
-                    }
+                    SaveModelPath(arContent.ID, filePath);
                     Debug.Log("AssetBundle下载成功：" + request.url);
                     assetBundle.Unload(false);
                 }
@@ -788,18 +768,27 @@ public static class TimeStamp
 
     private static void SaveModelPath(string id, string filePath)
     {
-        if (AssetBundleFilePathDict.ContainsKey(id))
-            return;
-        AssetBundleFilePathDict.Add(id, filePath);
-        JsonData js = new JsonData();
-        js["ID"] = id;
-        js["FilePath"] = filePath;
-        FileInfo fi = new FileInfo(Application.persistentDataPath + "/LocalModelInfo.txt");
-        StreamWriter sw = fi.Exists ? fi.AppendText() : fi.CreateText();
-        sw.WriteLine(js.ToJson());
-        sw.Flush();
-        sw.Close();
-        sw.Dispose();
+        if (!WebParameter.AssetBundleFilePathDict.ContainsKey(id))
+        {
+            WebParameter.AssetBundleFilePathDict.Add(id, filePath);
+            JsonData js = new JsonData();
+            js["ID"] = id;
+            js["FilePath"] = filePath;
+            StreamWriter sw;
+            FileInfo fi = new FileInfo(Application.persistentDataPath + "/LocalModelInfo.txt");
+            if (!fi.Exists)
+            {
+                sw = fi.CreateText();
+            }
+            else
+            {
+                sw = fi.AppendText();   //如果文件已存在就按追加形式写入数据  
+            }
+            sw.WriteLine(js.ToJson());   //以行的形式写入信息  
+            sw.Flush();  //将缓冲区的数据写入文件  
+            sw.Close();  //关闭StreamWriter对象  
+            sw.Dispose();   //销毁 释放资源  
+        }
     }
 
 
