@@ -61,6 +61,23 @@ public sealed class App : IDisposable
 
     public string Screen() => Player.Execute("screen");
 
+    /// <summary>Runs the action; returns what the app wrote to the console meanwhile (its log).</summary>
+    public static string Logged(Action action)
+    {
+        var log = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(log);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        return log.ToString();
+    }
+
     /// <summary>Logs in by mobile and password through the login windows, from the main screen (the seed's user by default).</summary>
     public void LogIn(string mobile = "13800000001", string password = "123456")
     {

@@ -252,18 +252,8 @@ public class LaunchTests
     public void BannerWithoutItsBookOpensNothing()
     {
         using var app = new App(seed: s => s.Banners[0].BooksId = "99999");
-        var log = new StringWriter();
-        var console = System.Console.Out;
-        System.Console.SetOut(log);
-        try
-        {
-            app.Do("tap " + Main + "MainWindow_ARBook/HorizontalScrollSnap/BannerItemBorn/BannerItem(Clone)/Bt", "wait 1");
-        }
-        finally
-        {
-            System.Console.SetOut(console);
-        }
-        Assert.DoesNotContain("NullReferenceException", log.ToString());
+        string log = App.Logged(() => app.Do("tap " + Main + "MainWindow_ARBook/HorizontalScrollSnap/BannerItemBorn/BannerItem(Clone)/Bt", "wait 1"));
+        Assert.DoesNotContain("NullReferenceException", log);
         Assert.Same(App.Panel<MainPanel>(), Ui.CurrentPanel);
     }
 

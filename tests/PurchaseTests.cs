@@ -376,18 +376,7 @@ public class PurchaseTests
     {
         using var app = Start();
         OpenCheck(app);
-        var log = new StringWriter();
-        var console = System.Console.Out;
-        System.Console.SetOut(log);
-        try
-        {
-            Solve(app);
-        }
-        finally
-        {
-            System.Console.SetOut(console);
-        }
-        string line = log.ToString().Split('\n').Single(l => l.StartsWith("[Android] OpenWxPay "));
+        string line = App.Logged(() => Solve(app)).Split('\n').Single(l => l.StartsWith("[Android] OpenWxPay "));
         string json = line.Substring("[Android] OpenWxPay ".Length);
         json = json.Substring(0, json.LastIndexOf('}') + 1);
         var pay = LitJson.JsonMapper.ToObject(json);
