@@ -558,27 +558,7 @@ public static class TimeStamp
                                 string fileName = names[names.Length - 1];
                                 fileName = fileName.Replace(" ", "");
                                 string filePath = CreatFile(Application.persistentDataPath, fileName, request.downloadHandler.data, request.downloadHandler.data.Length);
-                                if (!TexturefileDict.ContainsKey(adress))
-                                {
-                                    TexturefileDict.Add(adress, filePath);
-                                    JsonData js = new JsonData();
-                                    js["ID"] = adress;
-                                    js["FilePath"] = filePath;
-                                    StreamWriter sw;
-                                    FileInfo fi = new FileInfo(Application.persistentDataPath + "/LocalImageInfo.txt");
-                                    if (!fi.Exists)
-                                    {
-                                        sw = fi.CreateText();
-                                    }
-                                    else
-                                    {
-                                        sw = fi.AppendText();   //如果文件已存在就按追加形式写入数据  
-                                    }
-                                    sw.WriteLine(js.ToJson());   //以行的形式写入信息  
-                                    sw.Flush();  //将缓冲区的数据写入文件  
-                                    sw.Close();  //关闭StreamWriter对象  
-                                    sw.Dispose();   //销毁 释放资源  
-                                }
+                                SaveFilePath(TexturefileDict, "/LocalImageInfo.txt", adress, filePath);
                                 if(TextureDict.Count > 30)
                                 {
                                     Debug.Log("缓存图片超过80张，删除20张");
@@ -752,30 +732,34 @@ public static class TimeStamp
                 else
                 {
                     callBack(DownLoadResponds.Success, 1, assetBundle.LoadAllAssets()[0] as GameObject, filePath, fileName);
-                    SaveModelPath(arContent.ID, filePath);
+                    SaveFilePath(AssetBundleFilePathDict, "/LocalModelInfo.txt", arContent.ID, filePath);
                     Debug.Log("AssetBundle下载成功：" + request.url);
                     assetBundle.Unload(false);
                 }
             }
             else
             {
-                SaveModelPath(arContent.ID, filePath);
+                SaveFilePath(AssetBundleFilePathDict, "/LocalModelInfo.txt", arContent.ID, filePath);
                 Debug.Log("AssetBundle下载成功：" + request.url);
                 callBack(DownLoadResponds.Success, 1, null, filePath, fileName);
             }
         }
     }
 
-    private static void SaveModelPath(string id, string filePath)
+    /// <summary>
+    /// Records a downloaded file's path under its id, in memory and as a line of the index file,
+    /// unless the id already has one.
+    /// </summary>
+    private static void SaveFilePath(Dictionary<string, string> index, string indexFile, string id, string filePath)
     {
-        if (!WebParameter.AssetBundleFilePathDict.ContainsKey(id))
+        if (!index.ContainsKey(id))
         {
-            WebParameter.AssetBundleFilePathDict.Add(id, filePath);
+            index.Add(id, filePath);
             JsonData js = new JsonData();
             js["ID"] = id;
             js["FilePath"] = filePath;
             StreamWriter sw;
-            FileInfo fi = new FileInfo(Application.persistentDataPath + "/LocalModelInfo.txt");
+            FileInfo fi = new FileInfo(Application.persistentDataPath + indexFile);
             if (!fi.Exists)
             {
                 sw = fi.CreateText();
