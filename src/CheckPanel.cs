@@ -19,29 +19,28 @@ public class CheckPanel : BasePanel
         uiManager.ShowMask(transform, null);
         ContentText.text = content;
         TitleText.text = title;
-        // Each button hides the panel, runs its callback, then strips all listeners. Every
-        // ShowHint call therefore wires exactly one use.
+        // Each button hides the panel, strips all listeners, then runs its callback. Every
+        // ShowHint call therefore wires exactly one use, and a callback may show the next hint.
         Bt1.onClick.AddListener(Hide);
         Bt2.onClick.AddListener(Hide);
         Bt1.onClick.AddListener(() =>
         {
+            Bt1.onClick.RemoveAllListeners();
+            Bt2.onClick.RemoveAllListeners();
             if (bt1Callback!=null)
             {
                 bt1Callback();
             }
-
-            Bt1.onClick.RemoveAllListeners();
-            Bt2.onClick.RemoveAllListeners();
         });
 
         Bt2.onClick.AddListener(() =>
         {
+            Bt2.onClick.RemoveAllListeners();
+            Bt1.onClick.RemoveAllListeners();
             if (bt2Callback != null)
             {
                 bt2Callback();
             }
-            Bt2.onClick.RemoveAllListeners();
-            Bt1.onClick.RemoveAllListeners();
         });
         // Labels are set on every call and default to confirm and cancel text.
         Bt1.GetComponentInChildren<Text>().text = bt1Des;

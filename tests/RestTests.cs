@@ -154,6 +154,13 @@ public class RestTests
         app.Do("tap UIRoot/HintPanel/Root/Hint/ConfirmBt", "wait 1");
         Assert.Equal("21ch", said);
         Assert.DoesNotContain("确定退出？", app.Screen());
+
+        // A button's callback may show the next dialog, whose buttons then work.
+        App.Panel<CheckPanel>().ShowHint("第一步", () => App.Panel<CheckPanel>().ShowHint("第二步", () => said += "3"));
+        app.Do("wait 1", "tap UIRoot/CheckPanel/Root/Anim/Bt1", "wait 1");
+        Assert.Contains("第二步", app.Screen());
+        app.Do("tap UIRoot/CheckPanel/Root/Anim/Bt1", "wait 1");
+        Assert.Equal("21ch3", said);
     }
 
     [Fact]
@@ -304,5 +311,14 @@ public class RestTests
         stopped = ticks;
         app.Do("wait 1");
         Assert.Equal(stopped, ticks);
+    }
+
+    /// <summary>Chinese numerals: a leading ten is read 十, a ten after a zero 一十.</summary>
+    [Fact]
+    public void NumbersReadInChinese()
+    {
+        Assert.Equal("十五", StaticToolManager.NumToChinese("15"));
+        Assert.Equal("一千零一十", StaticToolManager.NumToChinese("1010"));
+        Assert.Equal("一万零一十", StaticToolManager.NumToChinese("10010"));
     }
 }
