@@ -683,6 +683,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
         yield return request.Send();
         WWWVerify(request, "获取用户书籍", result => {
             List<Book> books = new List<Book>();
+            if (result != WebRespond.Success) { callBack(result, books); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
             if (data["result"].ToString() != "") {
                 var re = JsonMapper.ToObject(data["result"].ToJson());
@@ -831,6 +832,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
         yield return request.SendWebRequest();
         WWWVerify(request, "获取Banner", result => {
             List<Banner> banners = new List<Banner>();
+            if (result != WebRespond.Success) { callBack(banners, result); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
             if (data["result"].ToString() != "") {
                 var re = JsonMapper.ToObject(data["result"].ToJson());
@@ -862,8 +864,8 @@ public class WWWManager : MonoSingleton<WWWManager> {
                     Banner banner = new Banner(re2[i]["booksId"].ToString(), re2[i]["booksName"].ToString(), re2[i]["image"].ToString(), type);
                     banners.Add(banner);
                 }
-                callBack(banners, result);
             }
+            callBack(banners, result);
         });
     }
 
@@ -873,6 +875,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
         yield return request.Send();
         WWWVerify(request, "获取一级分类", result => {
             List<BookTypeLevel_1> TypeList = new List<BookTypeLevel_1>();
+            if (result != WebRespond.Success) { callBack(TypeList, result); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
             var data2 = JsonMapper.ToObject(data["result"].ToJson());
             for (int i = 0; i < data2.Count; i++) {
@@ -902,6 +905,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
         UnityWebRequest request = WebParameter.GetWebRequest(WebParameter.IP + "/PublishBooks/get", new string[] { "id" }, new string[] { ID });
         yield return request.SendWebRequest();
         WWWVerify(request, "获取出版社书籍", result => {
+            if (result != WebRespond.Success) { callBack(result, null); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
             Book book = null;
             if (data["result"].ToString() != "") {
@@ -923,6 +927,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
             new string[] { WebParameter.PublisherId, pageIndex, pageNum, GALTAVEX.StaticToolManager.GetMacAddress(), "descending", "clickCount", typeLevel2Id, keyword });
         yield return request.SendWebRequest();
         WWWVerify(request, "获取出版社书籍", result => {
+            if (result != WebRespond.Success) { callBack?.Invoke(result, new List<Book>()); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
             Debug.Log(WebParameter.IP + "/PublishBooks/list");
             Debug.Log(data.ToJson());
@@ -967,7 +972,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
 
         yield return request.SendWebRequest();
         WWWVerify(request, "获取最近阅读书籍", result => {
-
+            if (result != WebRespond.Success) { callBack?.Invoke(result, new List<Book>()); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
 
             if (data["result"].ToString() != "") {
@@ -1019,7 +1024,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
             new string[] { userId, pageIndex, pageNum, GALTAVEX.StaticToolManager.GetMacAddress(), "descending", "clickCount" });
         yield return request.SendWebRequest();
         WWWVerify(request, "获取收藏书籍", result => {
-
+            if (result != WebRespond.Success) { callBack?.Invoke(result, new List<Book>()); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
 
             if (data["result"].ToString() != "") {
@@ -1410,6 +1415,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
         UnityWebRequest request = WebParameter.GetWebRequest(WebParameter.IP + "/Order/list", new string[] { "userId", "pageNum", "pageSize", "sortType", "sortColumn" }, new string[] { userId, pageIndex, pageNum, "descending", "createTime" });
         yield return request.SendWebRequest();
         WWWVerify(request, "获取订单列表", result => {
+            if (result != WebRespond.Success) { callBack?.Invoke(result, new List<OrderInfo>()); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
             if (data["result"].ToString() != "") {
                 var re2 = JsonMapper.ToObject(JsonMapper.ToObject(data["result"].ToJson())["content"].ToJson());
@@ -1446,6 +1452,9 @@ public class WWWManager : MonoSingleton<WWWManager> {
             var data = JsonMapper.ToObject(request.downloadHandler.text);
             callBack(WebRespond.Success, data["code"].ToString());
         }
+        else {
+            callBack(WebRespond.Disconnect, "");
+        }
     }
 
 
@@ -1456,6 +1465,7 @@ public class WWWManager : MonoSingleton<WWWManager> {
         UnityWebRequest request = WebParameter.GetWebRequest(WebParameter.IP + "/UserDevice/list", new string[] { "userId", "pageNum", "pageSize", "sortType", "sortColumn" }, new string[] { userId, pagenum, pageSize, "descending", "createTime" });
         yield return request.SendWebRequest();
         WWWVerify(request, "获取用户设备列表", result => {
+            if (result != WebRespond.Success) { callBack(result, new List<UserDeviceInfo>()); return; }
             var data = JsonMapper.ToObject(request.downloadHandler.text);
             List<UserDeviceInfo> orderInfos = new List<UserDeviceInfo>();
             if (data["result"].ToString() != "") {

@@ -317,6 +317,11 @@ public class BookTests
         var terms = LitJson.JsonMapper.ToObject(PlayerPrefs.GetString("SearchHistroy"))["content"];
         Assert.Equal(1, terms.Count);
         Assert.Equal("熊", terms[0].ToString());
+
+        // Without the backend the search says so.
+        app.Server.StopAsync().Wait();
+        app.Do("type " + S + "Input 龙", "wait 1");
+        Assert.Equal("网络异常", Text(app, Dialog + "DesText"));
     }
 
     // ---------------------------------------------------------------- rules

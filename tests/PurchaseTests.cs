@@ -333,6 +333,13 @@ public class PurchaseTests
             }
             app.Do("tap " + Row + "DeleteBt", "wait 1", "tap " + HintOk);
             Assert.Contains(Toast + ": 删除失败", app.Screen());
+
+            // Signed in again without the backend: the device limit and the orders report it.
+            app.Server.StopAsync().Wait();
+            MonoSingleton<GameManager>.Instance().ProgramStart(false);
+            app.Do("wait 0.5");
+            Assert.Equal("获取用户设备信息失败", app.Get<UnityEngine.UI.Text>(Toast).text);
+            Assert.Equal("网络异常", app.Get<UnityEngine.UI.Text>(HintText).text);
         }
     }
 
